@@ -1,0 +1,65 @@
+namespace agx {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Reference-counted native object. The base receives the upcast pointer, and Dispose chains to
+/// base.Dispose after any delete.
+/// </summary>
+public class TimeGovernor : Referenced {
+  private HandleRef swigCPtr;
+
+  internal TimeGovernor(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.TimeGovernor_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(TimeGovernor obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~TimeGovernor() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          // Delete runs only while this wrapper still owns the object. The flag is cleared first
+          // so a repeat call skips it.
+          telvaVoPINVOKE.delete_TimeGovernor(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public TimeGovernor() : this(telvaVoPINVOKE.new_TimeGovernor__SWIG_0(), true) {
+  }
+
+  /// <summary>
+  /// Only this overload checks for a pending native error.
+  /// </summary>
+  public TimeGovernor(SWIGTYPE_p_agx__ClockRef clock) : this(telvaVoPINVOKE.new_TimeGovernor__SWIG_1(SWIGTYPE_p_agx__ClockRef.getCPtr(clock)), true) {
+    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Virtual and unchecked here. Any limits on h are enforced natively, if at all.
+  /// </summary>
+  public virtual void setTimeStep(double h) {
+    telvaVoPINVOKE.TimeGovernor_setTimeStep(swigCPtr, h);
+  }
+
+  public virtual double getTimeStep() {
+    double ret = telvaVoPINVOKE.TimeGovernor_getTimeStep(swigCPtr);
+    return ret;
+  }
+
+}
+
+}

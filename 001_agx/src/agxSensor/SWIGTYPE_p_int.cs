@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxSensor {
+
+/// <summary>
+/// Opaque pointer wrapper; it never frees the pointed-to memory.
+/// </summary>
+public class SWIGTYPE_p_int {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_int(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_int() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  /// <summary>
+  /// Null maps to a zero handle.
+  /// </summary>
+  internal static HandleRef getCPtr(SWIGTYPE_p_int obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+}

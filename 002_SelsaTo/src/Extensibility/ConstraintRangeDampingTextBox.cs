@@ -1,0 +1,48 @@
+using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
+using SelsaTo.Constraints;
+using SelsaTo.Properties;
+using SpaceClaim.Api.V14;
+
+namespace SelsaTo.Extensibility
+{
+    /// <summary>
+    /// Damping for the range. The default value is 10e6 / 3, about 3 333 333.33.
+    /// </summary>
+    public class ConstraintRangeDampingTextBox : ConstraintTextBox<ConstraintRangeDampingTextBox>
+    {
+        private const string commandName = "SelsaTo.ConstraintTool.RangeDamping";
+
+        public ConstraintRangeDampingTextBox()
+            : base(commandName, 10e6 / 3)
+        {
+        }
+
+        protected override void OnInitialized(Command command)
+        {
+            base.OnInitialized(command);
+            command.Hint = string.Format(Resources.ConstraintDampingHint, Resources.RangeText.ToLower());
+        }
+
+        /// <summary>
+        /// A hinge gets an angular unit, prismatic gets a linear unit, and any other type gets
+        /// null.
+        /// </summary>
+        public override INumericPresentation NumericPresentation(Units units)
+        {
+            switch (ConstraintTool.GetDefaultConstraintType())
+            {
+                case PhysicsUtils.ConstraintType.Hinge:
+                    return new AngularDampingMeasurementUnit(units);
+                case PhysicsUtils.ConstraintType.Prismatic:
+                    return new LinearDampingMeasurementUnit(units);
+                default:
+                    return null;
+            }
+        }
+
+        protected override PhysicsUtils.Interval GetInterval()
+        {
+            return PhysicsUtils.DampingInterval;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
+using SelsaTo.Constraints;
+using SelsaTo.Properties;
+using SpaceClaim.Api.V14;
+
+namespace SelsaTo.Extensibility
+{
+    /// <summary>
+    /// Elasticity for the range. The default value is 1e8.
+    /// </summary>
+    public class ConstraintRangeElasticityTextBox : ConstraintTextBox<ConstraintRangeElasticityTextBox>
+    {
+        private const string commandName = "SelsaTo.ConstraintTool.RangeElasticity";
+
+        public ConstraintRangeElasticityTextBox()
+            : base(commandName, 1e8)
+        {
+        }
+
+        protected override void OnInitialized(Command command)
+        {
+            base.OnInitialized(command);
+            command.Hint = string.Format(Resources.ConstraintElasticityHint, Resources.RangeText.ToLower());
+        }
+
+        /// <summary>
+        /// A hinge gets an angular unit, prismatic gets a linear unit, and any other type gets
+        /// null.
+        /// </summary>
+        public override INumericPresentation NumericPresentation(Units units)
+        {
+            switch (ConstraintTool.GetDefaultConstraintType())
+            {
+                case PhysicsUtils.ConstraintType.Hinge:
+                    return new AngularElasticityMeasurementUnit(units);
+                case PhysicsUtils.ConstraintType.Prismatic:
+                    return new LinearElasticityMeasurementUnit(units);
+                default:
+                    return null;
+            }
+        }
+
+        protected override PhysicsUtils.Interval GetInterval()
+        {
+            return PhysicsUtils.ElasticityInterval;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
+using System;
+using SelsaTo.Constraints;
+using SelsaTo.Properties;
+using SpaceClaim.Api.V14;
+
+namespace SelsaTo.Extensibility
+{
+    /// <summary>
+    /// Lower end of the movement range. The default value of negative infinity means there is no
+    /// lower bound.
+    /// </summary>
+    public class ConstraintRangeMinRangeTextBox : ConstraintTextBox<ConstraintRangeMinRangeTextBox>
+    {
+        private const string commandName = "SelsaTo.ConstraintTool.MinRange";
+
+        public ConstraintRangeMinRangeTextBox()
+            : base(commandName, Double.NegativeInfinity)
+        {
+        }
+
+        /// <summary>
+        /// Any type other than hinge gets the prismatic hint. The hint is refreshed on each update
+        /// because the default type can change.
+        /// </summary>
+        protected override void OnUpdating(object sender, EventArgs e)
+        {
+            base.OnUpdating(sender, e);
+            if (ConstraintTool.GetDefaultConstraintType() == PhysicsUtils.ConstraintType.Hinge)
+                Command.Hint = Resources.ConstraintHingeRangeHint;
+            else
+                Command.Hint = Resources.ConstraintPrismaticRangeHint;
+        }
+
+        /// <summary>
+        /// A hinge gets an angle unit, prismatic gets a distance unit, and any other type gets
+        /// null.
+        /// </summary>
+        public override INumericPresentation NumericPresentation(Units units)
+        {
+            switch (ConstraintTool.GetDefaultConstraintType())
+            {
+                case PhysicsUtils.ConstraintType.Hinge:
+                    return new AngleMeasurementUnit(units);
+                case PhysicsUtils.ConstraintType.Prismatic:
+                    return new DistanceMeasurementUnit(units);
+                default:
+                    return null;
+            }
+        }
+
+        protected override PhysicsUtils.Interval GetInterval()
+        {
+            return PhysicsUtils.RangeInterval;
+        }
+    }
+}

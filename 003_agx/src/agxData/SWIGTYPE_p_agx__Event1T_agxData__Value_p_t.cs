@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxData {
+
+/// <summary>
+/// Opaque handle to a native event type. Value and ValueRef return it from updateEvent, and it
+/// never frees the event.
+/// </summary>
+public class SWIGTYPE_p_agx__Event1T_agxData__Value_p_t {
+  internal HandleRef swigCPtr;
+
+  /// <summary>
+  /// The bool argument is ignored.
+  /// </summary>
+  internal SWIGTYPE_p_agx__Event1T_agxData__Value_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_agx__Event1T_agxData__Value_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_agx__Event1T_agxData__Value_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,39 @@
+namespace agxRender {
+
+/// <summary>
+/// Each base flag is a single distinct bit, so flags combine with | and are tested with &amp;.
+/// </summary>
+public enum Flags {
+  RENDER_GEOMETRIES = 0x00001,
+  RENDER_BOUNDING_VOLUMES = 0x00002,
+  RENDER_GEOMETRY_CONTACTS = 0x00004,
+  RENDER_PARTICLE_CONTACTS = 0x00008,
+  RENDER_PARTICLE_GEOMETRY_CONTACTS = 0x00010,
+  RENDER_CONSTRAINTS = 0x00020,
+  RENDER_BODIES = 0x00040,
+  RENDER_PARTICLE_SYSTEMS = 0x00080,
+  RENDER_PARTICLE_EMITTERS = 0x00100,
+  RENDER_TEXT = 0x00200,
+  RENDER_AABB_TREES = 0x00400,
+  RENDER_SENSORS = 0x00800,
+  RENDER_MESH = 0x01000,
+  RENDER_NICE_CONTACTS = 0x02000,
+  RENDER_STATISTICS = 0x04000,
+  RENDER_RENDERABLES = 0x08000,
+  RENDER_BODY_PARTITION = 0x10000,
+  RENDER_BATCH_CONTACTS = 0x20000,
+  RENDER_BATCH_BODIES = 0x40000,
+  RENDER_BATCH_WIRES = 0x80000,
+
+  /// <summary>
+  /// 0x4 | 0x8 | 0x10 gives 0x1C, covering all three contact kinds.
+  /// </summary>
+  RENDER_CONTACTS = Flags.RENDER_GEOMETRY_CONTACTS | Flags.RENDER_PARTICLE_CONTACTS | Flags.RENDER_PARTICLE_GEOMETRY_CONTACTS,
+  /// <summary>
+  /// Evaluates to 0x99FD. It leaves out bounding volumes, text, AABB trees, nice contacts,
+  /// statistics, body partition and all batch flags.
+  /// </summary>
+  RENDER_DEFAULT = Flags.RENDER_GEOMETRIES | Flags.RENDER_CONTACTS | Flags.RENDER_CONSTRAINTS | Flags.RENDER_BODIES | Flags.RENDER_PARTICLE_SYSTEMS | Flags.RENDER_PARTICLE_EMITTERS | Flags.RENDER_SENSORS | Flags.RENDER_MESH | Flags.RENDER_RENDERABLES
+}
+
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxWire {
+
+/// <summary>
+/// Opaque wrapper for a native bool pointer. It owns nothing and has no Dispose. futureUse is
+/// ignored.
+/// </summary>
+public class SWIGTYPE_p_bool {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_bool(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_bool() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_bool obj) {
+    if (obj != null) {
+      return obj.swigCPtr;
+    }
+    return new HandleRef(null, IntPtr.Zero);
+  }
+
+}
+
+}
