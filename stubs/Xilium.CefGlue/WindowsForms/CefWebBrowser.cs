@@ -1,0 +1,8 @@
+// Stand-in for the Xilium.CefGlue embedded browser runtime: its Windows Forms browser control.
+// The browser is only a renderer, so this is an empty control.
+namespace Xilium.CefGlue.WindowsForms
+{
+    public class CefWebBrowser : System.Windows.Forms.Control
+    {
+    }
+}
