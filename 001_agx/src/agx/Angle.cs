@@ -9,7 +9,7 @@ namespace agx {
 public class Angle : Referenced {
   private HandleRef swigCPtr;
 
-  internal Angle(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.Angle_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal Angle(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.Angle_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -32,7 +32,7 @@ public class Angle : Referenced {
         // only drops its handle instead of throwing.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_Angle(swigCPtr);
+          agxSWIGPINVOKE.delete_Angle(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -42,42 +42,42 @@ public class Angle : Referenced {
   }
 
   public virtual void transform(AttachmentPair arg0) {
-    telvaVoPINVOKE.Angle_transform(swigCPtr, AttachmentPair.getCPtr(arg0));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Angle_transform(swigCPtr, AttachmentPair.getCPtr(arg0));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Angle.Axis getAxis() {
     // The native int is cast directly, so the Axis and Type values must stay in step with the
     // native numbering.
-    Angle.Axis ret = (Angle.Axis)telvaVoPINVOKE.Angle_getAxis(swigCPtr);
+    Angle.Axis ret = (Angle.Axis)agxSWIGPINVOKE.Angle_getAxis(swigCPtr);
     return ret;
   }
 
   public Angle.Type getType() {
-    Angle.Type ret = (Angle.Type)telvaVoPINVOKE.Angle_getType(swigCPtr);
+    Angle.Type ret = (Angle.Type)agxSWIGPINVOKE.Angle_getType(swigCPtr);
     return ret;
   }
 
   public double getValue() {
-    double ret = telvaVoPINVOKE.Angle_getValue(swigCPtr);
+    double ret = agxSWIGPINVOKE.Angle_getValue(swigCPtr);
     return ret;
   }
 
   public virtual Vec3 getDir(AttachmentPair ap, ulong index) {
     // The returned Vec3 is created without ownership.
-    Vec3 ret = new Vec3(telvaVoPINVOKE.Angle_getDir(swigCPtr, AttachmentPair.getCPtr(ap), index), false);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.Angle_getDir(swigCPtr, AttachmentPair.getCPtr(ap), index), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public virtual void storeLightData(StorageStream str) {
-    telvaVoPINVOKE.Angle_storeLightData(swigCPtr, StorageStream.getCPtr(str));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  public virtual void storeLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.Angle_storeLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void restoreLightData(StorageStream str) {
-    telvaVoPINVOKE.Angle_restoreLightData(swigCPtr, StorageStream.getCPtr(str));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  public virtual void restoreLightData(agxStream.StorageStream str) {
+    agxSWIGPINVOKE.Angle_restoreLightData(swigCPtr, agxStream.StorageStream.getCPtr(str));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public enum Axis {

@@ -11,7 +11,7 @@ using global::System.Runtime.InteropServices;
 public class ContactMaterial : agx.Referenced {
   private HandleRef swigCPtr;
 
-  internal ContactMaterial(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.ContactMaterial_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal ContactMaterial(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.ContactMaterial_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -37,7 +37,7 @@ public class ContactMaterial : agx.Referenced {
         // after an explicit Dispose, never deletes the native object twice.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_ContactMaterial(swigCPtr);
+          agxSWIGPINVOKE.delete_ContactMaterial(swigCPtr);
         }
         // The handle is zeroed even when it was not owned, so any later call through this wrapper
         // passes a null pointer.
@@ -54,20 +54,20 @@ public class ContactMaterial : agx.Referenced {
   /// Every public constructor passes true, so the wrapper owns the new native object and deletes it
   /// on Dispose.
   /// </summary>
-  public ContactMaterial(Material m1, Material m2, bool arg2) : this(telvaVoPINVOKE.new_ContactMaterial__SWIG_0(Material.getCPtr(m1), Material.getCPtr(m2), arg2), true) {
+  public ContactMaterial(Material m1, Material m2, bool arg2) : this(agxSWIGPINVOKE.new_ContactMaterial__SWIG_0(Material.getCPtr(m1), Material.getCPtr(m2), arg2), true) {
   }
 
-  public ContactMaterial(Material m1, Material m2) : this(telvaVoPINVOKE.new_ContactMaterial__SWIG_1(Material.getCPtr(m1), Material.getCPtr(m2)), true) {
+  public ContactMaterial(Material m1, Material m2) : this(agxSWIGPINVOKE.new_ContactMaterial__SWIG_1(Material.getCPtr(m1), Material.getCPtr(m2)), true) {
   }
 
   /// <summary>
   /// A null other is passed on as a zero handle.
   /// </summary>
-  public ContactMaterial(ContactMaterial other, bool arg1) : this(telvaVoPINVOKE.new_ContactMaterial__SWIG_2(ContactMaterial.getCPtr(other), arg1), true) {
+  public ContactMaterial(ContactMaterial other, bool arg1) : this(agxSWIGPINVOKE.new_ContactMaterial__SWIG_2(ContactMaterial.getCPtr(other), arg1), true) {
   }
 
   public void setRestitution(double restitution) {
-    telvaVoPINVOKE.ContactMaterial_setRestitution(swigCPtr, restitution);
+    agxSWIGPINVOKE.ContactMaterial_setRestitution(swigCPtr, restitution);
   }
 
   /// <summary>
@@ -75,122 +75,122 @@ public class ContactMaterial : agx.Referenced {
   /// native side.
   /// </summary>
   public void setFrictionCoefficient(double friction, ContactMaterial.FrictionDirection axis) {
-    telvaVoPINVOKE.ContactMaterial_setFrictionCoefficient__SWIG_0(swigCPtr, friction, (int)axis);
+    agxSWIGPINVOKE.ContactMaterial_setFrictionCoefficient__SWIG_0(swigCPtr, friction, (int)axis);
   }
 
   public void setFrictionCoefficient(double friction) {
-    telvaVoPINVOKE.ContactMaterial_setFrictionCoefficient__SWIG_1(swigCPtr, friction);
+    agxSWIGPINVOKE.ContactMaterial_setFrictionCoefficient__SWIG_1(swigCPtr, friction);
   }
 
   public void setSurfaceViscosity(double viscosity, ContactMaterial.FrictionDirection axis) {
-    telvaVoPINVOKE.ContactMaterial_setSurfaceViscosity__SWIG_0(swigCPtr, viscosity, (int)axis);
+    agxSWIGPINVOKE.ContactMaterial_setSurfaceViscosity__SWIG_0(swigCPtr, viscosity, (int)axis);
   }
 
   public void setSurfaceViscosity(double viscosity) {
-    telvaVoPINVOKE.ContactMaterial_setSurfaceViscosity__SWIG_1(swigCPtr, viscosity);
+    agxSWIGPINVOKE.ContactMaterial_setSurfaceViscosity__SWIG_1(swigCPtr, viscosity);
   }
 
   public void setAdhesion(double adhesion, double adhesiveOverlap) {
-    telvaVoPINVOKE.ContactMaterial_setAdhesion(swigCPtr, adhesion, adhesiveOverlap);
+    agxSWIGPINVOKE.ContactMaterial_setAdhesion(swigCPtr, adhesion, adhesiveOverlap);
   }
 
   public double getAdhesion() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getAdhesion(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getAdhesion(swigCPtr);
     return ret;
   }
 
   public double getAdhesiveOverlap() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getAdhesiveOverlap(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getAdhesiveOverlap(swigCPtr);
     return ret;
   }
 
   public double getRestitution() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getRestitution(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getRestitution(swigCPtr);
     return ret;
   }
 
   public double getFrictionCoefficient(ContactMaterial.FrictionDirection axis) {
-    double ret = telvaVoPINVOKE.ContactMaterial_getFrictionCoefficient__SWIG_0(swigCPtr, (int)axis);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getFrictionCoefficient__SWIG_0(swigCPtr, (int)axis);
     return ret;
   }
 
   public double getFrictionCoefficient() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getFrictionCoefficient__SWIG_1(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getFrictionCoefficient__SWIG_1(swigCPtr);
     return ret;
   }
 
   public double getSurfaceViscosity(ContactMaterial.FrictionDirection axis) {
-    double ret = telvaVoPINVOKE.ContactMaterial_getSurfaceViscosity__SWIG_0(swigCPtr, (int)axis);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getSurfaceViscosity__SWIG_0(swigCPtr, (int)axis);
     return ret;
   }
 
   public double getSurfaceViscosity() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getSurfaceViscosity__SWIG_1(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getSurfaceViscosity__SWIG_1(swigCPtr);
     return ret;
   }
 
   public double getWireFrictionCoefficient() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getWireFrictionCoefficient(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getWireFrictionCoefficient(swigCPtr);
     return ret;
   }
 
   public void setWireFrictionCoefficient(double coeff) {
-    telvaVoPINVOKE.ContactMaterial_setWireFrictionCoefficient(swigCPtr, coeff);
+    agxSWIGPINVOKE.ContactMaterial_setWireFrictionCoefficient(swigCPtr, coeff);
   }
 
   public double getKinematicContactNodeVelocityScale() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getKinematicContactNodeVelocityScale(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getKinematicContactNodeVelocityScale(swigCPtr);
     return ret;
   }
 
   public void setKinematicContactNodeVelocityScale(double scaler) {
-    telvaVoPINVOKE.ContactMaterial_setKinematicContactNodeVelocityScale(swigCPtr, scaler);
+    agxSWIGPINVOKE.ContactMaterial_setKinematicContactNodeVelocityScale(swigCPtr, scaler);
   }
 
   public bool getSurfaceFrictionEnabled() {
-    bool ret = telvaVoPINVOKE.ContactMaterial_getSurfaceFrictionEnabled(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ContactMaterial_getSurfaceFrictionEnabled(swigCPtr);
     return ret;
   }
 
   public void setEnableSurfaceFriction(bool flag) {
-    telvaVoPINVOKE.ContactMaterial_setEnableSurfaceFriction(swigCPtr, flag);
+    agxSWIGPINVOKE.ContactMaterial_setEnableSurfaceFriction(swigCPtr, flag);
   }
 
   public void setYoungsModulus(double youngsModulus) {
-    telvaVoPINVOKE.ContactMaterial_setYoungsModulus(swigCPtr, youngsModulus);
+    agxSWIGPINVOKE.ContactMaterial_setYoungsModulus(swigCPtr, youngsModulus);
   }
 
   public double getYoungsModulus() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getYoungsModulus(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getYoungsModulus(swigCPtr);
     return ret;
   }
 
   public void setDamping(double damping) {
-    telvaVoPINVOKE.ContactMaterial_setDamping(swigCPtr, damping);
+    agxSWIGPINVOKE.ContactMaterial_setDamping(swigCPtr, damping);
   }
 
   public double getDamping() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getDamping(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getDamping(swigCPtr);
     return ret;
   }
 
   public FrictionModel getFrictionModel() {
     // A zero pointer means no model is set and yields null. Otherwise the wrapper is created
     // non-owning, so disposing it never deletes the model this material uses.
-    IntPtr cPtr = telvaVoPINVOKE.ContactMaterial_getFrictionModel__SWIG_0(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ContactMaterial_getFrictionModel__SWIG_0(swigCPtr);
     FrictionModel ret = (cPtr == IntPtr.Zero) ? null : new FrictionModel(cPtr, false);
     return ret;
   }
 
   public void setFrictionModel(FrictionModel frictionModel) {
     // A null model is passed on as a zero handle.
-    telvaVoPINVOKE.ContactMaterial_setFrictionModel(swigCPtr, FrictionModel.getCPtr(frictionModel));
+    agxSWIGPINVOKE.ContactMaterial_setFrictionModel(swigCPtr, FrictionModel.getCPtr(frictionModel));
   }
 
   public Material getMaterial1() {
     // This is a non-owning view of the first material, and it is null when the native side returns
     // no material.
-    IntPtr cPtr = telvaVoPINVOKE.ContactMaterial_getMaterial1(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ContactMaterial_getMaterial1(swigCPtr);
     Material ret = (cPtr == IntPtr.Zero) ? null : new Material(cPtr, false);
     return ret;
   }
@@ -198,24 +198,24 @@ public class ContactMaterial : agx.Referenced {
   public Material getMaterial2() {
     // This is a non-owning view of the second material, and it is null when the native side
     // returns no material.
-    IntPtr cPtr = telvaVoPINVOKE.ContactMaterial_getMaterial2(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ContactMaterial_getMaterial2(swigCPtr);
     Material ret = (cPtr == IntPtr.Zero) ? null : new Material(cPtr, false);
     return ret;
   }
 
   public bool isExplicit() {
-    bool ret = telvaVoPINVOKE.ContactMaterial_isExplicit(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ContactMaterial_isExplicit(swigCPtr);
     return ret;
   }
 
   public void setContactReductionMode(ContactMaterial.ContactReductionMode mode) {
-    telvaVoPINVOKE.ContactMaterial_setContactReductionMode(swigCPtr, (int)mode);
+    agxSWIGPINVOKE.ContactMaterial_setContactReductionMode(swigCPtr, (int)mode);
   }
 
   public ContactMaterial.ContactReductionMode getContactReductionMode() {
     // Casting an int to an enum does no validation, so a native value outside the listed members
     // still comes through as an undefined mode.
-    ContactMaterial.ContactReductionMode ret = (ContactMaterial.ContactReductionMode)telvaVoPINVOKE.ContactMaterial_getContactReductionMode(swigCPtr);
+    ContactMaterial.ContactReductionMode ret = (ContactMaterial.ContactReductionMode)agxSWIGPINVOKE.ContactMaterial_getContactReductionMode(swigCPtr);
     return ret;
   }
 
@@ -224,65 +224,70 @@ public class ContactMaterial : agx.Referenced {
   /// side.
   /// </summary>
   public void setContactReductionBinResolution(byte binResolution) {
-    telvaVoPINVOKE.ContactMaterial_setContactReductionBinResolution(swigCPtr, binResolution);
+    agxSWIGPINVOKE.ContactMaterial_setContactReductionBinResolution(swigCPtr, binResolution);
   }
 
   public byte getContactReductionBinResolution() {
-    byte ret = telvaVoPINVOKE.ContactMaterial_getContactReductionBinResolution(swigCPtr);
+    byte ret = agxSWIGPINVOKE.ContactMaterial_getContactReductionBinResolution(swigCPtr);
     return ret;
   }
 
   public void setUseContactAreaApproach(bool useContactAreaApproach) {
-    telvaVoPINVOKE.ContactMaterial_setUseContactAreaApproach(swigCPtr, useContactAreaApproach);
+    agxSWIGPINVOKE.ContactMaterial_setUseContactAreaApproach(swigCPtr, useContactAreaApproach);
   }
 
   public bool getUseContactAreaApproach() {
-    bool ret = telvaVoPINVOKE.ContactMaterial_getUseContactAreaApproach(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ContactMaterial_getUseContactAreaApproach(swigCPtr);
     return ret;
   }
 
   public void setRollingResistanceCoefficient(double rollingCoefficient) {
-    telvaVoPINVOKE.ContactMaterial_setRollingResistanceCoefficient(swigCPtr, rollingCoefficient);
+    agxSWIGPINVOKE.ContactMaterial_setRollingResistanceCoefficient(swigCPtr, rollingCoefficient);
   }
 
   public void setTwistingResistanceCoefficient(double twistingCoefficient) {
-    telvaVoPINVOKE.ContactMaterial_setTwistingResistanceCoefficient(swigCPtr, twistingCoefficient);
+    agxSWIGPINVOKE.ContactMaterial_setTwistingResistanceCoefficient(swigCPtr, twistingCoefficient);
   }
 
   public double getRollingResistanceCoefficient() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getRollingResistanceCoefficient(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getRollingResistanceCoefficient(swigCPtr);
     return ret;
   }
 
   public double getTwistingResistanceCoefficient() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getTwistingResistanceCoefficient(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getTwistingResistanceCoefficient(swigCPtr);
     return ret;
   }
 
   public void setRollingResistanceCompliance(double compliance) {
-    telvaVoPINVOKE.ContactMaterial_setRollingResistanceCompliance(swigCPtr, compliance);
+    agxSWIGPINVOKE.ContactMaterial_setRollingResistanceCompliance(swigCPtr, compliance);
   }
 
   public void setTwistingResistanceCompliance(double compliance) {
-    telvaVoPINVOKE.ContactMaterial_setTwistingResistanceCompliance(swigCPtr, compliance);
+    agxSWIGPINVOKE.ContactMaterial_setTwistingResistanceCompliance(swigCPtr, compliance);
   }
 
   public double getRollingResistanceCompliance() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getRollingResistanceCompliance(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getRollingResistanceCompliance(swigCPtr);
     return ret;
   }
 
   public double getTwistingResistanceCompliance() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getTwistingResistanceCompliance(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getTwistingResistanceCompliance(swigCPtr);
     return ret;
   }
 
   public void setImpactCompliance(double impactCompliance) {
-    telvaVoPINVOKE.ContactMaterial_setImpactCompliance(swigCPtr, impactCompliance);
+    agxSWIGPINVOKE.ContactMaterial_setImpactCompliance(swigCPtr, impactCompliance);
   }
 
   public double getImpactCompliance() {
-    double ret = telvaVoPINVOKE.ContactMaterial_getImpactCompliance(swigCPtr);
+    double ret = agxSWIGPINVOKE.ContactMaterial_getImpactCompliance(swigCPtr);
+    return ret;
+  }
+
+  public Uuid getUuid() {
+    Uuid ret = new Uuid(agxSWIGPINVOKE.ContactMaterial_getUuid(swigCPtr), true);
     return ret;
   }
 

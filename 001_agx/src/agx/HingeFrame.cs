@@ -13,7 +13,7 @@ public class HingeFrame : ConstraintFrame {
   /// <summary>
   /// Upcast pointer feeds the base class while the raw pointer is kept for hinge-specific calls.
   /// </summary>
-  internal HingeFrame(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.HingeFrame_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal HingeFrame(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.HingeFrame_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -34,7 +34,7 @@ public class HingeFrame : ConstraintFrame {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_HingeFrame(swigCPtr);
+          agxSWIGPINVOKE.delete_HingeFrame(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -43,38 +43,38 @@ public class HingeFrame : ConstraintFrame {
     }
   }
 
-  public HingeFrame() : this(telvaVoPINVOKE.new_HingeFrame__SWIG_0(), true) {
+  public HingeFrame() : this(agxSWIGPINVOKE.new_HingeFrame__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Construction can fail natively, for example on bad vector input; the pending error is thrown
   /// after the object is created.
   /// </summary>
-  public HingeFrame(Vec3 center, Vec3 axis) : this(telvaVoPINVOKE.new_HingeFrame__SWIG_1(Vec3.getCPtr(center), Vec3.getCPtr(axis)), true) {
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  public HingeFrame(Vec3 center, Vec3 axis) : this(agxSWIGPINVOKE.new_HingeFrame__SWIG_1(Vec3.getCPtr(center), Vec3.getCPtr(axis)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setAxis(Vec3 axis) {
-    telvaVoPINVOKE.HingeFrame_setAxis(swigCPtr, Vec3.getCPtr(axis));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.HingeFrame_setAxis(swigCPtr, Vec3.getCPtr(axis));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setCenter(Vec3 center) {
-    telvaVoPINVOKE.HingeFrame_setCenter(swigCPtr, Vec3.getCPtr(center));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.HingeFrame_setCenter(swigCPtr, Vec3.getCPtr(center));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Sets center and axis in a single native call instead of two separate setter calls.
   /// </summary>
   public void setHinge(agx.Vec3 center, agx.Vec3 axis) {
-    telvaVoPINVOKE.HingeFrame_setHinge(swigCPtr, agx.Vec3.getCPtr(center), agx.Vec3.getCPtr(axis));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.HingeFrame_setHinge(swigCPtr, agx.Vec3.getCPtr(center), agx.Vec3.getCPtr(axis));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public agx.Vec3 getAxis() {
     // The vector wraps native memory without owning it, so it must not outlive this frame.
-    agx.Vec3 ret = new agx.Vec3(telvaVoPINVOKE.HingeFrame_getAxis(swigCPtr), false);
+    agx.Vec3 ret = new agx.Vec3(agxSWIGPINVOKE.HingeFrame_getAxis(swigCPtr), false);
     return ret;
   }
 

@@ -12,7 +12,7 @@ namespace agx {
 public class Interaction : Referenced {
   private HandleRef swigCPtr;
 
-  internal Interaction(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.Interaction_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal Interaction(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.Interaction_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -32,7 +32,7 @@ public class Interaction : Referenced {
         // an owned object.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_Interaction(swigCPtr);
+          agxSWIGPINVOKE.delete_Interaction(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -41,71 +41,71 @@ public class Interaction : Referenced {
     }
   }
 
-  public Interaction() : this(telvaVoPINVOKE.new_Interaction(), true) {
+  public Interaction() : this(agxSWIGPINVOKE.new_Interaction(), true) {
   }
 
   public PropertyContainer getPropertyContainer() {
     // A zero pointer means no container is attached and yields null. Otherwise the wrapper does
     // not own the container.
-    IntPtr cPtr = telvaVoPINVOKE.Interaction_getPropertyContainer__SWIG_0(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.Interaction_getPropertyContainer__SWIG_0(swigCPtr);
     PropertyContainer ret = (cPtr == IntPtr.Zero) ? null : new PropertyContainer(cPtr, false);
     return ret;
   }
 
   public bool hasPropertyContainer() {
-    bool ret = telvaVoPINVOKE.Interaction_hasPropertyContainer(swigCPtr);
+    bool ret = agxSWIGPINVOKE.Interaction_hasPropertyContainer(swigCPtr);
     return ret;
   }
 
   public void setPropertyContainer(PropertyContainer container) {
     // Passing null sends a null pointer to the native side.
-    telvaVoPINVOKE.Interaction_setPropertyContainer(swigCPtr, PropertyContainer.getCPtr(container));
+    agxSWIGPINVOKE.Interaction_setPropertyContainer(swigCPtr, PropertyContainer.getCPtr(container));
   }
 
   public virtual void updateForce(DynamicsSystem arg0) {
-    telvaVoPINVOKE.Interaction_updateForce(swigCPtr, DynamicsSystem.getCPtr(arg0));
+    agxSWIGPINVOKE.Interaction_updateForce(swigCPtr, DynamicsSystem.getCPtr(arg0));
   }
 
   public string getName() {
-    IntPtr intPtr = telvaVoPINVOKE.Interaction_getName(swigCPtr);
+    IntPtr intPtr = agxSWIGPINVOKE.Interaction_getName(swigCPtr);
     // Names cross the boundary as UTF-8, both here and in setName.
-    string ret    = telvaVo.Utf8BytesToString(intPtr);
+    string ret    = agxSWIG.Utf8BytesToString(intPtr);
     return ret;
   }
    
   public void setName(string name) {
-    telvaVoPINVOKE.Interaction_setName(swigCPtr, telvaVo.StringToUtf8Bytes(name));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Interaction_setName(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Uuid getUuid() {
     // Unlike the property container, the Uuid wrapper is created owning its native object.
-    Uuid ret = new Uuid(telvaVoPINVOKE.Interaction_getUuid(swigCPtr), true);
+    Uuid ret = new Uuid(agxSWIGPINVOKE.Interaction_getUuid(swigCPtr), true);
     return ret;
   }
 
   public uint getIndex() {
-    uint ret = telvaVoPINVOKE.Interaction_getIndex(swigCPtr);
+    uint ret = agxSWIGPINVOKE.Interaction_getIndex(swigCPtr);
     return ret;
   }
 
   public string getClassName() {
-    string ret = telvaVoPINVOKE.Interaction_getClassName(swigCPtr);
+    string ret = agxSWIGPINVOKE.Interaction_getClassName(swigCPtr);
     return ret;
   }
 
   public void setEnableSerialization(bool flag) {
-    telvaVoPINVOKE.Interaction_setEnableSerialization(swigCPtr, flag);
+    agxSWIGPINVOKE.Interaction_setEnableSerialization(swigCPtr, flag);
   }
 
   public void setUuid(Uuid uuid) {
     // Errors raised natively while setting the id are rethrown here.
-    telvaVoPINVOKE.Interaction_setUuid(swigCPtr, Uuid.getCPtr(uuid));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Interaction_setUuid(swigCPtr, Uuid.getCPtr(uuid));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool getEnableSerialization() {
-    bool ret = telvaVoPINVOKE.Interaction_getEnableSerialization(swigCPtr);
+    bool ret = agxSWIGPINVOKE.Interaction_getEnableSerialization(swigCPtr);
     return ret;
   }
 

@@ -17,7 +17,7 @@ using System;
 public class IterativeProjectedConeFriction : ScaleBoxFrictionModel {
   private System.Runtime.InteropServices.HandleRef swigCPtr;
 
-  internal IterativeProjectedConeFriction(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.IterativeProjectedConeFriction_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal IterativeProjectedConeFriction(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.IterativeProjectedConeFriction_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
@@ -36,7 +36,7 @@ public class IterativeProjectedConeFriction : ScaleBoxFrictionModel {
         // handle.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_IterativeProjectedConeFriction(swigCPtr);
+          agxSWIGPINVOKE.delete_IterativeProjectedConeFriction(swigCPtr);
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
       }
@@ -47,10 +47,10 @@ public class IterativeProjectedConeFriction : ScaleBoxFrictionModel {
     }
   }
 
-  public IterativeProjectedConeFriction(FrictionModel.SolveType solveType) : this(telvaVoPINVOKE.new_IterativeProjectedConeFriction__SWIG_0((int)solveType), true) {
+  public IterativeProjectedConeFriction(FrictionModel.SolveType solveType) : this(agxSWIGPINVOKE.new_IterativeProjectedConeFriction__SWIG_0((int)solveType), true) {
   }
 
-  public IterativeProjectedConeFriction() : this(telvaVoPINVOKE.new_IterativeProjectedConeFriction__SWIG_1(), true) {
+  public IterativeProjectedConeFriction() : this(agxSWIGPINVOKE.new_IterativeProjectedConeFriction__SWIG_1(), true) {
   }
 
 }

@@ -9,7 +9,7 @@ public class ParticleEmitter : Task {
   /// <summary>
   /// The base Task keeps its own handle, so it is given the pointer upcast to the Task type.
   /// </summary>
-  internal ParticleEmitter(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.ParticleEmitter_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal ParticleEmitter(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.ParticleEmitter_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -31,7 +31,7 @@ public class ParticleEmitter : Task {
           // The ownership flag is cleared before the delete so the native object can never be
           // freed twice.
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_ParticleEmitter(swigCPtr);
+          agxSWIGPINVOKE.delete_ParticleEmitter(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -42,107 +42,107 @@ public class ParticleEmitter : Task {
 
   public SWIGTYPE_p_Event2T_agx__ParticleEmitter_p_agxData__EntityRange_t emitEvent {
     set {
-      telvaVoPINVOKE.ParticleEmitter_emitEvent_set(swigCPtr, SWIGTYPE_p_Event2T_agx__ParticleEmitter_p_agxData__EntityRange_t.getCPtr(value));
+      agxSWIGPINVOKE.ParticleEmitter_emitEvent_set(swigCPtr, SWIGTYPE_p_Event2T_agx__ParticleEmitter_p_agxData__EntityRange_t.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = telvaVoPINVOKE.ParticleEmitter_emitEvent_get(swigCPtr);
+      IntPtr cPtr = agxSWIGPINVOKE.ParticleEmitter_emitEvent_get(swigCPtr);
       SWIGTYPE_p_Event2T_agx__ParticleEmitter_p_agxData__EntityRange_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_Event2T_agx__ParticleEmitter_p_agxData__EntityRange_t(cPtr, false);
       return ret;
     } 
   }
 
-  public ParticleEmitter(ParticleSystem target, EmitQuantity quantity) : this(telvaVoPINVOKE.new_ParticleEmitter__SWIG_0(ParticleSystem.getCPtr(target), (int)quantity), true) {
+  public ParticleEmitter(ParticleSystem target, EmitQuantity quantity) : this(agxSWIGPINVOKE.new_ParticleEmitter__SWIG_0(ParticleSystem.getCPtr(target), (int)quantity), true) {
   }
 
-  public ParticleEmitter(ParticleSystem target) : this(telvaVoPINVOKE.new_ParticleEmitter__SWIG_1(ParticleSystem.getCPtr(target)), true) {
+  public ParticleEmitter(ParticleSystem target) : this(agxSWIGPINVOKE.new_ParticleEmitter__SWIG_1(ParticleSystem.getCPtr(target)), true) {
   }
 
   public void setGeometry(agxCollide.Geometry geometry) {
-    telvaVoPINVOKE.ParticleEmitter_setGeometry(swigCPtr, agxCollide.Geometry.getCPtr(geometry));
+    agxSWIGPINVOKE.ParticleEmitter_setGeometry(swigCPtr, agxCollide.Geometry.getCPtr(geometry));
   }
 
   public agxCollide.Geometry getGeometry() {
-    IntPtr cPtr = telvaVoPINVOKE.ParticleEmitter_getGeometry(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleEmitter_getGeometry(swigCPtr);
     // A zero native pointer becomes null, and a non-null wrapper does not own the geometry.
     agxCollide.Geometry ret = (cPtr == IntPtr.Zero) ? null : new agxCollide.Geometry(cPtr, false);
     return ret;
   }
 
   public void setQuantity(EmitQuantity quantity) {
-    telvaVoPINVOKE.ParticleEmitter_setQuantity(swigCPtr, (int)quantity);
+    agxSWIGPINVOKE.ParticleEmitter_setQuantity(swigCPtr, (int)quantity);
   }
 
   public EmitQuantity getQuantity() {
-    EmitQuantity ret = (EmitQuantity)telvaVoPINVOKE.ParticleEmitter_getQuantity(swigCPtr);
+    EmitQuantity ret = (EmitQuantity)agxSWIGPINVOKE.ParticleEmitter_getQuantity(swigCPtr);
     return ret;
   }
 
   public void setRate(double rate) {
-    telvaVoPINVOKE.ParticleEmitter_setRate(swigCPtr, rate);
+    agxSWIGPINVOKE.ParticleEmitter_setRate(swigCPtr, rate);
   }
 
   public double getRate() {
-    double ret = telvaVoPINVOKE.ParticleEmitter_getRate(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleEmitter_getRate(swigCPtr);
     return ret;
   }
 
   public void setLife(double life) {
-    telvaVoPINVOKE.ParticleEmitter_setLife(swigCPtr, life);
+    agxSWIGPINVOKE.ParticleEmitter_setLife(swigCPtr, life);
   }
 
   public double getLife() {
-    double ret = telvaVoPINVOKE.ParticleEmitter_getLife(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleEmitter_getLife(swigCPtr);
     return ret;
   }
 
   public void setColor(Vec4 color) {
-    telvaVoPINVOKE.ParticleEmitter_setColor(swigCPtr, Vec4.getCPtr(color));
+    agxSWIGPINVOKE.ParticleEmitter_setColor(swigCPtr, Vec4.getCPtr(color));
     // A native error is only recorded during the call and is rethrown here as a managed exception
     // once the call returns.
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Vec4 getColor() {
     // The returned wrapper does not own its native memory, so disposing it never frees anything.
-    Vec4 ret = new Vec4(telvaVoPINVOKE.ParticleEmitter_getColor(swigCPtr), false);
+    Vec4 ret = new Vec4(agxSWIGPINVOKE.ParticleEmitter_getColor(swigCPtr), false);
     return ret;
   }
 
   public void setVelocity(Vec3 velocity) {
-    telvaVoPINVOKE.ParticleEmitter_setVelocity(swigCPtr, Vec3.getCPtr(velocity));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleEmitter_setVelocity(swigCPtr, Vec3.getCPtr(velocity));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Vec3 getVelocity() {
-    Vec3 ret = new Vec3(telvaVoPINVOKE.ParticleEmitter_getVelocity(swigCPtr), false);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleEmitter_getVelocity(swigCPtr), false);
     return ret;
   }
 
   public void setSeed(uint seed) {
-    telvaVoPINVOKE.ParticleEmitter_setSeed(swigCPtr, seed);
+    agxSWIGPINVOKE.ParticleEmitter_setSeed(swigCPtr, seed);
   }
 
   public void setDistributionTable(ParticleDistributionTable table) {
-    telvaVoPINVOKE.ParticleEmitter_setDistributionTable(swigCPtr, ParticleDistributionTable.getCPtr(table));
+    agxSWIGPINVOKE.ParticleEmitter_setDistributionTable(swigCPtr, ParticleDistributionTable.getCPtr(table));
   }
 
   public ParticleDistributionTable getDistributionTable() {
-    IntPtr cPtr = telvaVoPINVOKE.ParticleEmitter_getDistributionTable__SWIG_0(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleEmitter_getDistributionTable__SWIG_0(swigCPtr);
     ParticleDistributionTable ret = (cPtr == IntPtr.Zero) ? null : new ParticleDistributionTable(cPtr, false);
     return ret;
   }
 
   public double getAmountOfEmittedPaticles() {
-    double ret = telvaVoPINVOKE.ParticleEmitter_getAmountOfEmittedPaticles(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleEmitter_getAmountOfEmittedPaticles(swigCPtr);
     return ret;
   }
 
   public void setMaximumEmittedParticles(double max) {
-    telvaVoPINVOKE.ParticleEmitter_setMaximumEmittedParticles(swigCPtr, max);
+    agxSWIGPINVOKE.ParticleEmitter_setMaximumEmittedParticles(swigCPtr, max);
   }
 
   public double getMaximumEmittedParticles() {
-    double ret = telvaVoPINVOKE.ParticleEmitter_getMaximumEmittedParticles(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleEmitter_getMaximumEmittedParticles(swigCPtr);
     return ret;
   }
 

@@ -32,7 +32,7 @@ public class RangeReal : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_RangeReal(swigCPtr);
+          agxSWIGPINVOKE.delete_RangeReal(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -43,48 +43,48 @@ public class RangeReal : IDisposable {
   /// <summary>
   /// Both bounds are passed unchanged, and nothing in managed code compares Min with Max.
   /// </summary>
-  public RangeReal(double Min, double Max) : this(telvaVoPINVOKE.new_RangeReal__SWIG_0(Min, Max), true) {
+  public RangeReal(double Min, double Max) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_0(Min, Max), true) {
   }
 
-  public RangeReal(Vec2 vec) : this(telvaVoPINVOKE.new_RangeReal__SWIG_1(Vec2.getCPtr(vec)), true) {
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal(Vec2 vec) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_1(Vec2.getCPtr(vec)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public RangeReal() : this(telvaVoPINVOKE.new_RangeReal__SWIG_2(), true) {
+  public RangeReal() : this(agxSWIGPINVOKE.new_RangeReal__SWIG_2(), true) {
   }
 
-  public RangeReal(double x) : this(telvaVoPINVOKE.new_RangeReal__SWIG_3(x), true) {
+  public RangeReal(double x) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_3(x), true) {
   }
 
-  public RangeReal(RangeReal rhs) : this(telvaVoPINVOKE.new_RangeReal__SWIG_4(RangeReal.getCPtr(rhs)), true) {
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  public RangeReal(RangeReal rhs) : this(agxSWIGPINVOKE.new_RangeReal__SWIG_4(RangeReal.getCPtr(rhs)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double lower() {
-    double ret = telvaVoPINVOKE.RangeReal_lower(swigCPtr);
+    double ret = agxSWIGPINVOKE.RangeReal_lower(swigCPtr);
     return ret;
   }
 
   public double upper() {
-    double ret = telvaVoPINVOKE.RangeReal_upper(swigCPtr);
+    double ret = agxSWIGPINVOKE.RangeReal_upper(swigCPtr);
     return ret;
   }
 
   public void setLower(double lower) {
-    telvaVoPINVOKE.RangeReal_setLower(swigCPtr, lower);
+    agxSWIGPINVOKE.RangeReal_setLower(swigCPtr, lower);
   }
 
   public void setUpper(double upper) {
-    telvaVoPINVOKE.RangeReal_setUpper(swigCPtr, upper);
+    agxSWIGPINVOKE.RangeReal_setUpper(swigCPtr, upper);
   }
 
   public bool isInfinite() {
-    bool ret = telvaVoPINVOKE.RangeReal_isInfinite(swigCPtr);
+    bool ret = agxSWIGPINVOKE.RangeReal_isInfinite(swigCPtr);
     return ret;
   }
 
   public double span() {
-    double ret = telvaVoPINVOKE.RangeReal_span(swigCPtr);
+    double ret = agxSWIGPINVOKE.RangeReal_span(swigCPtr);
     return ret;
   }
 
@@ -92,8 +92,8 @@ public class RangeReal : IDisposable {
   /// Returns a non-owning wrapper, so disposing it does not free this range.
   /// </summary>
   public RangeReal Assign(RangeReal rhs) {
-    RangeReal ret = new RangeReal(telvaVoPINVOKE.RangeReal_Assign(swigCPtr, RangeReal.getCPtr(rhs)), false);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    RangeReal ret = new RangeReal(agxSWIGPINVOKE.RangeReal_Assign(swigCPtr, RangeReal.getCPtr(rhs)), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -101,12 +101,12 @@ public class RangeReal : IDisposable {
   /// Returns an int, while inside returns a bool; each is a separate native call.
   /// </summary>
   public int outside(double x) {
-    int ret = telvaVoPINVOKE.RangeReal_outside(swigCPtr, x);
+    int ret = agxSWIGPINVOKE.RangeReal_outside(swigCPtr, x);
     return ret;
   }
 
   public bool inside(double x) {
-    bool ret = telvaVoPINVOKE.RangeReal_inside(swigCPtr, x);
+    bool ret = agxSWIGPINVOKE.RangeReal_inside(swigCPtr, x);
     return ret;
   }
 
@@ -115,8 +115,8 @@ public class RangeReal : IDisposable {
   /// rethrown here.
   /// </summary>
   public bool overlap(RangeReal r) {
-    bool ret = telvaVoPINVOKE.RangeReal_overlap(swigCPtr, RangeReal.getCPtr(r));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.RangeReal_overlap(swigCPtr, RangeReal.getCPtr(r));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -9,7 +9,7 @@ namespace agx {
 public class RigidBodyAttachment : Attachment {
   private HandleRef swigCPtr;
 
-  internal RigidBodyAttachment(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.RigidBodyAttachment_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RigidBodyAttachment(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.RigidBodyAttachment_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -32,7 +32,7 @@ public class RigidBodyAttachment : Attachment {
         if (swigCMemOwn) {
           // Cleared before the native delete so a second pass cannot delete twice.
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_RigidBodyAttachment(swigCPtr);
+          agxSWIGPINVOKE.delete_RigidBodyAttachment(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -43,60 +43,60 @@ public class RigidBodyAttachment : Attachment {
     }
   }
 
-  public RigidBodyAttachment(RigidBody rb, Frame relFrame) : this(telvaVoPINVOKE.new_RigidBodyAttachment(RigidBody.getCPtr(rb), Frame.getCPtr(relFrame)), true) {
+  public RigidBodyAttachment(RigidBody rb, Frame relFrame) : this(agxSWIGPINVOKE.new_RigidBodyAttachment(RigidBody.getCPtr(rb), Frame.getCPtr(relFrame)), true) {
   }
 
   public override bool objectDeleted() {
-    bool ret = telvaVoPINVOKE.RigidBodyAttachment_objectDeleted(swigCPtr);
+    bool ret = agxSWIGPINVOKE.RigidBodyAttachment_objectDeleted(swigCPtr);
     return ret;
   }
 
   public override bool valid() {
-    bool ret = telvaVoPINVOKE.RigidBodyAttachment_valid(swigCPtr);
+    bool ret = agxSWIGPINVOKE.RigidBodyAttachment_valid(swigCPtr);
     return ret;
   }
 
   public override double getDistance(Attachment other) {
-    double ret = telvaVoPINVOKE.RigidBodyAttachment_getDistance(swigCPtr, Attachment.getCPtr(other));
+    double ret = agxSWIGPINVOKE.RigidBodyAttachment_getDistance(swigCPtr, Attachment.getCPtr(other));
     return ret;
   }
 
   public override double getLinearDistance(Attachment other) {
-    double ret = telvaVoPINVOKE.RigidBodyAttachment_getLinearDistance(swigCPtr, Attachment.getCPtr(other));
+    double ret = agxSWIGPINVOKE.RigidBodyAttachment_getLinearDistance(swigCPtr, Attachment.getCPtr(other));
     return ret;
   }
 
   public override double getLinearSpeed(Attachment other) {
-    double ret = telvaVoPINVOKE.RigidBodyAttachment_getLinearSpeed(swigCPtr, Attachment.getCPtr(other));
+    double ret = agxSWIGPINVOKE.RigidBodyAttachment_getLinearSpeed(swigCPtr, Attachment.getCPtr(other));
     return ret;
   }
 
   public override double getAngularSpeed(Attachment other) {
-    double ret = telvaVoPINVOKE.RigidBodyAttachment_getAngularSpeed(swigCPtr, Attachment.getCPtr(other));
+    double ret = agxSWIGPINVOKE.RigidBodyAttachment_getAngularSpeed(swigCPtr, Attachment.getCPtr(other));
     return ret;
   }
 
   public override Vec3 getLinearVelocity() {
     // The returned vector owns its native copy and frees it itself.
-    Vec3 ret = new Vec3(telvaVoPINVOKE.RigidBodyAttachment_getLinearVelocity(swigCPtr), true);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.RigidBodyAttachment_getLinearVelocity(swigCPtr), true);
     return ret;
   }
 
   public override Vec3 getAngularVelocity() {
-    Vec3 ret = new Vec3(telvaVoPINVOKE.RigidBodyAttachment_getAngularVelocity(swigCPtr), true);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.RigidBodyAttachment_getAngularVelocity(swigCPtr), true);
     return ret;
   }
 
   public override void transform() {
-    telvaVoPINVOKE.RigidBodyAttachment_transform(swigCPtr);
+    agxSWIGPINVOKE.RigidBodyAttachment_transform(swigCPtr);
   }
 
   public  void setRigidBody(RigidBody rb) {
-    telvaVoPINVOKE.RigidBodyAttachment_setRigidBody(swigCPtr, RigidBody.getCPtr(rb));
+    agxSWIGPINVOKE.RigidBodyAttachment_setRigidBody(swigCPtr, RigidBody.getCPtr(rb));
   }
 
   public RigidBody getRigidBody() {
-    IntPtr cPtr = telvaVoPINVOKE.RigidBodyAttachment_getRigidBody(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.RigidBodyAttachment_getRigidBody(swigCPtr);
     // The body proxy does not own the native body, so disposing it leaves the body alive; null
     // means no body is attached.
     RigidBody ret = (cPtr == IntPtr.Zero) ? null : new RigidBody(cPtr, false);

@@ -26,7 +26,7 @@ public class Runtime : IDisposable {
           // Ownership is cleared before the delete, so a second Dispose, such as the finalizer
           // after an explicit call, never frees the object twice.
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_Runtime(swigCPtr);
+          agxSWIGPINVOKE.delete_Runtime(swigCPtr);
         }
         // Zeroing the handle makes later Dispose calls skip all work.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -37,7 +37,7 @@ public class Runtime : IDisposable {
   }
 
   public static Runtime instance() {
-    IntPtr cPtr = telvaVoPINVOKE.Runtime_instance();
+    IntPtr cPtr = agxSWIGPINVOKE.Runtime_instance();
     // The shared runtime is wrapped without ownership, so disposing it never deletes the native
     // object. The result is null when the native side returns no pointer.
     Runtime ret = (cPtr == IntPtr.Zero) ? null : new Runtime(cPtr, false);
@@ -46,87 +46,87 @@ public class Runtime : IDisposable {
 
   public UniqueIdVector getUniqueIds() {
     // The vector is wrapped without ownership, so disposing it leaves the native storage alone.
-    UniqueIdVector ret = new UniqueIdVector(telvaVoPINVOKE.Runtime_getUniqueIds(swigCPtr), false);
+    UniqueIdVector ret = new UniqueIdVector(agxSWIGPINVOKE.Runtime_getUniqueIds(swigCPtr), false);
     return ret;
   }
 
   public static string generateMD5(string deviceID) {
-    IntPtr retPtr = telvaVoPINVOKE.Runtime_generateMD5(telvaVo.StringToUtf8Bytes(deviceID));
-    string ret = telvaVo.Utf8BytesToString(retPtr);
+    IntPtr retPtr = agxSWIGPINVOKE.Runtime_generateMD5(agxSWIG.StringToUtf8Bytes(deviceID));
+    string ret = agxSWIG.Utf8BytesToString(retPtr);
     // Native errors are recorded during the call and rethrown here as managed exceptions, after
     // the result string has been read.
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static bool isInitialized() {
-    bool ret = telvaVoPINVOKE.Runtime_isInitialized();
+    bool ret = agxSWIGPINVOKE.Runtime_isInitialized();
     return ret;
   }
 
   public bool unlock(string licenseString) {
-    bool ret = telvaVoPINVOKE.Runtime_unlock__SWIG_0(swigCPtr, licenseString);
+    bool ret = agxSWIGPINVOKE.Runtime_unlock__SWIG_0(swigCPtr, licenseString);
     return ret;
   }
 
   public bool isValid() {
-    bool ret = telvaVoPINVOKE.Runtime_isValid(swigCPtr);
+    bool ret = agxSWIGPINVOKE.Runtime_isValid(swigCPtr);
     return ret;
   }
 
   public string getStatus() {
-    IntPtr retPtr = telvaVoPINVOKE.Runtime_getStatus(swigCPtr);
-    string ret = telvaVo.Utf8BytesToString(retPtr);
+    IntPtr retPtr = agxSWIGPINVOKE.Runtime_getStatus(swigCPtr);
+    string ret = agxSWIG.Utf8BytesToString(retPtr);
     return ret;
   }
 
   public bool isModuleEnabled(string name) {
-    bool ret = telvaVoPINVOKE.Runtime_isModuleEnabled(swigCPtr, name);
+    bool ret = agxSWIGPINVOKE.Runtime_isModuleEnabled(swigCPtr, name);
     return ret;
   }
 
   public StringVector getEnabledModules() {
-    StringVector ret = new StringVector(telvaVoPINVOKE.Runtime_getEnabledModules(swigCPtr), false);
+    StringVector ret = new StringVector(agxSWIGPINVOKE.Runtime_getEnabledModules(swigCPtr), false);
     return ret;
   }
 
   public bool hasKey(string key) {
-    bool ret = telvaVoPINVOKE.Runtime_hasKey(swigCPtr, key);
+    bool ret = agxSWIGPINVOKE.Runtime_hasKey(swigCPtr, key);
     return ret;
   }
 
   public string readValue(string key) {
-    IntPtr retPtr = telvaVoPINVOKE.Runtime_readValue(swigCPtr, key);
-    string ret = telvaVo.Utf8BytesToString(retPtr);
+    IntPtr retPtr = agxSWIGPINVOKE.Runtime_readValue(swigCPtr, key);
+    string ret = agxSWIG.Utf8BytesToString(retPtr);
     return ret;
   }
 
   public bool checkVersion(string versionString, int generation, int major, int minor, int patch) {
-    bool ret = telvaVoPINVOKE.Runtime_checkVersion__SWIG_0(swigCPtr, telvaVo.StringToUtf8Bytes(versionString), generation, major, minor, patch);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Runtime_checkVersion__SWIG_0(swigCPtr, agxSWIG.StringToUtf8Bytes(versionString), generation, major, minor, patch);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool checkVersion(string versionString, int generation, int major, int minor) {
-    bool ret = telvaVoPINVOKE.Runtime_checkVersion__SWIG_1(swigCPtr, telvaVo.StringToUtf8Bytes(versionString), generation, major, minor);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Runtime_checkVersion__SWIG_1(swigCPtr, agxSWIG.StringToUtf8Bytes(versionString), generation, major, minor);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool checkVersion(string versionString, int generation, int major) {
-    bool ret = telvaVoPINVOKE.Runtime_checkVersion__SWIG_2(swigCPtr, telvaVo.StringToUtf8Bytes(versionString), generation, major);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Runtime_checkVersion__SWIG_2(swigCPtr, agxSWIG.StringToUtf8Bytes(versionString), generation, major);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool checkVersion(string versionString, int generation) {
-    bool ret = telvaVoPINVOKE.Runtime_checkVersion__SWIG_3(swigCPtr, telvaVo.StringToUtf8Bytes(versionString), generation);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Runtime_checkVersion__SWIG_3(swigCPtr, agxSWIG.StringToUtf8Bytes(versionString), generation);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void shutdown() {
-    telvaVoPINVOKE.Runtime_shutdown(swigCPtr);
+    agxSWIGPINVOKE.Runtime_shutdown(swigCPtr);
   }
 
   public enum HardwareTypes {

@@ -17,7 +17,7 @@ using System;
 public class ScaleBoxFrictionModel : FrictionModel {
   private System.Runtime.InteropServices.HandleRef swigCPtr;
 
-  internal ScaleBoxFrictionModel(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.ScaleBoxFrictionModel_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal ScaleBoxFrictionModel(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.ScaleBoxFrictionModel_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
@@ -36,7 +36,7 @@ public class ScaleBoxFrictionModel : FrictionModel {
         if (swigCMemOwn) {
           // The flag is cleared before the native delete so the object is never deleted twice.
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_ScaleBoxFrictionModel(swigCPtr);
+          agxSWIGPINVOKE.delete_ScaleBoxFrictionModel(swigCPtr);
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
       }
@@ -46,18 +46,18 @@ public class ScaleBoxFrictionModel : FrictionModel {
     }
   }
 
-  public ScaleBoxFrictionModel(FrictionModel.SolveType solveType) : this(telvaVoPINVOKE.new_ScaleBoxFrictionModel__SWIG_0((int)solveType), true) {
+  public ScaleBoxFrictionModel(FrictionModel.SolveType solveType) : this(agxSWIGPINVOKE.new_ScaleBoxFrictionModel__SWIG_0((int)solveType), true) {
   }
 
-  public ScaleBoxFrictionModel() : this(telvaVoPINVOKE.new_ScaleBoxFrictionModel__SWIG_1(), true) {
+  public ScaleBoxFrictionModel() : this(agxSWIGPINVOKE.new_ScaleBoxFrictionModel__SWIG_1(), true) {
   }
 
-  public override void initialize(SWIGTYPE_p_agx__Physics__GeometryContactPtr geometryContact, uint pointIndex, double dt, RangeReal ret_boundU, RangeReal ret_boundV) {
+  public virtual void initialize(agxCollide.SWIGTYPE_p_agx__Physics__GeometryContactPtr geometryContact, uint pointIndex, double dt, RangeReal ret_boundU, RangeReal ret_boundV) {
     // The bound ranges are handed over by pointer, so the native call writes its U and V friction
     // bounds straight into the objects passed in.
-    telvaVoPINVOKE.ScaleBoxFrictionModel_initialize(swigCPtr, SWIGTYPE_p_agx__Physics__GeometryContactPtr.getCPtr(geometryContact), pointIndex, dt, RangeReal.getCPtr(ret_boundU), RangeReal.getCPtr(ret_boundV));
+    agxSWIGPINVOKE.ScaleBoxFrictionModel_initialize(swigCPtr, agxCollide.SWIGTYPE_p_agx__Physics__GeometryContactPtr.getCPtr(geometryContact), pointIndex, dt, RangeReal.getCPtr(ret_boundU), RangeReal.getCPtr(ret_boundV));
     // A native error is held as pending and rethrown here as a managed exception.
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

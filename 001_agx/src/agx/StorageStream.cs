@@ -1,5 +1,6 @@
-namespace agx {
+namespace agxStream {
 
+using agx;
 using System;
 using System.Runtime.InteropServices;
 
@@ -36,7 +37,7 @@ public class StorageStream : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_StorageStream(swigCPtr);
+          agxSWIGPINVOKE.delete_StorageStream(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -48,42 +49,42 @@ public class StorageStream : IDisposable {
   /// Mode is passed as its integer value, RESTORE = 0 and STORE = 1, so the order of the enum
   /// members must match the native side.
   /// </summary>
-  public StorageStream(StorageStream.Mode mode) : this(telvaVoPINVOKE.new_StorageStream((int)mode), true) {
+  public StorageStream(StorageStream.Mode mode) : this(agxSWIGPINVOKE.new_StorageStream((int)mode), true) {
   }
 
   /// <summary>
   /// Fills the given native char vector. A native error is rethrown here as a managed exception.
   /// </summary>
   public bool read(SWIGTYPE_p_agx__VectorT_char_t buffer) {
-    bool ret = telvaVoPINVOKE.StorageStream_read__SWIG_0(swigCPtr, SWIGTYPE_p_agx__VectorT_char_t.getCPtr(buffer));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.StorageStream_read__SWIG_0(swigCPtr, SWIGTYPE_p_agx__VectorT_char_t.getCPtr(buffer));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool write(SWIGTYPE_p_agx__VectorT_char_t buffer) {
-    bool ret = telvaVoPINVOKE.StorageStream_write__SWIG_0(swigCPtr, SWIGTYPE_p_agx__VectorT_char_t.getCPtr(buffer));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.StorageStream_write__SWIG_0(swigCPtr, SWIGTYPE_p_agx__VectorT_char_t.getCPtr(buffer));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void clear() {
-    telvaVoPINVOKE.StorageStream_clear(swigCPtr);
+    agxSWIGPINVOKE.StorageStream_clear(swigCPtr);
   }
 
   public uint getVersion() {
-    uint ret = telvaVoPINVOKE.StorageStream_getVersion(swigCPtr);
+    uint ret = agxSWIGPINVOKE.StorageStream_getVersion(swigCPtr);
     return ret;
   }
 
   public ushort getSerializationVersion() {
-    ushort ret = telvaVoPINVOKE.StorageStream_getSerializationVersion(swigCPtr);
+    ushort ret = agxSWIGPINVOKE.StorageStream_getSerializationVersion(swigCPtr);
     return ret;
   }
 
   public StorageStream.Status getStatus() {
     // The native integer is cast directly, so Status members must keep their order. For example, 0
     // is SUCCESS and 9 is MIXING_MODES.
-    StorageStream.Status ret = (StorageStream.Status)telvaVoPINVOKE.StorageStream_getStatus(swigCPtr);
+    StorageStream.Status ret = (StorageStream.Status)agxSWIGPINVOKE.StorageStream_getStatus(swigCPtr);
     return ret;
   }
 
@@ -92,37 +93,37 @@ public class StorageStream : IDisposable {
   /// address through it.
   /// </summary>
   public virtual bool read(SWIGTYPE_p_p_agx__RigidBody arg0) {
-    bool ret = telvaVoPINVOKE.StorageStream_read__SWIG_1(swigCPtr, SWIGTYPE_p_p_agx__RigidBody.getCPtr(arg0));
+    bool ret = agxSWIGPINVOKE.StorageStream_read__SWIG_1(swigCPtr, SWIGTYPE_p_p_agx__RigidBody.getCPtr(arg0));
     return ret;
   }
 
   public virtual bool write(RigidBody arg0) {
-    bool ret = telvaVoPINVOKE.StorageStream_write__SWIG_1(swigCPtr, RigidBody.getCPtr(arg0));
+    bool ret = agxSWIGPINVOKE.StorageStream_write__SWIG_1(swigCPtr, RigidBody.getCPtr(arg0));
     return ret;
   }
 
   public virtual bool read(SWIGTYPE_p_p_agxCollide__Geometry arg0) {
-    bool ret = telvaVoPINVOKE.StorageStream_read__SWIG_2(swigCPtr, SWIGTYPE_p_p_agxCollide__Geometry.getCPtr(arg0));
+    bool ret = agxSWIGPINVOKE.StorageStream_read__SWIG_2(swigCPtr, SWIGTYPE_p_p_agxCollide__Geometry.getCPtr(arg0));
     return ret;
   }
 
   public virtual bool write(agxCollide.Geometry arg0) {
-    bool ret = telvaVoPINVOKE.StorageStream_write__SWIG_2(swigCPtr, agxCollide.Geometry.getCPtr(arg0));
+    bool ret = agxSWIGPINVOKE.StorageStream_write__SWIG_2(swigCPtr, agxCollide.Geometry.getCPtr(arg0));
     return ret;
   }
 
   public virtual bool read(SWIGTYPE_p_agxWire__Node arg0) {
-    bool ret = telvaVoPINVOKE.StorageStream_read__SWIG_3(swigCPtr, SWIGTYPE_p_agxWire__Node.getCPtr(arg0));
+    bool ret = agxSWIGPINVOKE.StorageStream_read__SWIG_3(swigCPtr, SWIGTYPE_p_agxWire__Node.getCPtr(arg0));
     return ret;
   }
 
   public virtual bool write(SWIGTYPE_p_agxWire__Node arg0) {
-    bool ret = telvaVoPINVOKE.StorageStream_write__SWIG_3(swigCPtr, SWIGTYPE_p_agxWire__Node.getCPtr(arg0));
+    bool ret = agxSWIGPINVOKE.StorageStream_write__SWIG_3(swigCPtr, SWIGTYPE_p_agxWire__Node.getCPtr(arg0));
     return ret;
   }
 
   public StorageStream.Mode getMode() {
-    StorageStream.Mode ret = (StorageStream.Mode)telvaVoPINVOKE.StorageStream_getMode(swigCPtr);
+    StorageStream.Mode ret = (StorageStream.Mode)agxSWIGPINVOKE.StorageStream_getMode(swigCPtr);
     return ret;
   }
 
@@ -130,23 +131,23 @@ public class StorageStream : IDisposable {
   /// Reads into native memory held by the wrapper, not into a managed value.
   /// </summary>
   public virtual void read(SWIGTYPE_p_char val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_4(swigCPtr, SWIGTYPE_p_char.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_4(swigCPtr, SWIGTYPE_p_char.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(SWIGTYPE_p_bool val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_5(swigCPtr, SWIGTYPE_p_bool.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_5(swigCPtr, SWIGTYPE_p_bool.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(SWIGTYPE_p_unsigned_short val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_6(swigCPtr, SWIGTYPE_p_unsigned_short.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_6(swigCPtr, SWIGTYPE_p_unsigned_short.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(SWIGTYPE_p_unsigned_long_long val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_7(swigCPtr, SWIGTYPE_p_unsigned_long_long.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_7(swigCPtr, SWIGTYPE_p_unsigned_long_long.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -154,7 +155,7 @@ public class StorageStream : IDisposable {
   /// exception is checked afterwards.
   /// </summary>
   public virtual void read(ref int val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_8(swigCPtr, ref val);
+    agxSWIGPINVOKE.StorageStream_read__SWIG_8(swigCPtr, ref val);
   }
 
   /// <summary>
@@ -162,87 +163,87 @@ public class StorageStream : IDisposable {
   /// integer.
   /// </summary>
   public virtual void read(ref float val, bool readAsFloat) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_9(swigCPtr, ref val, readAsFloat);
+    agxSWIGPINVOKE.StorageStream_read__SWIG_9(swigCPtr, ref val, readAsFloat);
   }
 
   public virtual void read(ref float val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_10(swigCPtr, ref val);
+    agxSWIGPINVOKE.StorageStream_read__SWIG_10(swigCPtr, ref val);
   }
 
   public virtual void read(ref double val, bool readAsFloat) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_11(swigCPtr, ref val, readAsFloat);
+    agxSWIGPINVOKE.StorageStream_read__SWIG_11(swigCPtr, ref val, readAsFloat);
   }
 
   public virtual void read(ref double val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_12(swigCPtr, ref val);
+    agxSWIGPINVOKE.StorageStream_read__SWIG_12(swigCPtr, ref val);
   }
 
-  public virtual void read(SWIGTYPE_p_std__string val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_13(swigCPtr, SWIGTYPE_p_std__string.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  public virtual void read(agxCFG.SWIGTYPE_p_std__string val) {
+    agxSWIGPINVOKE.StorageStream_read__SWIG_13(swigCPtr, agxCFG.SWIGTYPE_p_std__string.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The vector's native storage is overwritten, so val must wrap a live native object.
   /// </summary>
   public virtual void read(Vec3 val, bool readAsFloat) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_14(swigCPtr, Vec3.getCPtr(val), readAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_14(swigCPtr, Vec3.getCPtr(val), readAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(Vec3 val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_15(swigCPtr, Vec3.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_15(swigCPtr, Vec3.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(Vec3f val, bool readAsFloat) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_16(swigCPtr, Vec3f.getCPtr(val), readAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_16(swigCPtr, Vec3f.getCPtr(val), readAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(Vec3f val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_17(swigCPtr, Vec3f.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_17(swigCPtr, Vec3f.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(AffineMatrix4x4 val, bool readAsFloat) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_18(swigCPtr, AffineMatrix4x4.getCPtr(val), readAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_18(swigCPtr, AffineMatrix4x4.getCPtr(val), readAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(AffineMatrix4x4 val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_19(swigCPtr, AffineMatrix4x4.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_19(swigCPtr, AffineMatrix4x4.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t val, bool readAsFloat) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_20(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val), readAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_20(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val), readAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void read(SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t val) {
-    telvaVoPINVOKE.StorageStream_read__SWIG_21(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_read__SWIG_21(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(ushort val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_4(swigCPtr, val);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_4(swigCPtr, val);
   }
 
   public virtual void write(char val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_5(swigCPtr, val);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_5(swigCPtr, val);
   }
 
   public virtual void write(bool val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_6(swigCPtr, val);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_6(swigCPtr, val);
   }
 
   public virtual void write(ulong val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_7(swigCPtr, val);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_7(swigCPtr, val);
   }
 
   public virtual void write(int val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_8(swigCPtr, val);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_8(swigCPtr, val);
   }
 
   /// <summary>
@@ -250,19 +251,19 @@ public class StorageStream : IDisposable {
   /// part of the native contract.
   /// </summary>
   public virtual void write(float val, StorageStream.FloatMode writeAsFloat) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_9(swigCPtr, val, (int)writeAsFloat);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_9(swigCPtr, val, (int)writeAsFloat);
   }
 
   public virtual void write(float val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_10(swigCPtr, val);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_10(swigCPtr, val);
   }
 
   public virtual void write(double val, StorageStream.FloatMode writeAsFloat) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_11(swigCPtr, val, (int)writeAsFloat);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_11(swigCPtr, val, (int)writeAsFloat);
   }
 
   public virtual void write(double val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_12(swigCPtr, val);
+    agxSWIGPINVOKE.StorageStream_write__SWIG_12(swigCPtr, val);
   }
 
   /// <summary>
@@ -270,74 +271,74 @@ public class StorageStream : IDisposable {
   /// explicitly. Native errors are rethrown after the call.
   /// </summary>
   public virtual void write(string val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_13(swigCPtr, val);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_13(swigCPtr, val);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(Vec3 val, StorageStream.FloatMode writeAsFloat) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_14(swigCPtr, Vec3.getCPtr(val), (int)writeAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_14(swigCPtr, Vec3.getCPtr(val), (int)writeAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(Vec3 val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_15(swigCPtr, Vec3.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_15(swigCPtr, Vec3.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(Vec3f val, StorageStream.FloatMode writeAsFloat) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_16(swigCPtr, Vec3f.getCPtr(val), (int)writeAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_16(swigCPtr, Vec3f.getCPtr(val), (int)writeAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(Vec3f val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_17(swigCPtr, Vec3f.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_17(swigCPtr, Vec3f.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(AffineMatrix4x4 val, StorageStream.FloatMode writeAsFloat) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_18(swigCPtr, AffineMatrix4x4.getCPtr(val), (int)writeAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_18(swigCPtr, AffineMatrix4x4.getCPtr(val), (int)writeAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(AffineMatrix4x4 val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_19(swigCPtr, AffineMatrix4x4.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_19(swigCPtr, AffineMatrix4x4.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t val, StorageStream.FloatMode writeAsFloat) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_20(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val), (int)writeAsFloat);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_20(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val), (int)writeAsFloat);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void write(SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t val) {
-    telvaVoPINVOKE.StorageStream_write__SWIG_21(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_write__SWIG_21(swigCPtr, SWIGTYPE_p_agx__AffineMatrix4x4TT_float_t.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Block calls can raise native errors, which surface here as managed exceptions.
   /// </summary>
   public void beginBlock(string blockName) {
-    telvaVoPINVOKE.StorageStream_beginBlock(swigCPtr, blockName);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_beginBlock(swigCPtr, blockName);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void endBlock(string blockName) {
-    telvaVoPINVOKE.StorageStream_endBlock(swigCPtr, blockName);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_endBlock(swigCPtr, blockName);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void skipBlock(string blockName) {
-    telvaVoPINVOKE.StorageStream_skipBlock(swigCPtr, blockName);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.StorageStream_skipBlock(swigCPtr, blockName);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setEnableMD5(bool flag) {
-    telvaVoPINVOKE.StorageStream_setEnableMD5(swigCPtr, flag);
+    agxSWIGPINVOKE.StorageStream_setEnableMD5(swigCPtr, flag);
   }
 
   public bool getEnableMD5() {
-    bool ret = telvaVoPINVOKE.StorageStream_getEnableMD5(swigCPtr);
+    bool ret = agxSWIGPINVOKE.StorageStream_getEnableMD5(swigCPtr);
     return ret;
   }
 
@@ -346,7 +347,7 @@ public class StorageStream : IDisposable {
   /// itself.
   /// </summary>
   public SWIGTYPE_p_std__stringstream getStream() {
-    SWIGTYPE_p_std__stringstream ret = new SWIGTYPE_p_std__stringstream(telvaVoPINVOKE.StorageStream_getStream__SWIG_0(swigCPtr), false);
+    SWIGTYPE_p_std__stringstream ret = new SWIGTYPE_p_std__stringstream(agxSWIGPINVOKE.StorageStream_getStream__SWIG_0(swigCPtr), false);
     return ret;
   }
 

@@ -34,15 +34,15 @@ public class Thread : IDisposable {
   }
 
   public void start() {
-    telvaVoPINVOKE.Thread_start(swigCPtr);
+    agxSWIGPINVOKE.Thread_start(swigCPtr);
   }
 
   public void stop() {
-    telvaVoPINVOKE.Thread_stop(swigCPtr);
+    agxSWIGPINVOKE.Thread_stop(swigCPtr);
   }
 
   public uint getId() {
-    uint ret = telvaVoPINVOKE.Thread_getId(swigCPtr);
+    uint ret = agxSWIGPINVOKE.Thread_getId(swigCPtr);
     return ret;
   }
 
@@ -51,13 +51,13 @@ public class Thread : IDisposable {
   /// same native thread.
   /// </summary>
   public static Thread getCurrentThread() {
-    IntPtr cPtr = telvaVoPINVOKE.Thread_getCurrentThread();
+    IntPtr cPtr = agxSWIGPINVOKE.Thread_getCurrentThread();
     Thread ret = (cPtr == IntPtr.Zero) ? null : new Thread(cPtr, false);
     return ret;
   }
 
   public static string getCurrentThreadDescription() {
-    string ret = telvaVoPINVOKE.Thread_getCurrentThreadDescription();
+    string ret = agxSWIGPINVOKE.Thread_getCurrentThreadDescription();
     return ret;
   }
 
@@ -65,88 +65,88 @@ public class Thread : IDisposable {
   /// Returns null when the native lookup gives a zero pointer for this id.
   /// </summary>
   public static Thread getThread(uint id) {
-    IntPtr cPtr = telvaVoPINVOKE.Thread_getThread(id);
+    IntPtr cPtr = agxSWIGPINVOKE.Thread_getThread(id);
     Thread ret = (cPtr == IntPtr.Zero) ? null : new Thread(cPtr, false);
     return ret;
   }
 
   public static Thread getMainThread() {
-    IntPtr cPtr = telvaVoPINVOKE.Thread_getMainThread();
+    IntPtr cPtr = agxSWIGPINVOKE.Thread_getMainThread();
     Thread ret = (cPtr == IntPtr.Zero) ? null : new Thread(cPtr, false);
     return ret;
   }
 
   public static void makeCurrentThreadMainThread() {
-    telvaVoPINVOKE.Thread_makeCurrentThreadMainThread();
+    agxSWIGPINVOKE.Thread_makeCurrentThreadMainThread();
   }
 
   /// <summary>
   /// Registers the calling thread natively. The returned wrapper does not own that thread.
   /// </summary>
   public static Thread registerAsAgxThread() {
-    IntPtr cPtr = telvaVoPINVOKE.Thread_registerAsAgxThread();
+    IntPtr cPtr = agxSWIGPINVOKE.Thread_registerAsAgxThread();
     Thread ret = (cPtr == IntPtr.Zero) ? null : new Thread(cPtr, false);
     return ret;
   }
 
   public static void unregisterAsAgxThread() {
-    telvaVoPINVOKE.Thread_unregisterAsAgxThread();
+    agxSWIGPINVOKE.Thread_unregisterAsAgxThread();
   }
 
   public static bool isMainThread() {
-    bool ret = telvaVoPINVOKE.Thread_isMainThread();
+    bool ret = agxSWIGPINVOKE.Thread_isMainThread();
     return ret;
   }
 
   public static bool isShuttingDown() {
-    bool ret = telvaVoPINVOKE.Thread_isShuttingDown();
+    bool ret = agxSWIGPINVOKE.Thread_isShuttingDown();
     return ret;
   }
 
   public static void setEnableJobTimeline(bool flag) {
-    telvaVoPINVOKE.Thread_setEnableJobTimeline(flag);
+    agxSWIGPINVOKE.Thread_setEnableJobTimeline(flag);
   }
 
   public static bool getEnableJobTimeline() {
-    bool ret = telvaVoPINVOKE.Thread_getEnableJobTimeline();
+    bool ret = agxSWIGPINVOKE.Thread_getEnableJobTimeline();
     return ret;
   }
 
   public void reportSystemJob(ulong startTick, ulong endTick, string description) {
-    telvaVoPINVOKE.Thread_reportSystemJob(swigCPtr, startTick, endTick, description);
+    agxSWIGPINVOKE.Thread_reportSystemJob(swigCPtr, startTick, endTick, description);
   }
 
   public double getOverheadTime() {
-    double ret = telvaVoPINVOKE.Thread_getOverheadTime(swigCPtr);
+    double ret = agxSWIGPINVOKE.Thread_getOverheadTime(swigCPtr);
     return ret;
   }
 
   public void resetOverheadTime() {
-    telvaVoPINVOKE.Thread_resetOverheadTime(swigCPtr);
+    agxSWIGPINVOKE.Thread_resetOverheadTime(swigCPtr);
   }
 
   /// <summary>
   /// The returned Uuid is created as owning, so disposing it frees its native copy.
   /// </summary>
   public agx.Uuid generateUuid() {
-    agx.Uuid ret = new agx.Uuid(telvaVoPINVOKE.Thread_generateUuid(swigCPtr), true);
+    agx.Uuid ret = new agx.Uuid(agxSWIGPINVOKE.Thread_generateUuid(swigCPtr), true);
     return ret;
   }
 
   public static void initThreadSystem() {
-    telvaVoPINVOKE.Thread_initThreadSystem();
+    agxSWIGPINVOKE.Thread_initThreadSystem();
   }
 
   public static void exportAllTimelines() {
-    telvaVoPINVOKE.Thread_exportAllTimelines();
+    agxSWIGPINVOKE.Thread_exportAllTimelines();
   }
 
   public static void resetStartTick() {
-    telvaVoPINVOKE.Thread_resetStartTick();
+    agxSWIGPINVOKE.Thread_resetStartTick();
   }
 
   public static void flushTimelineLogs() {
-    telvaVoPINVOKE.Thread_flushTimelineLogs();
+    agxSWIGPINVOKE.Thread_flushTimelineLogs();
   }
 
   /// <summary>
@@ -154,7 +154,7 @@ public class Thread : IDisposable {
   /// errors; read does not.
   /// </summary>
   public static SWIGTYPE_p_pthread_key_t allocatePerThreadStorage() {
-    SWIGTYPE_p_pthread_key_t ret = new SWIGTYPE_p_pthread_key_t(telvaVoPINVOKE.Thread_allocatePerThreadStorage(), true);
+    SWIGTYPE_p_pthread_key_t ret = new SWIGTYPE_p_pthread_key_t(agxSWIGPINVOKE.Thread_allocatePerThreadStorage(), true);
     return ret;
   }
 
@@ -162,26 +162,26 @@ public class Thread : IDisposable {
   /// Returns the raw stored pointer. Interpreting it is left to the caller.
   /// </summary>
   public static IntPtr readPerThreadStorage(SWIGTYPE_p_pthread_key_t key) {
-    IntPtr ret = telvaVoPINVOKE.Thread_readPerThreadStorage(SWIGTYPE_p_pthread_key_t.getCPtr(key));
+    IntPtr ret = agxSWIGPINVOKE.Thread_readPerThreadStorage(SWIGTYPE_p_pthread_key_t.getCPtr(key));
     return ret;
   }
 
   public static void writePerThreadStorage(SWIGTYPE_p_pthread_key_t key, IntPtr data) {
-    telvaVoPINVOKE.Thread_writePerThreadStorage(SWIGTYPE_p_pthread_key_t.getCPtr(key), data);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Thread_writePerThreadStorage(SWIGTYPE_p_pthread_key_t.getCPtr(key), data);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void freePerThreadStorage(SWIGTYPE_p_pthread_key_t key) {
-    telvaVoPINVOKE.Thread_freePerThreadStorage(SWIGTYPE_p_pthread_key_t.getCPtr(key));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.Thread_freePerThreadStorage(SWIGTYPE_p_pthread_key_t.getCPtr(key));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static bool immediateLogging {
     set {
-      telvaVoPINVOKE.Thread_immediateLogging_set(value);
+      agxSWIGPINVOKE.Thread_immediateLogging_set(value);
     } 
     get {
-      bool ret = telvaVoPINVOKE.Thread_immediateLogging_get();
+      bool ret = agxSWIGPINVOKE.Thread_immediateLogging_get();
       return ret;
     } 
   }
@@ -190,28 +190,28 @@ public class Thread : IDisposable {
   /// The format string is passed unchanged to native code, and its int result is returned as is.
   /// </summary>
   public static int log(string format) {
-    int ret = telvaVoPINVOKE.Thread_log(format);
+    int ret = agxSWIGPINVOKE.Thread_log(format);
     return ret;
   }
 
   public static void flushLogs() {
-    telvaVoPINVOKE.Thread_flushLogs();
+    agxSWIGPINVOKE.Thread_flushLogs();
   }
 
   /// <summary>
   /// The returned storage wrapper is created as owning.
   /// </summary>
   public SWIGTYPE_p_agxData__EntityStorageRef popTimelineEntryStorage() {
-    SWIGTYPE_p_agxData__EntityStorageRef ret = new SWIGTYPE_p_agxData__EntityStorageRef(telvaVoPINVOKE.Thread_popTimelineEntryStorage(swigCPtr), true);
+    SWIGTYPE_p_agxData__EntityStorageRef ret = new SWIGTYPE_p_agxData__EntityStorageRef(agxSWIGPINVOKE.Thread_popTimelineEntryStorage(swigCPtr), true);
     return ret;
   }
 
   public void setEnableRebind(bool flag) {
-    telvaVoPINVOKE.Thread_setEnableRebind(swigCPtr, flag);
+    agxSWIGPINVOKE.Thread_setEnableRebind(swigCPtr, flag);
   }
 
   public bool getEnableRebind() {
-    bool ret = telvaVoPINVOKE.Thread_getEnableRebind(swigCPtr);
+    bool ret = agxSWIGPINVOKE.Thread_getEnableRebind(swigCPtr);
     return ret;
   }
 
@@ -219,7 +219,7 @@ public class Thread : IDisposable {
   /// A null task is sent as a zero handle.
   /// </summary>
   public static void addTask(Task task) {
-    telvaVoPINVOKE.Thread_addTask(Task.getCPtr(task));
+    agxSWIGPINVOKE.Thread_addTask(Task.getCPtr(task));
   }
 
 }

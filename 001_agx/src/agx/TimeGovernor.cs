@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 public class TimeGovernor : Referenced {
   private HandleRef swigCPtr;
 
-  internal TimeGovernor(IntPtr cPtr, bool cMemoryOwn) : base(telvaVoPINVOKE.TimeGovernor_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal TimeGovernor(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.TimeGovernor_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -29,7 +29,7 @@ public class TimeGovernor : Referenced {
           swigCMemOwn = false;
           // Delete runs only while this wrapper still owns the object. The flag is cleared first
           // so a repeat call skips it.
-          telvaVoPINVOKE.delete_TimeGovernor(swigCPtr);
+          agxSWIGPINVOKE.delete_TimeGovernor(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -38,25 +38,25 @@ public class TimeGovernor : Referenced {
     }
   }
 
-  public TimeGovernor() : this(telvaVoPINVOKE.new_TimeGovernor__SWIG_0(), true) {
+  public TimeGovernor() : this(agxSWIGPINVOKE.new_TimeGovernor__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Only this overload checks for a pending native error.
   /// </summary>
-  public TimeGovernor(SWIGTYPE_p_agx__ClockRef clock) : this(telvaVoPINVOKE.new_TimeGovernor__SWIG_1(SWIGTYPE_p_agx__ClockRef.getCPtr(clock)), true) {
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+  public TimeGovernor(SWIGTYPE_p_agx__ClockRef clock) : this(agxSWIGPINVOKE.new_TimeGovernor__SWIG_1(SWIGTYPE_p_agx__ClockRef.getCPtr(clock)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Virtual and unchecked here. Any limits on h are enforced natively, if at all.
   /// </summary>
   public virtual void setTimeStep(double h) {
-    telvaVoPINVOKE.TimeGovernor_setTimeStep(swigCPtr, h);
+    agxSWIGPINVOKE.TimeGovernor_setTimeStep(swigCPtr, h);
   }
 
   public virtual double getTimeStep() {
-    double ret = telvaVoPINVOKE.TimeGovernor_getTimeStep(swigCPtr);
+    double ret = agxSWIGPINVOKE.TimeGovernor_getTimeStep(swigCPtr);
     return ret;
   }
 

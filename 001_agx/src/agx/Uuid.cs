@@ -32,7 +32,7 @@ public class Uuid : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          telvaVoPINVOKE.delete_Uuid(swigCPtr);
+          agxSWIGPINVOKE.delete_Uuid(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -40,36 +40,36 @@ public class Uuid : IDisposable {
     }
   }
 
-  public Uuid() : this(telvaVoPINVOKE.new_Uuid__SWIG_0(), true) {
+  public Uuid() : this(agxSWIGPINVOKE.new_Uuid__SWIG_0(), true) {
   }
 
-  public Uuid(string uuidString) : this(telvaVoPINVOKE.new_Uuid__SWIG_1(telvaVo.StringToUtf8Bytes(uuidString)), true) {
+  public Uuid(string uuidString) : this(agxSWIGPINVOKE.new_Uuid__SWIG_1(agxSWIG.StringToUtf8Bytes(uuidString)), true) {
     // This throws after the wrapper already holds the new pointer, so only the finalizer releases
     // that memory.
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool EqualWith(Uuid rhs) {
-    bool ret = telvaVoPINVOKE.Uuid_EqualWith(swigCPtr, Uuid.getCPtr(rhs));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Uuid_EqualWith(swigCPtr, Uuid.getCPtr(rhs));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool NotEqualWith(Uuid rhs) {
-    bool ret = telvaVoPINVOKE.Uuid_NotEqualWith(swigCPtr, Uuid.getCPtr(rhs));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Uuid_NotEqualWith(swigCPtr, Uuid.getCPtr(rhs));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool LessThan(Uuid rhs) {
-    bool ret = telvaVoPINVOKE.Uuid_LessThan(swigCPtr, Uuid.getCPtr(rhs));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Uuid_LessThan(swigCPtr, Uuid.getCPtr(rhs));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool GreaterThan(Uuid rhs) {
-    bool ret = telvaVoPINVOKE.Uuid_GreaterThan(swigCPtr, Uuid.getCPtr(rhs));
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.Uuid_GreaterThan(swigCPtr, Uuid.getCPtr(rhs));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -78,17 +78,17 @@ public class Uuid : IDisposable {
   /// native errors.
   /// </summary>
   public bool isNil() {
-    bool ret = telvaVoPINVOKE.Uuid_isNil(swigCPtr);
+    bool ret = agxSWIGPINVOKE.Uuid_isNil(swigCPtr);
     return ret;
   }
 
   public static uint size() {
-    uint ret = telvaVoPINVOKE.Uuid_size();
+    uint ret = agxSWIGPINVOKE.Uuid_size();
     return ret;
   }
 
   public SWIGTYPE_p_unsigned_char data() {
-    IntPtr cPtr = telvaVoPINVOKE.Uuid_data__SWIG_0(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.Uuid_data__SWIG_0(swigCPtr);
     // The result does not own its pointer, so disposing it frees nothing. It is null when the
     // native call returns zero.
     SWIGTYPE_p_unsigned_char ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_unsigned_char(cPtr, false);
@@ -96,19 +96,19 @@ public class Uuid : IDisposable {
   }
 
   public static Uuid generateFromString(string seed_string) {
-    Uuid ret = new Uuid(telvaVoPINVOKE.Uuid_generateFromString(telvaVo.StringToUtf8Bytes(seed_string)), true);
-    if (telvaVoPINVOKE.SWIGPendingException.Pending) throw telvaVoPINVOKE.SWIGPendingException.Retrieve();
+    Uuid ret = new Uuid(agxSWIGPINVOKE.Uuid_generateFromString(agxSWIG.StringToUtf8Bytes(seed_string)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string str() {
-    IntPtr ptr = telvaVoPINVOKE.Uuid_str(swigCPtr);
-    string ret = telvaVo.Utf8BytesToString(ptr);
+    IntPtr ptr = agxSWIGPINVOKE.Uuid_str(swigCPtr);
+    string ret = agxSWIG.Utf8BytesToString(ptr);
     return ret;
   }
 
   public uint hash() {
-    uint ret = telvaVoPINVOKE.Uuid_hash(swigCPtr);
+    uint ret = agxSWIGPINVOKE.Uuid_hash(swigCPtr);
     return ret;
   }
 

@@ -8,7 +8,7 @@ namespace agxCollide
   {
     private System.Runtime.InteropServices.HandleRef swigCPtr;
 
-    internal Cylinder(System.IntPtr cPtr, bool cMemoryOwn) : base(agxCollideDotNetPINVOKE.Cylinder_SWIGUpcast(cPtr), cMemoryOwn)
+    internal Cylinder(System.IntPtr cPtr, bool cMemoryOwn) : base(agxCollideSWIGPINVOKE.Cylinder_SWIGUpcast(cPtr), cMemoryOwn)
     {
       swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
     }
@@ -34,7 +34,7 @@ namespace agxCollide
           if(swigCMemOwn)
           {
             swigCMemOwn = false;
-            agxCollideDotNetPINVOKE.delete_Cylinder(swigCPtr);
+            agxCollideSWIGPINVOKE.delete_Cylinder(swigCPtr);
           }
           swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }
@@ -45,18 +45,18 @@ namespace agxCollide
     /// <summary>
     /// The wrapper owns the new native cylinder and deletes it on Dispose.
     /// </summary>
-    public Cylinder(double radius, double height) : this(agxCollideDotNetPINVOKE.new_Cylinder(radius, height), true)
+    public Cylinder(double radius, double height) : this(agxCollideSWIGPINVOKE.new_Cylinder(radius, height), true)
     {
     }
   
     public void setHeight(double h)
     {
-      agxCollideDotNetPINVOKE.Cylinder_setHeight(swigCPtr, h);
+      agxCollideSWIGPINVOKE.Cylinder_setHeight(swigCPtr, h);
     }
   
     public void setRadius(double radius)
     {
-      agxCollideDotNetPINVOKE.Cylinder_setRadius(swigCPtr, radius);
+      agxCollideSWIGPINVOKE.Cylinder_setRadius(swigCPtr, radius);
     }
   
     /// <summary>
@@ -64,18 +64,18 @@ namespace agxCollide
     /// </summary>
     public void set(double radius, double height)
     {
-      agxCollideDotNetPINVOKE.Cylinder_set(swigCPtr, radius, height);
+      agxCollideSWIGPINVOKE.Cylinder_set(swigCPtr, radius, height);
     }
   
     public double getHeight()
     {
-      double ret = agxCollideDotNetPINVOKE.Cylinder_getHeight(swigCPtr);
+      double ret = agxCollideSWIGPINVOKE.Cylinder_getHeight(swigCPtr);
       return ret;
     }
   
     public double getRadius()
     {
-      double ret = agxCollideDotNetPINVOKE.Cylinder_getRadius(swigCPtr);
+      double ret = agxCollideSWIGPINVOKE.Cylinder_getRadius(swigCPtr);
       return ret;
     }
   
@@ -84,19 +84,19 @@ namespace agxCollide
     /// </summary>
     public override agx.SPDMatrix3x3 calculateInertia(double mass)
     {
-      agx.SPDMatrix3x3 ret = new agx.SPDMatrix3x3(agxCollideDotNetPINVOKE.Cylinder_calculateInertia(swigCPtr, mass), true);
+      agx.SPDMatrix3x3 ret = new agx.SPDMatrix3x3(agxCollideSWIGPINVOKE.Cylinder_calculateInertia(swigCPtr, mass), true);
       return ret;
     }
   
     public override double getVolume()
     {
-      double ret = agxCollideDotNetPINVOKE.Cylinder_getVolume(swigCPtr);
+      double ret = agxCollideSWIGPINVOKE.Cylinder_getVolume(swigCPtr);
       return ret;
     }
   
     public override bool hasSupportFunction()
     {
-      bool ret = agxCollideDotNetPINVOKE.Cylinder_hasSupportFunction(swigCPtr);
+      bool ret = agxCollideSWIGPINVOKE.Cylinder_hasSupportFunction(swigCPtr);
       return ret;
     }
   
@@ -105,8 +105,8 @@ namespace agxCollide
     /// </summary>
     public override agx.Vec3 getSupportPoint(agx.Vec3 supportDirection)
     {
-      agx.Vec3 ret = new agx.Vec3(agxCollideDotNetPINVOKE.Cylinder_getSupportPoint(swigCPtr, agx.Vec3.getCPtr(supportDirection)), true);
-      if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+      agx.Vec3 ret = new agx.Vec3(agxCollideSWIGPINVOKE.Cylinder_getSupportPoint(swigCPtr, agx.Vec3.getCPtr(supportDirection)), true);
+      if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
   }

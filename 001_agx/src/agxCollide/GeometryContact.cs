@@ -33,7 +33,7 @@ public class GeometryContact : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          agxCollideDotNetPINVOKE.delete_GeometryContact(swigCPtr);
+          agxCollideSWIGPINVOKE.delete_GeometryContact(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -47,42 +47,42 @@ public class GeometryContact : IDisposable {
   /// Both public constructors pass true, so this wrapper owns the new native record and deletes it
   /// on Dispose.
   /// </summary>
-  public GeometryContact() : this(agxCollideDotNetPINVOKE.new_GeometryContact__SWIG_0(), true) {
+  public GeometryContact() : this(agxCollideSWIGPINVOKE.new_GeometryContact__SWIG_0(), true) {
   }
 
-  public GeometryContact(SWIGTYPE_p_agx__Physics__GeometryContactPtr contact) : this(agxCollideDotNetPINVOKE.new_GeometryContact__SWIG_1(SWIGTYPE_p_agx__Physics__GeometryContactPtr.getCPtr(contact)), true) {
+  public GeometryContact(SWIGTYPE_p_agx__Physics__GeometryContactPtr contact) : this(agxCollideSWIGPINVOKE.new_GeometryContact__SWIG_1(SWIGTYPE_p_agx__Physics__GeometryContactPtr.getCPtr(contact)), true) {
     // Errors reported by the native constructor are rethrown here as managed exceptions.
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void clear() {
-    agxCollideDotNetPINVOKE.GeometryContact_clear(swigCPtr);
+    agxCollideSWIGPINVOKE.GeometryContact_clear(swigCPtr);
   }
 
   public agx.Vec3f calculateRelativeVelocity(uint pointIndex) {
-    agx.Vec3f ret = new agx.Vec3f(agxCollideDotNetPINVOKE.GeometryContact_calculateRelativeVelocity__SWIG_0(swigCPtr, pointIndex), true);
+    agx.Vec3f ret = new agx.Vec3f(agxCollideSWIGPINVOKE.GeometryContact_calculateRelativeVelocity__SWIG_0(swigCPtr, pointIndex), true);
     return ret;
   }
 
   public agx.Vec3f calculateRelativeVelocity() {
-    agx.Vec3f ret = new agx.Vec3f(agxCollideDotNetPINVOKE.GeometryContact_calculateRelativeVelocity__SWIG_1(swigCPtr), true);
+    agx.Vec3f ret = new agx.Vec3f(agxCollideSWIGPINVOKE.GeometryContact_calculateRelativeVelocity__SWIG_1(swigCPtr), true);
     return ret;
   }
 
   public static bool calculateSurfaceVelocity(Geometry geometry1, Geometry geometry2, SWIGTYPE_p_LocalContactPoint p) {
-    bool ret = agxCollideDotNetPINVOKE.GeometryContact_calculateSurfaceVelocity__SWIG_0(Geometry.getCPtr(geometry1), Geometry.getCPtr(geometry2), SWIGTYPE_p_LocalContactPoint.getCPtr(p));
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxCollideSWIGPINVOKE.GeometryContact_calculateSurfaceVelocity__SWIG_0(Geometry.getCPtr(geometry1), Geometry.getCPtr(geometry2), SWIGTYPE_p_LocalContactPoint.getCPtr(p));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static bool calculateSurfaceVelocity(Geometry geometry1, Geometry geometry2, ContactPoint p) {
-    bool ret = agxCollideDotNetPINVOKE.GeometryContact_calculateSurfaceVelocity__SWIG_1(Geometry.getCPtr(geometry1), Geometry.getCPtr(geometry2), ContactPoint.getCPtr(p));
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxCollideSWIGPINVOKE.GeometryContact_calculateSurfaceVelocity__SWIG_1(Geometry.getCPtr(geometry1), Geometry.getCPtr(geometry2), ContactPoint.getCPtr(p));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Geometry geometry(uint ith) {
-    IntPtr cPtr = agxCollideDotNetPINVOKE.GeometryContact_geometry__SWIG_0(swigCPtr, ith);
+    IntPtr cPtr = agxCollideSWIGPINVOKE.GeometryContact_geometry__SWIG_0(swigCPtr, ith);
     // The returned wrapper does not own the geometry, so disposing it never frees native memory. A
     // zero pointer gives null.
     Geometry ret = (cPtr == IntPtr.Zero) ? null : new Geometry(cPtr, false);
@@ -90,7 +90,7 @@ public class GeometryContact : IDisposable {
   }
 
   public agx.RigidBody rigidBody(uint ith) {
-    IntPtr cPtr = agxCollideDotNetPINVOKE.GeometryContact_rigidBody__SWIG_0(swigCPtr, ith);
+    IntPtr cPtr = agxCollideSWIGPINVOKE.GeometryContact_rigidBody__SWIG_0(swigCPtr, ith);
     agx.RigidBody ret = (cPtr == IntPtr.Zero) ? null : new agx.RigidBody(cPtr, false);
     return ret;
   }
@@ -98,29 +98,29 @@ public class GeometryContact : IDisposable {
   public ContactPointVector points() {
     // The vector wrapper is created with ownership false, so disposing it does not free the point
     // storage.
-    ContactPointVector ret = new ContactPointVector(agxCollideDotNetPINVOKE.GeometryContact_points__SWIG_0(swigCPtr), false);
+    ContactPointVector ret = new ContactPointVector(agxCollideSWIGPINVOKE.GeometryContact_points__SWIG_0(swigCPtr), false);
     return ret;
   }
 
   public IntPtr getCustomData() {
-    return agxCollideDotNetPINVOKE.GeometryContact_getCustomData__SWIG_0(swigCPtr);
+    return agxCollideSWIGPINVOKE.GeometryContact_getCustomData__SWIG_0(swigCPtr);
   }
 
   /// <summary>
   /// The pointer is handed to native code as it is; this wrapper never frees it.
   /// </summary>
   public void setCustomData(IntPtr customData) {
-    agxCollideDotNetPINVOKE.GeometryContact_setCustomData(swigCPtr, customData);
+    agxCollideSWIGPINVOKE.GeometryContact_setCustomData(swigCPtr, customData);
   }
 
   public agx.ContactMaterial getMaterial() {
-    IntPtr cPtr = agxCollideDotNetPINVOKE.GeometryContact_getMaterial__SWIG_0(swigCPtr);
+    IntPtr cPtr = agxCollideSWIGPINVOKE.GeometryContact_getMaterial__SWIG_0(swigCPtr);
     agx.ContactMaterial ret = (cPtr == IntPtr.Zero) ? null : new agx.ContactMaterial(cPtr, false);
     return ret;
   }
 
   public agx.ContactMaterial getMaterial(bool arg0) {
-    IntPtr cPtr = agxCollideDotNetPINVOKE.GeometryContact_getMaterial__SWIG_2(swigCPtr, arg0);
+    IntPtr cPtr = agxCollideSWIGPINVOKE.GeometryContact_getMaterial__SWIG_2(swigCPtr, arg0);
     agx.ContactMaterial ret = (cPtr == IntPtr.Zero) ? null : new agx.ContactMaterial(cPtr, false);
     return ret;
   }
@@ -129,63 +129,63 @@ public class GeometryContact : IDisposable {
   /// The byte can be cast to ContactState, whose values run from 0 to 3.
   /// </summary>
   public byte state() {
-    byte ret = agxCollideDotNetPINVOKE.GeometryContact_state(swigCPtr);
+    byte ret = agxCollideSWIGPINVOKE.GeometryContact_state(swigCPtr);
     return ret;
   }
 
   public void removeContactPoint(ContactPoint point) {
-    agxCollideDotNetPINVOKE.GeometryContact_removeContactPoint(swigCPtr, ContactPoint.getCPtr(point));
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    agxCollideSWIGPINVOKE.GeometryContact_removeContactPoint(swigCPtr, ContactPoint.getCPtr(point));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setEnable(bool flag) {
-    agxCollideDotNetPINVOKE.GeometryContact_setEnable(swigCPtr, flag);
+    agxCollideSWIGPINVOKE.GeometryContact_setEnable(swigCPtr, flag);
   }
 
   public bool isEnabled() {
-    bool ret = agxCollideDotNetPINVOKE.GeometryContact_isEnabled(swigCPtr);
+    bool ret = agxCollideSWIGPINVOKE.GeometryContact_isEnabled(swigCPtr);
     return ret;
   }
 
   public void setGeometry(uint ith, Geometry geom) {
-    agxCollideDotNetPINVOKE.GeometryContact_setGeometry(swigCPtr, ith, Geometry.getCPtr(geom));
+    agxCollideSWIGPINVOKE.GeometryContact_setGeometry(swigCPtr, ith, Geometry.getCPtr(geom));
   }
 
   public void markForRemoval(bool immediately) {
-    agxCollideDotNetPINVOKE.GeometryContact_markForRemoval(swigCPtr, immediately);
+    agxCollideSWIGPINVOKE.GeometryContact_markForRemoval(swigCPtr, immediately);
   }
 
   public bool shouldBeCalled() {
-    bool ret = agxCollideDotNetPINVOKE.GeometryContact_shouldBeCalled(swigCPtr);
+    bool ret = agxCollideSWIGPINVOKE.GeometryContact_shouldBeCalled(swigCPtr);
     return ret;
   }
 
   public void setMaterial(agx.ContactMaterial material) {
-    agxCollideDotNetPINVOKE.GeometryContact_setMaterial(swigCPtr, agx.ContactMaterial.getCPtr(material));
+    agxCollideSWIGPINVOKE.GeometryContact_setMaterial(swigCPtr, agx.ContactMaterial.getCPtr(material));
   }
 
   public void setHasSurfaceVelocity(bool flag) {
-    agxCollideDotNetPINVOKE.GeometryContact_setHasSurfaceVelocity(swigCPtr, flag);
+    agxCollideSWIGPINVOKE.GeometryContact_setHasSurfaceVelocity(swigCPtr, flag);
   }
 
   public GeometryPair getGeometryPair() {
     // Unlike the other accessors, the returned pair is owned by its wrapper and freed when that
     // wrapper is disposed.
-    GeometryPair ret = new GeometryPair(agxCollideDotNetPINVOKE.GeometryContact_getGeometryPair(swigCPtr), true);
+    GeometryPair ret = new GeometryPair(agxCollideSWIGPINVOKE.GeometryContact_getGeometryPair(swigCPtr), true);
     return ret;
   }
 
   public void setHasInternalMaterial(bool flag) {
-    agxCollideDotNetPINVOKE.GeometryContact_setHasInternalMaterial(swigCPtr, flag);
+    agxCollideSWIGPINVOKE.GeometryContact_setHasInternalMaterial(swigCPtr, flag);
   }
 
   public bool getHasInternalMaterial() {
-    bool ret = agxCollideDotNetPINVOKE.GeometryContact_getHasInternalMaterial(swigCPtr);
+    bool ret = agxCollideSWIGPINVOKE.GeometryContact_getHasInternalMaterial(swigCPtr);
     return ret;
   }
 
   public void setState(byte state) {
-    agxCollideDotNetPINVOKE.GeometryContact_setState(swigCPtr, state);
+    agxCollideSWIGPINVOKE.GeometryContact_setState(swigCPtr, state);
   }
 
   public enum ContactState {

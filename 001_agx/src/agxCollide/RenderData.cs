@@ -38,19 +38,19 @@ public class RenderData : agx.Referenced {
   /// The base class receives the pointer upcast to its own type, while this class keeps the
   /// original pointer for its own calls.
   /// </summary>
-  internal RenderData(IntPtr cPtr, bool cMemoryOwn) : base(agxCollideDotNetPINVOKE.RenderData_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal RenderData(IntPtr cPtr, bool cMemoryOwn) : base(agxCollideSWIGPINVOKE.RenderData_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public RenderData() : this(agxCollideDotNetPINVOKE.new_RenderData(), true) {
+  public RenderData() : this(agxCollideSWIGPINVOKE.new_RenderData(), true) {
   }
 
   public void setRenderMaterial(RenderMaterial renderMaterial) {
-    agxCollideDotNetPINVOKE.RenderData_setRenderMaterial(swigCPtr, RenderMaterial.getCPtr(renderMaterial));
+    agxCollideSWIGPINVOKE.RenderData_setRenderMaterial(swigCPtr, RenderMaterial.getCPtr(renderMaterial));
   }
 
   public RenderMaterial getRenderMaterial() {
-    IntPtr cPtr = agxCollideDotNetPINVOKE.RenderData_getRenderMaterial(swigCPtr);
+    IntPtr cPtr = agxCollideSWIGPINVOKE.RenderData_getRenderMaterial(swigCPtr);
     // A zero pointer means no material is set and yields null. The returned wrapper never owns the
     // material.
     RenderMaterial ret = (cPtr == IntPtr.Zero) ? null : new RenderMaterial(cPtr, false);
@@ -58,20 +58,20 @@ public class RenderData : agx.Referenced {
   }
 
   public bool hasRenderMaterial() {
-    bool ret = agxCollideDotNetPINVOKE.RenderData_hasRenderMaterial(swigCPtr);
+    bool ret = agxCollideSWIGPINVOKE.RenderData_hasRenderMaterial(swigCPtr);
     return ret;
   }
 
   public void setVertexArray(agx.Vec3Vector vertices) {
-    agxCollideDotNetPINVOKE.RenderData_setVertexArray(swigCPtr, agx.Vec3Vector.getCPtr(vertices));
+    agxCollideSWIGPINVOKE.RenderData_setVertexArray(swigCPtr, agx.Vec3Vector.getCPtr(vertices));
     // Errors raised during the native call are queued and rethrown here once the call has
     // returned.
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public agx.Vec3Vector getVertexArray() {
     // With ownership false, this wrapper never frees the native array it refers to.
-    agx.Vec3Vector ret = new agx.Vec3Vector(agxCollideDotNetPINVOKE.RenderData_getVertexArray(swigCPtr), false);
+    agx.Vec3Vector ret = new agx.Vec3Vector(agxCollideSWIGPINVOKE.RenderData_getVertexArray(swigCPtr), false);
     return ret;
   }
 
@@ -79,57 +79,57 @@ public class RenderData : agx.Referenced {
   /// The mode crosses the boundary as its integer value.
   /// </summary>
   public void setIndexArray(agx.UInt32Vector indices, RenderData.Mode mode) {
-    agxCollideDotNetPINVOKE.RenderData_setIndexArray(swigCPtr, agx.UInt32Vector.getCPtr(indices), (int)mode);
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    agxCollideSWIGPINVOKE.RenderData_setIndexArray(swigCPtr, agx.UInt32Vector.getCPtr(indices), (int)mode);
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public agx.UInt32Vector getIndexArray() {
-    agx.UInt32Vector ret = new agx.UInt32Vector(agxCollideDotNetPINVOKE.RenderData_getIndexArray(swigCPtr), false);
+    agx.UInt32Vector ret = new agx.UInt32Vector(agxCollideSWIGPINVOKE.RenderData_getIndexArray(swigCPtr), false);
     return ret;
   }
 
   public void setNormalArray(agx.Vec3Vector normals) {
-    agxCollideDotNetPINVOKE.RenderData_setNormalArray(swigCPtr, agx.Vec3Vector.getCPtr(normals));
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    agxCollideSWIGPINVOKE.RenderData_setNormalArray(swigCPtr, agx.Vec3Vector.getCPtr(normals));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public agx.Vec3Vector getNormalArray() {
-    agx.Vec3Vector ret = new agx.Vec3Vector(agxCollideDotNetPINVOKE.RenderData_getNormalArray(swigCPtr), false);
+    agx.Vec3Vector ret = new agx.Vec3Vector(agxCollideSWIGPINVOKE.RenderData_getNormalArray(swigCPtr), false);
     return ret;
   }
 
   public void setTexCoordArray(agx.Vec2Vector texCoords) {
-    agxCollideDotNetPINVOKE.RenderData_setTexCoordArray(swigCPtr, agx.Vec2Vector.getCPtr(texCoords));
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    agxCollideSWIGPINVOKE.RenderData_setTexCoordArray(swigCPtr, agx.Vec2Vector.getCPtr(texCoords));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public agx.Vec2Vector getTexCoordArray() {
-    agx.Vec2Vector ret = new agx.Vec2Vector(agxCollideDotNetPINVOKE.RenderData_getTexCoordArray(swigCPtr), false);
+    agx.Vec2Vector ret = new agx.Vec2Vector(agxCollideSWIGPINVOKE.RenderData_getTexCoordArray(swigCPtr), false);
     return ret;
   }
 
   public void setColorArray(agx.Vec4Vector color) {
-    agxCollideDotNetPINVOKE.RenderData_setColorArray(swigCPtr, agx.Vec4Vector.getCPtr(color));
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    agxCollideSWIGPINVOKE.RenderData_setColorArray(swigCPtr, agx.Vec4Vector.getCPtr(color));
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public agx.Vec4Vector getColorArray() {
-    agx.Vec4Vector ret = new agx.Vec4Vector(agxCollideDotNetPINVOKE.RenderData_getColorArray(swigCPtr), false);
+    agx.Vec4Vector ret = new agx.Vec4Vector(agxCollideSWIGPINVOKE.RenderData_getColorArray(swigCPtr), false);
     return ret;
   }
 
   public RenderData.Mode getMode() {
     // A native value outside the enum still casts, giving an unnamed Mode value.
-    RenderData.Mode ret = (RenderData.Mode)agxCollideDotNetPINVOKE.RenderData_getMode(swigCPtr);
+    RenderData.Mode ret = (RenderData.Mode)agxCollideSWIGPINVOKE.RenderData_getMode(swigCPtr);
     return ret;
   }
 
   public void setShouldRender(bool shouldRender) {
-    agxCollideDotNetPINVOKE.RenderData_setShouldRender(swigCPtr, shouldRender);
+    agxCollideSWIGPINVOKE.RenderData_setShouldRender(swigCPtr, shouldRender);
   }
 
   public bool getShouldRender() {
-    bool ret = agxCollideDotNetPINVOKE.RenderData_getShouldRender(swigCPtr);
+    bool ret = agxCollideSWIGPINVOKE.RenderData_getShouldRender(swigCPtr);
     return ret;
   }
 

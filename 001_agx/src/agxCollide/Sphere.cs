@@ -10,7 +10,7 @@ public class Sphere : Shape {
   /// The base class receives the pointer upcast to its own type, while this class keeps the
   /// original Sphere pointer for its own native calls.
   /// </summary>
-  internal Sphere(IntPtr cPtr, bool cMemoryOwn) : base(agxCollideDotNetPINVOKE.Sphere_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal Sphere(IntPtr cPtr, bool cMemoryOwn) : base(agxCollideSWIGPINVOKE.Sphere_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -31,7 +31,7 @@ public class Sphere : Shape {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          agxCollideDotNetPINVOKE.delete_Sphere(swigCPtr);
+          agxCollideSWIGPINVOKE.delete_Sphere(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -42,46 +42,46 @@ public class Sphere : Shape {
     }
   }
 
-  public Sphere(double radius) : this(agxCollideDotNetPINVOKE.new_Sphere__SWIG_0(radius), true) {
+  public Sphere(double radius) : this(agxCollideSWIGPINVOKE.new_Sphere__SWIG_0(radius), true) {
   }
 
-  public Sphere() : this(agxCollideDotNetPINVOKE.new_Sphere__SWIG_1(), true) {
+  public Sphere() : this(agxCollideSWIGPINVOKE.new_Sphere__SWIG_1(), true) {
   }
 
   public void setRadius(double radius) {
-    agxCollideDotNetPINVOKE.Sphere_setRadius(swigCPtr, radius);
+    agxCollideSWIGPINVOKE.Sphere_setRadius(swigCPtr, radius);
   }
 
   public double getRadius() {
-    double ret = agxCollideDotNetPINVOKE.Sphere_getRadius(swigCPtr);
+    double ret = agxCollideSWIGPINVOKE.Sphere_getRadius(swigCPtr);
     return ret;
   }
 
   public override agx.SPDMatrix3x3 calculateInertia(double mass) {
     // The wrapper takes ownership of the returned native matrix.
-    agx.SPDMatrix3x3 ret = new agx.SPDMatrix3x3(agxCollideDotNetPINVOKE.Sphere_calculateInertia(swigCPtr, mass), true);
+    agx.SPDMatrix3x3 ret = new agx.SPDMatrix3x3(agxCollideSWIGPINVOKE.Sphere_calculateInertia(swigCPtr, mass), true);
     return ret;
   }
 
   public override double getVolume() {
-    double ret = agxCollideDotNetPINVOKE.Sphere_getVolume(swigCPtr);
+    double ret = agxCollideSWIGPINVOKE.Sphere_getVolume(swigCPtr);
     return ret;
   }
 
   public override bool hasSupportFunction() {
-    bool ret = agxCollideDotNetPINVOKE.Sphere_hasSupportFunction(swigCPtr);
+    bool ret = agxCollideSWIGPINVOKE.Sphere_hasSupportFunction(swigCPtr);
     return ret;
   }
 
   public override agx.Vec3 getSupportPoint(agx.Vec3 supportDirection) {
-    agx.Vec3 ret = new agx.Vec3(agxCollideDotNetPINVOKE.Sphere_getSupportPoint(swigCPtr, agx.Vec3.getCPtr(supportDirection)), true);
+    agx.Vec3 ret = new agx.Vec3(agxCollideSWIGPINVOKE.Sphere_getSupportPoint(swigCPtr, agx.Vec3.getCPtr(supportDirection)), true);
     // Native errors are only raised here, after the call returns.
-    if (agxCollideDotNetPINVOKE.SWIGPendingException.Pending) throw agxCollideDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxCollideSWIGPINVOKE.SWIGPendingException.Pending) throw agxCollideSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static double calculateVolume(double radius) {
-    double ret = agxCollideDotNetPINVOKE.Sphere_calculateVolume(radius);
+    double ret = agxCollideSWIGPINVOKE.Sphere_calculateVolume(radius);
     return ret;
   }
 

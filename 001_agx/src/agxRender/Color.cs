@@ -15,7 +15,7 @@ namespace agxRender {
     /// original pointer for Color calls. Both point at the same native object and share one
     /// ownership flag.
     /// </summary>
-    internal Color(IntPtr cPtr, bool cMemoryOwn) : base(agxRenderDotNetPINVOKE.Color_SWIGUpcast(cPtr), cMemoryOwn) {
+    internal Color(IntPtr cPtr, bool cMemoryOwn) : base(agxRenderSWIGPINVOKE.Color_SWIGUpcast(cPtr), cMemoryOwn) {
       // HandleRef ties the pointer to this wrapper, so the wrapper cannot be collected while a
       // native call using the handle is still running.
       swigCPtr = new HandleRef(this, cPtr);
@@ -45,7 +45,7 @@ namespace agxRender {
             swigCMemOwn = false;
             // Only an owning wrapper deletes. A wrapper built with cMemoryOwn false leaves the
             // native object to whoever holds it.
-            agxRenderDotNetPINVOKE.delete_Color(swigCPtr);
+            agxRenderSWIGPINVOKE.delete_Color(swigCPtr);
           }
           // With the handle reset, a second Dispose call skips the delete. Later native calls from
           // this wrapper then get a zero pointer instead of a freed one.
@@ -64,87 +64,87 @@ namespace agxRender {
     /// Each public constructor creates the native object and owns it, so the caller is responsible
     /// for disposing it.
     /// </summary>
-    public Color() : this(agxRenderDotNetPINVOKE.new_Color__SWIG_0(), true) {
+    public Color() : this(agxRenderSWIGPINVOKE.new_Color__SWIG_0(), true) {
     }
 
     /// <summary>
     /// The arguments are passed in r, g, b, a order to the native constructor.
     /// </summary>
-    public Color(float r, float g, float b, float a) : this(agxRenderDotNetPINVOKE.new_Color__SWIG_1(r, g, b, a), true) {
+    public Color(float r, float g, float b, float a) : this(agxRenderSWIGPINVOKE.new_Color__SWIG_1(r, g, b, a), true) {
     }
 
     /// <summary>
     /// Alpha is not given here; its value is set by the native constructor.
     /// </summary>
-    public Color(float r, float g, float b) : this(agxRenderDotNetPINVOKE.new_Color__SWIG_2(r, g, b), true) {
+    public Color(float r, float g, float b) : this(agxRenderSWIGPINVOKE.new_Color__SWIG_2(r, g, b), true) {
     }
 
     public float r() {
       // Every call reads through the native object, and the wrapper caches nothing. After Dispose
       // the call receives a zero handle.
-      float ret = agxRenderDotNetPINVOKE.Color_r__SWIG_0(swigCPtr);
+      float ret = agxRenderSWIGPINVOKE.Color_r__SWIG_0(swigCPtr);
       return ret;
     }
 
     public float g() {
-      float ret = agxRenderDotNetPINVOKE.Color_g__SWIG_0(swigCPtr);
+      float ret = agxRenderSWIGPINVOKE.Color_g__SWIG_0(swigCPtr);
       return ret;
     }
 
     public float b() {
-      float ret = agxRenderDotNetPINVOKE.Color_b__SWIG_0(swigCPtr);
+      float ret = agxRenderSWIGPINVOKE.Color_b__SWIG_0(swigCPtr);
       return ret;
     }
 
     public float a() {
-      float ret = agxRenderDotNetPINVOKE.Color_a__SWIG_0(swigCPtr);
+      float ret = agxRenderSWIGPINVOKE.Color_a__SWIG_0(swigCPtr);
       return ret;
     }
 
     public agx.Vec4 asVec4() {
       // The returned agx.Vec4 takes ownership of the pointer it receives, so disposing it deletes
       // that native object and not this color.
-      agx.Vec4 ret = new agx.Vec4(agxRenderDotNetPINVOKE.Color_asVec4(swigCPtr), true);
+      agx.Vec4 ret = new agx.Vec4(agxRenderSWIGPINVOKE.Color_asVec4(swigCPtr), true);
       return ret;
     }
 
     public void fromHSV(float h, float s, float v) {
       // This changes this color in place and returns nothing. The three floats are passed through
       // to the native side unchanged.
-      agxRenderDotNetPINVOKE.Color_fromHSV__SWIG_0(swigCPtr, h, s, v);
+      agxRenderSWIGPINVOKE.Color_fromHSV__SWIG_0(swigCPtr, h, s, v);
     }
 
     public void fromHSV(Color hsv) {
       // The argument is read through its handle, so a disposed or null hsv reaches the native side
       // as a zero pointer.
-      agxRenderDotNetPINVOKE.Color_fromHSV__SWIG_1(swigCPtr, Color.getCPtr(hsv));
+      agxRenderSWIGPINVOKE.Color_fromHSV__SWIG_1(swigCPtr, Color.getCPtr(hsv));
       // Native errors are recorded instead of thrown across the native boundary. This check must
       // follow the call directly so that they surface here as a managed exception. Calls that take
       // only floats have no such check in this class.
-      if (agxRenderDotNetPINVOKE.SWIGPendingException.Pending) throw agxRenderDotNetPINVOKE.SWIGPendingException.Retrieve();
+      if (agxRenderSWIGPINVOKE.SWIGPendingException.Pending) throw agxRenderSWIGPINVOKE.SWIGPendingException.Retrieve();
     }
 
     public Color asHSV() {
       // The result is a separate owning wrapper that holds the HSV form in the Color type. That
       // same type is what fromHSV(Color) accepts, so the output can be passed back to it.
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_asHSV(swigCPtr), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_asHSV(swigCPtr), true);
       return ret;
     }
 
     public static Color RGBToHSV(Color rgb) {
       // This is static, so the input is only read through its handle, and the converted color
       // comes back as a new owning wrapper.
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_RGBToHSV(Color.getCPtr(rgb)), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_RGBToHSV(Color.getCPtr(rgb)), true);
       // This is the same check as in fromHSV(Color). If it throws, the caller never receives ret.
-      if (agxRenderDotNetPINVOKE.SWIGPendingException.Pending) throw agxRenderDotNetPINVOKE.SWIGPendingException.Retrieve();
+      if (agxRenderSWIGPINVOKE.SWIGPendingException.Pending) throw agxRenderSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static Color HSVToRGB(Color rgb) {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_HSVToRGB(Color.getCPtr(rgb)), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_HSVToRGB(Color.getCPtr(rgb)), true);
       // If the native conversion recorded an error for this argument, it is thrown here before any
       // result is returned.
-      if (agxRenderDotNetPINVOKE.SWIGPendingException.Pending) throw agxRenderDotNetPINVOKE.SWIGPendingException.Retrieve();
+      if (agxRenderSWIGPINVOKE.SWIGPendingException.Pending) throw agxRenderSWIGPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
 
@@ -153,13 +153,13 @@ namespace agxRender {
     /// an owning wrapper that the caller disposes.
     /// </summary>
     public static Color getColor(uint arg0) {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_getColor(arg0), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_getColor(arg0), true);
       return ret;
     }
 
     public static uint getNumColors() {
       // The value is fetched from the native side on every call and is not stored in the wrapper.
-      uint ret = agxRenderDotNetPINVOKE.Color_getNumColors();
+      uint ret = agxRenderSWIGPINVOKE.Color_getNumColors();
       return ret;
     }
 
@@ -169,707 +169,707 @@ namespace agxRender {
     /// code.
     /// </summary>
     public static Color Wheat() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Wheat(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Wheat(), true);
       return ret;
     }
 
     public static Color DarkKhaki() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkKhaki(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkKhaki(), true);
       return ret;
     }
 
     public static Color DarkGoldenrod() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkGoldenrod(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkGoldenrod(), true);
       return ret;
     }
 
     public static Color YellowGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_YellowGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_YellowGreen(), true);
       return ret;
     }
 
     public static Color PaleGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_PaleGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_PaleGreen(), true);
       return ret;
     }
 
     public static Color SpringGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SpringGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SpringGreen(), true);
       return ret;
     }
 
     public static Color AliceBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_AliceBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_AliceBlue(), true);
       return ret;
     }
 
     public static Color OrangeRed() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_OrangeRed(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_OrangeRed(), true);
       return ret;
     }
 
     public static Color LightSalmon() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightSalmon(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightSalmon(), true);
       return ret;
     }
 
     public static Color SlateBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SlateBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SlateBlue(), true);
       return ret;
     }
 
     public static Color Aquamarine() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Aquamarine(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Aquamarine(), true);
       return ret;
     }
 
     public static Color OliveDrab() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_OliveDrab(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_OliveDrab(), true);
       return ret;
     }
 
     public static Color PapayaWhip() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_PapayaWhip(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_PapayaWhip(), true);
       return ret;
     }
 
     public static Color LemonChiffon() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LemonChiffon(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LemonChiffon(), true);
       return ret;
     }
 
     public static Color OldLace() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_OldLace(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_OldLace(), true);
       return ret;
     }
 
     public static Color FloralWhite() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_FloralWhite(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_FloralWhite(), true);
       return ret;
     }
 
     public static Color Maroon() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Maroon(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Maroon(), true);
       return ret;
     }
 
     public static Color Linen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Linen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Linen(), true);
       return ret;
     }
 
     public static Color LightSlateBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightSlateBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightSlateBlue(), true);
       return ret;
     }
 
     public static Color DarkSlateGray() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkSlateGray(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkSlateGray(), true);
       return ret;
     }
 
     public static Color CadetBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_CadetBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_CadetBlue(), true);
       return ret;
     }
 
     public static Color NavajoWhite() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_NavajoWhite(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_NavajoWhite(), true);
       return ret;
     }
 
     public static Color Violet() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Violet(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Violet(), true);
       return ret;
     }
 
     public static Color PaleVioletRed() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_PaleVioletRed(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_PaleVioletRed(), true);
       return ret;
     }
 
     public static Color LightGoldenrod() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightGoldenrod(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightGoldenrod(), true);
       return ret;
     }
 
     public static Color Cornsilk() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Cornsilk(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Cornsilk(), true);
       return ret;
     }
 
     public static Color Silver() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Silver(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Silver(), true);
       return ret;
     }
 
     public static Color DarkCyan() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkCyan(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkCyan(), true);
       return ret;
     }
 
     public static Color DarkOrchid() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkOrchid(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkOrchid(), true);
       return ret;
     }
 
     public static Color AntiqueWhite() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_AntiqueWhite(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_AntiqueWhite(), true);
       return ret;
     }
 
     public static Color MediumSpringGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumSpringGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumSpringGreen(), true);
       return ret;
     }
 
     public static Color IndianRed() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_IndianRed(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_IndianRed(), true);
       return ret;
     }
 
     public static Color DarkBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkBlue(), true);
       return ret;
     }
 
     public static Color Sienna() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Sienna(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Sienna(), true);
       return ret;
     }
 
     public static Color ForestGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_ForestGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_ForestGreen(), true);
       return ret;
     }
 
     public static Color LightSlateGray() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightSlateGray(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightSlateGray(), true);
       return ret;
     }
 
     public static Color BlanchedAlmond() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_BlanchedAlmond(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_BlanchedAlmond(), true);
       return ret;
     }
 
     public static Color Moccasin() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Moccasin(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Moccasin(), true);
       return ret;
     }
 
     public static Color LimeGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LimeGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LimeGreen(), true);
       return ret;
     }
 
     public static Color HotPink() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_HotPink(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_HotPink(), true);
       return ret;
     }
 
     public static Color PeachPuff() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_PeachPuff(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_PeachPuff(), true);
       return ret;
     }
 
     public static Color DimGray() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DimGray(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DimGray(), true);
       return ret;
     }
 
     public static Color Purple() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Purple(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Purple(), true);
       return ret;
     }
 
     public static Color MediumSlateBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumSlateBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumSlateBlue(), true);
       return ret;
     }
 
     public static Color Brown() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Brown(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Brown(), true);
       return ret;
     }
 
     public static Color MediumBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumBlue(), true);
       return ret;
     }
 
     public static Color Red() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Red(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Red(), true);
       return ret;
     }
 
     public static Color Teal() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Teal(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Teal(), true);
       return ret;
     }
 
     public static Color Burlywood() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Burlywood(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Burlywood(), true);
       return ret;
     }
 
     public static Color MintCream() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MintCream(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MintCream(), true);
       return ret;
     }
 
     public static Color Khaki() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Khaki(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Khaki(), true);
       return ret;
     }
 
     public static Color DodgerBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DodgerBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DodgerBlue(), true);
       return ret;
     }
 
     public static Color DarkOrange() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkOrange(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkOrange(), true);
       return ret;
     }
 
     public static Color White() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_White(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_White(), true);
       return ret;
     }
 
     public static Color DeepSkyBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DeepSkyBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DeepSkyBlue(), true);
       return ret;
     }
 
     public static Color Orchid() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Orchid(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Orchid(), true);
       return ret;
     }
 
     public static Color Ivory() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Ivory(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Ivory(), true);
       return ret;
     }
 
     public static Color DarkMagenta() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkMagenta(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkMagenta(), true);
       return ret;
     }
 
     public static Color LightCyan() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightCyan(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightCyan(), true);
       return ret;
     }
 
     public static Color LightSeaGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightSeaGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightSeaGreen(), true);
       return ret;
     }
 
     public static Color MediumPurple() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumPurple(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumPurple(), true);
       return ret;
     }
 
     public static Color LightSteelBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightSteelBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightSteelBlue(), true);
       return ret;
     }
 
     public static Color Green() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Green(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Green(), true);
       return ret;
     }
 
     public static Color DarkSeaGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkSeaGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkSeaGreen(), true);
       return ret;
     }
 
     public static Color MediumOrchid() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumOrchid(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumOrchid(), true);
       return ret;
     }
 
     public static Color Bisque() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Bisque(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Bisque(), true);
       return ret;
     }
 
     public static Color Cyan() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Cyan(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Cyan(), true);
       return ret;
     }
 
     public static Color Thistle() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Thistle(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Thistle(), true);
       return ret;
     }
 
     public static Color LightPink() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightPink(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightPink(), true);
       return ret;
     }
 
     public static Color CornflowerBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_CornflowerBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_CornflowerBlue(), true);
       return ret;
     }
 
     public static Color LightSkyBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightSkyBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightSkyBlue(), true);
       return ret;
     }
 
     public static Color Beige() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Beige(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Beige(), true);
       return ret;
     }
 
     public static Color Aqua() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Aqua(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Aqua(), true);
       return ret;
     }
 
     public static Color DarkGray() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkGray(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkGray(), true);
       return ret;
     }
 
     public static Color PowderBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_PowderBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_PowderBlue(), true);
       return ret;
     }
 
     public static Color GreenYellow() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_GreenYellow(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_GreenYellow(), true);
       return ret;
     }
 
     public static Color Lime() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Lime(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Lime(), true);
       return ret;
     }
 
     public static Color MediumVioletRed() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumVioletRed(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumVioletRed(), true);
       return ret;
     }
 
     public static Color Salmon() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Salmon(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Salmon(), true);
       return ret;
     }
 
     public static Color Firebrick() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Firebrick(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Firebrick(), true);
       return ret;
     }
 
     public static Color RosyBrown() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_RosyBrown(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_RosyBrown(), true);
       return ret;
     }
 
     public static Color Lavender() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Lavender(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Lavender(), true);
       return ret;
     }
 
     public static Color Navy() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Navy(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Navy(), true);
       return ret;
     }
 
     public static Color DarkSlateBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkSlateBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkSlateBlue(), true);
       return ret;
     }
 
     public static Color MediumAquamarine() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumAquamarine(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumAquamarine(), true);
       return ret;
     }
 
     public static Color DarkViolet() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkViolet(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkViolet(), true);
       return ret;
     }
 
     public static Color Yellow() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Yellow(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Yellow(), true);
       return ret;
     }
 
     public static Color Chartreuse() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Chartreuse(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Chartreuse(), true);
       return ret;
     }
 
     public static Color Gold() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Gold(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Gold(), true);
       return ret;
     }
 
     public static Color WhiteSmoke() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_WhiteSmoke(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_WhiteSmoke(), true);
       return ret;
     }
 
     public static Color SkyBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SkyBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SkyBlue(), true);
       return ret;
     }
 
     public static Color VioletRed() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_VioletRed(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_VioletRed(), true);
       return ret;
     }
 
     public static Color LavenderBlush() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LavenderBlush(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LavenderBlush(), true);
       return ret;
     }
 
     public static Color Turquoise() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Turquoise(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Turquoise(), true);
       return ret;
     }
 
     public static Color Magenta() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Magenta(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Magenta(), true);
       return ret;
     }
 
     public static Color Blue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Blue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Blue(), true);
       return ret;
     }
 
     public static Color Tomato() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Tomato(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Tomato(), true);
       return ret;
     }
 
     public static Color Tan() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Tan(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Tan(), true);
       return ret;
     }
 
     public static Color SeaGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SeaGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SeaGreen(), true);
       return ret;
     }
 
     public static Color SandyBrown() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SandyBrown(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SandyBrown(), true);
       return ret;
     }
 
     public static Color Pink() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Pink(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Pink(), true);
       return ret;
     }
 
     public static Color Goldenrod() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Goldenrod(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Goldenrod(), true);
       return ret;
     }
 
     public static Color MediumTurquoise() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumTurquoise(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumTurquoise(), true);
       return ret;
     }
 
     public static Color DarkSalmon() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkSalmon(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkSalmon(), true);
       return ret;
     }
 
     public static Color Gainsboro() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Gainsboro(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Gainsboro(), true);
       return ret;
     }
 
     public static Color Peru() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Peru(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Peru(), true);
       return ret;
     }
 
     public static Color SlateGray() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SlateGray(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SlateGray(), true);
       return ret;
     }
 
     public static Color Olive() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Olive(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Olive(), true);
       return ret;
     }
 
     public static Color LightBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightBlue(), true);
       return ret;
     }
 
     public static Color Seashell() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Seashell(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Seashell(), true);
       return ret;
     }
 
     public static Color SteelBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SteelBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SteelBlue(), true);
       return ret;
     }
 
     public static Color DeepPink() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DeepPink(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DeepPink(), true);
       return ret;
     }
 
     public static Color SaddleBrown() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_SaddleBrown(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_SaddleBrown(), true);
       return ret;
     }
 
     public static Color RoyalBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_RoyalBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_RoyalBlue(), true);
       return ret;
     }
 
     public static Color PaleTurquoise() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_PaleTurquoise(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_PaleTurquoise(), true);
       return ret;
     }
 
     public static Color DarkOliveGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkOliveGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkOliveGreen(), true);
       return ret;
     }
 
     public static Color LightGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightGreen(), true);
       return ret;
     }
 
     public static Color Gray() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Gray(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Gray(), true);
       return ret;
     }
 
     public static Color DarkRed() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkRed(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkRed(), true);
       return ret;
     }
 
     public static Color DarkTurquoise() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkTurquoise(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkTurquoise(), true);
       return ret;
     }
 
     public static Color Plum() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Plum(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Plum(), true);
       return ret;
     }
 
     public static Color MediumSeaGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MediumSeaGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MediumSeaGreen(), true);
       return ret;
     }
 
     public static Color GhostWhite() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_GhostWhite(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_GhostWhite(), true);
       return ret;
     }
 
     public static Color DarkGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_DarkGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_DarkGreen(), true);
       return ret;
     }
 
     public static Color Snow() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Snow(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Snow(), true);
       return ret;
     }
 
     public static Color LawnGreen() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LawnGreen(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LawnGreen(), true);
       return ret;
     }
 
     public static Color LightYellow() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightYellow(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightYellow(), true);
       return ret;
     }
 
     public static Color Azure() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Azure(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Azure(), true);
       return ret;
     }
 
     public static Color MidnightBlue() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MidnightBlue(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MidnightBlue(), true);
       return ret;
     }
 
     public static Color Black() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Black(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Black(), true);
       return ret;
     }
 
     public static Color MistyRose() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_MistyRose(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_MistyRose(), true);
       return ret;
     }
 
     public static Color LightGray() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightGray(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightGray(), true);
       return ret;
     }
 
     public static Color PaleGoldenrod() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_PaleGoldenrod(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_PaleGoldenrod(), true);
       return ret;
     }
 
     public static Color LightCoral() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightCoral(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightCoral(), true);
       return ret;
     }
 
     public static Color Orange() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Orange(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Orange(), true);
       return ret;
     }
 
     public static Color Honeydew() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Honeydew(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Honeydew(), true);
       return ret;
     }
 
     public static Color BlueViolet() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_BlueViolet(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_BlueViolet(), true);
       return ret;
     }
 
     public static Color LightGoldenrodYellow() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_LightGoldenrodYellow(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_LightGoldenrodYellow(), true);
       return ret;
     }
 
     public static Color Chocolate() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Chocolate(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Chocolate(), true);
       return ret;
     }
 
     public static Color Fuschia() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Fuschia(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Fuschia(), true);
       return ret;
     }
 
     public static Color Coral() {
-      Color ret = new Color(agxRenderDotNetPINVOKE.Color_Coral(), true);
+      Color ret = new Color(agxRenderSWIGPINVOKE.Color_Coral(), true);
       return ret;
     }
   }

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 public class GuiEventListener : EventListener {
   private HandleRef swigCPtr;
 
-  internal GuiEventListener(IntPtr cPtr, bool cMemoryOwn) : base(agxSDKDotNetPINVOKE.GuiEventListener_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal GuiEventListener(IntPtr cPtr, bool cMemoryOwn) : base(agxSDKSWIGPINVOKE.GuiEventListener_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -31,7 +31,7 @@ public class GuiEventListener : EventListener {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          agxSDKDotNetPINVOKE.delete_GuiEventListener(swigCPtr);
+          agxSDKSWIGPINVOKE.delete_GuiEventListener(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -43,10 +43,10 @@ public class GuiEventListener : EventListener {
   /// <summary>
   /// Combine mask flags with |. For example, MOUSE_BUTTON | KEYBOARD gives 0x09.
   /// </summary>
-  public GuiEventListener(GuiEventListener.ActivationMask mask) : this(agxSDKDotNetPINVOKE.new_GuiEventListener__SWIG_0((int)mask), true) {
+  public GuiEventListener(GuiEventListener.ActivationMask mask) : this(agxSDKSWIGPINVOKE.new_GuiEventListener__SWIG_0((int)mask), true) {
   }
 
-  public GuiEventListener() : this(agxSDKDotNetPINVOKE.new_GuiEventListener__SWIG_1(), true) {
+  public GuiEventListener() : this(agxSDKSWIGPINVOKE.new_GuiEventListener__SWIG_1(), true) {
   }
 
   /// <summary>
@@ -54,16 +54,16 @@ public class GuiEventListener : EventListener {
   /// this enum.
   /// </summary>
   public override void setMask(int f) {
-    agxSDKDotNetPINVOKE.GuiEventListener_setMask(swigCPtr, f);
+    agxSDKSWIGPINVOKE.GuiEventListener_setMask(swigCPtr, f);
   }
 
   public virtual bool mouseDragged(int arg0, float arg1, float arg2) {
-    bool ret = agxSDKDotNetPINVOKE.GuiEventListener_mouseDragged(swigCPtr, arg0, arg1, arg2);
+    bool ret = agxSDKSWIGPINVOKE.GuiEventListener_mouseDragged(swigCPtr, arg0, arg1, arg2);
     return ret;
   }
 
   public virtual bool mouseMoved(float arg0, float arg1) {
-    bool ret = agxSDKDotNetPINVOKE.GuiEventListener_mouseMoved(swigCPtr, arg0, arg1);
+    bool ret = agxSDKSWIGPINVOKE.GuiEventListener_mouseMoved(swigCPtr, arg0, arg1);
     return ret;
   }
 
@@ -71,17 +71,17 @@ public class GuiEventListener : EventListener {
   /// MouseState is passed as its int value.
   /// </summary>
   public virtual bool mouse(int arg0, GuiEventListener.MouseState arg1, float arg2, float arg3) {
-    bool ret = agxSDKDotNetPINVOKE.GuiEventListener_mouse(swigCPtr, arg0, (int)arg1, arg2, arg3);
+    bool ret = agxSDKSWIGPINVOKE.GuiEventListener_mouse(swigCPtr, arg0, (int)arg1, arg2, arg3);
     return ret;
   }
 
   public virtual bool keyboard(int arg0, uint arg1, float arg2, float arg3, bool arg4) {
-    bool ret = agxSDKDotNetPINVOKE.GuiEventListener_keyboard(swigCPtr, arg0, arg1, arg2, arg3, arg4);
+    bool ret = agxSDKSWIGPINVOKE.GuiEventListener_keyboard(swigCPtr, arg0, arg1, arg2, arg3, arg4);
     return ret;
   }
 
   public virtual void update(float arg0, float arg1) {
-    agxSDKDotNetPINVOKE.GuiEventListener_update(swigCPtr, arg0, arg1);
+    agxSDKSWIGPINVOKE.GuiEventListener_update(swigCPtr, arg0, arg1);
   }
 
   public enum ActivationMask {

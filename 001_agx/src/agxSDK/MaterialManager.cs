@@ -16,7 +16,7 @@ public class MaterialManager : agx.Component {
   /// </summary>
   private HandleRef swigCPtr;
 
-  internal MaterialManager(IntPtr cPtr, bool cMemoryOwn) : base(agxSDKDotNetPINVOKE.MaterialManager_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal MaterialManager(IntPtr cPtr, bool cMemoryOwn) : base(agxSDKSWIGPINVOKE.MaterialManager_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -39,7 +39,7 @@ public class MaterialManager : agx.Component {
         // from both Dispose and the finalizer.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          agxSDKDotNetPINVOKE.delete_MaterialManager(swigCPtr);
+          agxSDKSWIGPINVOKE.delete_MaterialManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -57,13 +57,13 @@ The contact material must be registered in the material manager before running t
 */
   public static void calculateContactMaterial(agx.ContactMaterial contactMaterial) {
     // This is static and takes no manager handle. Only the contact material is passed on.
-    agxSDKDotNetPINVOKE.MaterialManager_calculateContactMaterial(agx.ContactMaterial.getCPtr(contactMaterial));
+    agxSDKSWIGPINVOKE.MaterialManager_calculateContactMaterial(agx.ContactMaterial.getCPtr(contactMaterial));
   }
 
   /// <summary>
   /// The wrapper owns the manager it creates, and it is deleted on Dispose or finalization.
   /// </summary>
-  public MaterialManager() : this(agxSDKDotNetPINVOKE.new_MaterialManager(), true) {
+  public MaterialManager() : this(agxSDKSWIGPINVOKE.new_MaterialManager(), true) {
   }
 
 /**
@@ -72,7 +72,7 @@ Add a material to the material manager.
 \return true if the material was added, otherwise false
 */
   public bool add(agx.Material material) {
-    bool ret = agxSDKDotNetPINVOKE.MaterialManager_add__SWIG_0(swigCPtr, agx.Material.getCPtr(material));
+    bool ret = agxSDKSWIGPINVOKE.MaterialManager_add__SWIG_0(swigCPtr, agx.Material.getCPtr(material));
     return ret;
   }
 
@@ -82,7 +82,7 @@ Add a contact material to the material manager.
 \return true if the material was added, otherwise false
 */
   public bool add(agx.ContactMaterial contactMaterial) {
-    bool ret = agxSDKDotNetPINVOKE.MaterialManager_add__SWIG_1(swigCPtr, agx.ContactMaterial.getCPtr(contactMaterial));
+    bool ret = agxSDKSWIGPINVOKE.MaterialManager_add__SWIG_1(swigCPtr, agx.ContactMaterial.getCPtr(contactMaterial));
     return ret;
   }
 
@@ -92,7 +92,7 @@ Remove a material from the material manager.
 \return true if the material was removed, otherwise false
 */
   public bool remove(agx.Material material) {
-    bool ret = agxSDKDotNetPINVOKE.MaterialManager_remove__SWIG_0(swigCPtr, agx.Material.getCPtr(material));
+    bool ret = agxSDKSWIGPINVOKE.MaterialManager_remove__SWIG_0(swigCPtr, agx.Material.getCPtr(material));
     return ret;
   }
 
@@ -102,7 +102,7 @@ Remove a contact material from the material manager.
 \return true if the material was removed, otherwise false
 */
   public bool remove(agx.ContactMaterial contactMaterial) {
-    bool ret = agxSDKDotNetPINVOKE.MaterialManager_remove__SWIG_1(swigCPtr, agx.ContactMaterial.getCPtr(contactMaterial));
+    bool ret = agxSDKSWIGPINVOKE.MaterialManager_remove__SWIG_1(swigCPtr, agx.ContactMaterial.getCPtr(contactMaterial));
     return ret;
   }
 
@@ -113,7 +113,7 @@ Find or create a contact material between two materials.
 \return the contact material preserved by the material manager between the materials, if none is found then one is created.
 */
   public agx.ContactMaterial getOrCreateContactMaterial(agx.Material material1, agx.Material material2) {
-    IntPtr cPtr = agxSDKDotNetPINVOKE.MaterialManager_getOrCreateContactMaterial__SWIG_0(swigCPtr, agx.Material.getCPtr(material1), agx.Material.getCPtr(material2));
+    IntPtr cPtr = agxSDKSWIGPINVOKE.MaterialManager_getOrCreateContactMaterial__SWIG_0(swigCPtr, agx.Material.getCPtr(material1), agx.Material.getCPtr(material2));
     // The returned wrapper does not own the contact material, which the manager keeps. A zero
     // pointer gives null.
     agx.ContactMaterial ret = (cPtr == IntPtr.Zero) ? null : new agx.ContactMaterial(cPtr, false);
@@ -127,36 +127,36 @@ Find a contact material between two materials.
 \return the contact material preserved by the material manager between the materials, if none is found a null pointer is returned.
 */
   public agx.ContactMaterial getContactMaterial(agx.Material material1, agx.Material material2) {
-    IntPtr cPtr = agxSDKDotNetPINVOKE.MaterialManager_getContactMaterial(swigCPtr, agx.Material.getCPtr(material1), agx.Material.getCPtr(material2));
+    IntPtr cPtr = agxSDKSWIGPINVOKE.MaterialManager_getContactMaterial(swigCPtr, agx.Material.getCPtr(material1), agx.Material.getCPtr(material2));
     // A null result means no contact material exists for the pair. One is not created here.
     agx.ContactMaterial ret = (cPtr == IntPtr.Zero) ? null : new agx.ContactMaterial(cPtr, false);
     return ret;
   }
 
   public agx.Material getMaterial(string name) {
-    IntPtr cPtr = agxSDKDotNetPINVOKE.MaterialManager_getMaterial__SWIG_0(swigCPtr, agx.telvaVo.StringToUtf8Bytes(name));
+    IntPtr cPtr = agxSDKSWIGPINVOKE.MaterialManager_getMaterial__SWIG_0(swigCPtr, agx.agxSWIG.StringToUtf8Bytes(name));
     // An unknown name gives null. A native error is thrown only after the wrapper is built.
     agx.Material ret = (cPtr == IntPtr.Zero) ? null : new agx.Material(cPtr, false);
-    if (agxSDKDotNetPINVOKE.SWIGPendingException.Pending) throw agxSDKDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public agx.Material getDefaultMaterial() {
-    IntPtr cPtr = agxSDKDotNetPINVOKE.MaterialManager_getDefaultMaterial(swigCPtr);
+    IntPtr cPtr = agxSDKSWIGPINVOKE.MaterialManager_getDefaultMaterial(swigCPtr);
     // The wrapper does not own the material, so disposing it leaves the native material in place.
     agx.Material ret = (cPtr == IntPtr.Zero) ? null : new agx.Material(cPtr, false);
     return ret;
   }
 
   public bool hasMaterialsWithContactReduction() {
-    bool ret = agxSDKDotNetPINVOKE.MaterialManager_hasMaterialsWithContactReduction(swigCPtr);
+    bool ret = agxSDKSWIGPINVOKE.MaterialManager_hasMaterialsWithContactReduction(swigCPtr);
     return ret;
   }
 
   public agx.ContactMaterial getOrCreateContactMaterial(agxCollide.GeometryContact geometryContact) {
     // Same as the material-pair overload, but the pair is given as a geometry contact. The
     // returned wrapper does not own the result.
-    IntPtr cPtr = agxSDKDotNetPINVOKE.MaterialManager_getOrCreateContactMaterial__SWIG_1(swigCPtr, agxCollide.GeometryContact.getCPtr(geometryContact));
+    IntPtr cPtr = agxSDKSWIGPINVOKE.MaterialManager_getOrCreateContactMaterial__SWIG_1(swigCPtr, agxCollide.GeometryContact.getCPtr(geometryContact));
     agx.ContactMaterial ret = (cPtr == IntPtr.Zero) ? null : new agx.ContactMaterial(cPtr, false);
     return ret;
   }

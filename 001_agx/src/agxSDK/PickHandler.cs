@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 public class PickHandler : GuiEventListener {
   private HandleRef swigCPtr;
 
-  internal PickHandler(IntPtr cPtr, bool cMemoryOwn) : base(agxSDKDotNetPINVOKE.PickHandler_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal PickHandler(IntPtr cPtr, bool cMemoryOwn) : base(agxSDKSWIGPINVOKE.PickHandler_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -26,7 +26,7 @@ public class PickHandler : GuiEventListener {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          agxSDKDotNetPINVOKE.delete_PickHandler(swigCPtr);
+          agxSDKSWIGPINVOKE.delete_PickHandler(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -38,17 +38,17 @@ public class PickHandler : GuiEventListener {
   public virtual agx.Vec3 getCurrentMousePoint() {
     // This Vec3 wrapper does not own its native memory (false), unlike the NewPickHandler point
     // getters. Disposing it frees nothing.
-    agx.Vec3 ret = new agx.Vec3(agxSDKDotNetPINVOKE.PickHandler_getCurrentMousePoint(swigCPtr), false);
+    agx.Vec3 ret = new agx.Vec3(agxSDKSWIGPINVOKE.PickHandler_getCurrentMousePoint(swigCPtr), false);
     return ret;
   }
 
   public virtual agx.Vec3 getGlobalAttachPoint() {
-    agx.Vec3 ret = new agx.Vec3(agxSDKDotNetPINVOKE.PickHandler_getGlobalAttachPoint(swigCPtr), false);
+    agx.Vec3 ret = new agx.Vec3(agxSDKSWIGPINVOKE.PickHandler_getGlobalAttachPoint(swigCPtr), false);
     return ret;
   }
 
   public virtual agxCollide.Geometry getAttachedGeometry() {
-    IntPtr cPtr = agxSDKDotNetPINVOKE.PickHandler_getAttachedGeometry(swigCPtr);
+    IntPtr cPtr = agxSDKSWIGPINVOKE.PickHandler_getAttachedGeometry(swigCPtr);
     // The wrapper does not own the geometry. A null native pointer gives null.
     agxCollide.Geometry ret = (cPtr == IntPtr.Zero) ? null : new agxCollide.Geometry(cPtr, false);
     return ret;
@@ -56,14 +56,39 @@ public class PickHandler : GuiEventListener {
 
   public virtual PickResult pick(float screenX, float screenY) {
     // The returned PickResult owns its native object (true).
-    PickResult ret = new PickResult(agxSDKDotNetPINVOKE.PickHandler_pick(swigCPtr, screenX, screenY), true);
+    PickResult ret = new PickResult(agxSDKSWIGPINVOKE.PickHandler_pick(swigCPtr, screenX, screenY), true);
     return ret;
   }
 
   public virtual void setInverseTransform(agx.AffineMatrix4x4 inverseTransform) {
-    agxSDKDotNetPINVOKE.PickHandler_setInverseTransform(swigCPtr, agx.AffineMatrix4x4.getCPtr(inverseTransform));
+    agxSDKSWIGPINVOKE.PickHandler_setInverseTransform(swigCPtr, agx.AffineMatrix4x4.getCPtr(inverseTransform));
     // A native error raised during the call is rethrown here as a managed exception.
-    if (agxSDKDotNetPINVOKE.SWIGPendingException.Pending) throw agxSDKDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public PickHandler() : this(agxSDKSWIGPINVOKE.new_PickHandler(), true) {
+  }
+
+  public virtual bool attachBody(agx.Vec3 worldPoint, agx.RigidBody body) {
+    bool ret = agxSDKSWIGPINVOKE.PickHandler_attachBody__SWIG_2(swigCPtr, agx.Vec3.getCPtr(worldPoint), agx.RigidBody.getCPtr(body));
+    if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual bool updateAttachment(agx.Vec3 mousePositionWorld) {
+    bool ret = agxSDKSWIGPINVOKE.PickHandler_updateAttachment(swigCPtr, agx.Vec3.getCPtr(mousePositionWorld));
+    if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public agx.Vec3 getCurrentWorldMousePoint() {
+    agx.Vec3 ret = new agx.Vec3(agxSDKSWIGPINVOKE.PickHandler_getCurrentWorldMousePoint(swigCPtr), true);
+    return ret;
+  }
+
+  public agx.Vec3 getWorldAttachmentPoint() {
+    agx.Vec3 ret = new agx.Vec3(agxSDKSWIGPINVOKE.PickHandler_getWorldAttachmentPoint(swigCPtr), true);
+    return ret;
   }
 
 }

@@ -34,7 +34,7 @@ public class UInt32StatisticsListenerData : IDisposable {
           // The flag is cleared before the delete, so a repeated or finalizer-driven Dispose
           // cannot delete twice.
           swigCMemOwn = false;
-          agxSDKDotNetPINVOKE.delete_UInt32StatisticsListenerData(swigCPtr);
+          agxSDKSWIGPINVOKE.delete_UInt32StatisticsListenerData(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -46,60 +46,60 @@ public class UInt32StatisticsListenerData : IDisposable {
   /// The id is passed as UTF-8 bytes. The new native object belongs to this wrapper and is deleted
   /// on Dispose or finalization.
   /// </summary>
-  public UInt32StatisticsListenerData(StatisticsData parent, string id) : this(agxSDKDotNetPINVOKE.new_UInt32StatisticsListenerData(StatisticsData.getCPtr(parent), agx.telvaVo.StringToUtf8Bytes(id)), true) {
+  public UInt32StatisticsListenerData(StatisticsData parent, string id) : this(agxSDKSWIGPINVOKE.new_UInt32StatisticsListenerData(StatisticsData.getCPtr(parent), agx.agxSWIG.StringToUtf8Bytes(id)), true) {
     // Errors raised during native construction are held as pending and rethrown here as managed
     // exceptions.
-    if (agxSDKDotNetPINVOKE.SWIGPendingException.Pending) throw agxSDKDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSDKSWIGPINVOKE.SWIGPendingException.Pending) throw agxSDKSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double getTime() {
-    double ret = agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_getTime(swigCPtr);
+    double ret = agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_getTime(swigCPtr);
     return ret;
   }
 
   public ulong getGeometry1() {
-    ulong ret = agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_getGeometry1(swigCPtr);
+    ulong ret = agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_getGeometry1(swigCPtr);
     return ret;
   }
 
   public ulong getGeometry2() {
-    ulong ret = agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_getGeometry2(swigCPtr);
+    ulong ret = agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_getGeometry2(swigCPtr);
     return ret;
   }
 
   public ulong getBody1() {
-    ulong ret = agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_getBody1(swigCPtr);
+    ulong ret = agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_getBody1(swigCPtr);
     return ret;
   }
 
   public ulong getBody2() {
-    ulong ret = agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_getBody2(swigCPtr);
+    ulong ret = agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_getBody2(swigCPtr);
     return ret;
   }
 
   public uint get() {
-    uint ret = agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_get(swigCPtr);
+    uint ret = agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_get(swigCPtr);
     return ret;
   }
 
   public void inc() {
-    agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_inc(swigCPtr);
+    agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_inc(swigCPtr);
   }
 
   public void set(uint val) {
-    agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_set__SWIG_0(swigCPtr, val);
+    agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_set__SWIG_0(swigCPtr, val);
   }
 
   public void set(double time, uint val) {
-    agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_set__SWIG_1(swigCPtr, time, val);
+    agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_set__SWIG_1(swigCPtr, time, val);
   }
 
   public void reset(uint val) {
-    agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_reset__SWIG_0(swigCPtr, val);
+    agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_reset__SWIG_0(swigCPtr, val);
   }
 
   public void reset() {
-    agxSDKDotNetPINVOKE.UInt32StatisticsListenerData_reset__SWIG_1(swigCPtr);
+    agxSDKSWIGPINVOKE.UInt32StatisticsListenerData_reset__SWIG_1(swigCPtr);
   }
 
 }

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 public class JoystickListener : agx.Referenced {
   private HandleRef swigCPtr;
 
-  internal JoystickListener(IntPtr cPtr, bool cMemoryOwn) : base(agxSensorDotNetPINVOKE.JoystickListener_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal JoystickListener(IntPtr cPtr, bool cMemoryOwn) : base(agxSensorSWIGPINVOKE.JoystickListener_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -30,7 +30,7 @@ public class JoystickListener : agx.Referenced {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          agxSensorDotNetPINVOKE.delete_JoystickListener(swigCPtr);
+          agxSensorSWIGPINVOKE.delete_JoystickListener(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -39,63 +39,63 @@ public class JoystickListener : agx.Referenced {
     }
   }
 
-  public JoystickListener() : this(agxSensorDotNetPINVOKE.new_JoystickListener__SWIG_0(), true) {
+  public JoystickListener() : this(agxSensorSWIGPINVOKE.new_JoystickListener__SWIG_0(), true) {
     SwigDirectorConnect();
   }
 
   /// <summary>
   /// mask is a combination of CallbackMask bits passed as an int, for example BUTTON | POV = 0x05.
   /// </summary>
-  public JoystickListener(int mask) : this(agxSensorDotNetPINVOKE.new_JoystickListener__SWIG_1(mask), true) {
+  public JoystickListener(int mask) : this(agxSensorSWIGPINVOKE.new_JoystickListener__SWIG_1(mask), true) {
     SwigDirectorConnect();
   }
 
   public virtual bool buttonChanged(JoystickState arg0, int arg1, bool arg2) {
     // Unlike Joystick, every callback here checks for an override. An overriding subclass gets the
     // explicit native call, which avoids dispatching back into itself.
-    bool ret = (SwigDerivedClassHasMethod("buttonChanged", swigMethodTypes0)) ? agxSensorDotNetPINVOKE.JoystickListener_buttonChangedSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1, arg2) : agxSensorDotNetPINVOKE.JoystickListener_buttonChanged(swigCPtr, JoystickState.getCPtr(arg0), arg1, arg2);
+    bool ret = (SwigDerivedClassHasMethod("buttonChanged", swigMethodTypes0)) ? agxSensorSWIGPINVOKE.JoystickListener_buttonChangedSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1, arg2) : agxSensorSWIGPINVOKE.JoystickListener_buttonChanged(swigCPtr, JoystickState.getCPtr(arg0), arg1, arg2);
     // A native error is stored as pending and rethrown here as a managed exception.
-    if (agxSensorDotNetPINVOKE.SWIGPendingException.Pending) throw agxSensorDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSensorSWIGPINVOKE.SWIGPendingException.Pending) throw agxSensorSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool axisUpdate(JoystickState arg0, int arg1) {
-    bool ret = (SwigDerivedClassHasMethod("axisUpdate", swigMethodTypes1)) ? agxSensorDotNetPINVOKE.JoystickListener_axisUpdateSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1) : agxSensorDotNetPINVOKE.JoystickListener_axisUpdate(swigCPtr, JoystickState.getCPtr(arg0), arg1);
-    if (agxSensorDotNetPINVOKE.SWIGPendingException.Pending) throw agxSensorDotNetPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = (SwigDerivedClassHasMethod("axisUpdate", swigMethodTypes1)) ? agxSensorSWIGPINVOKE.JoystickListener_axisUpdateSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1) : agxSensorSWIGPINVOKE.JoystickListener_axisUpdate(swigCPtr, JoystickState.getCPtr(arg0), arg1);
+    if (agxSensorSWIGPINVOKE.SWIGPendingException.Pending) throw agxSensorSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool povMoved(JoystickState arg0, int arg1) {
-    bool ret = (SwigDerivedClassHasMethod("povMoved", swigMethodTypes2)) ? agxSensorDotNetPINVOKE.JoystickListener_povMovedSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1) : agxSensorDotNetPINVOKE.JoystickListener_povMoved(swigCPtr, JoystickState.getCPtr(arg0), arg1);
-    if (agxSensorDotNetPINVOKE.SWIGPendingException.Pending) throw agxSensorDotNetPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = (SwigDerivedClassHasMethod("povMoved", swigMethodTypes2)) ? agxSensorSWIGPINVOKE.JoystickListener_povMovedSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1) : agxSensorSWIGPINVOKE.JoystickListener_povMoved(swigCPtr, JoystickState.getCPtr(arg0), arg1);
+    if (agxSensorSWIGPINVOKE.SWIGPendingException.Pending) throw agxSensorSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual bool sliderMoved(JoystickState arg0, int arg1) {
-    bool ret = (SwigDerivedClassHasMethod("sliderMoved", swigMethodTypes3)) ? agxSensorDotNetPINVOKE.JoystickListener_sliderMovedSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1) : agxSensorDotNetPINVOKE.JoystickListener_sliderMoved(swigCPtr, JoystickState.getCPtr(arg0), arg1);
-    if (agxSensorDotNetPINVOKE.SWIGPendingException.Pending) throw agxSensorDotNetPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = (SwigDerivedClassHasMethod("sliderMoved", swigMethodTypes3)) ? agxSensorSWIGPINVOKE.JoystickListener_sliderMovedSwigExplicitJoystickListener(swigCPtr, JoystickState.getCPtr(arg0), arg1) : agxSensorSWIGPINVOKE.JoystickListener_sliderMoved(swigCPtr, JoystickState.getCPtr(arg0), arg1);
+    if (agxSensorSWIGPINVOKE.SWIGPendingException.Pending) throw agxSensorSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual void addNotification() {
-    if (SwigDerivedClassHasMethod("addNotification", swigMethodTypes4)) agxSensorDotNetPINVOKE.JoystickListener_addNotificationSwigExplicitJoystickListener(swigCPtr); else agxSensorDotNetPINVOKE.JoystickListener_addNotification(swigCPtr);
+    if (SwigDerivedClassHasMethod("addNotification", swigMethodTypes4)) agxSensorSWIGPINVOKE.JoystickListener_addNotificationSwigExplicitJoystickListener(swigCPtr); else agxSensorSWIGPINVOKE.JoystickListener_addNotification(swigCPtr);
   }
 
   public virtual void removeNotification() {
-    if (SwigDerivedClassHasMethod("removeNotification", swigMethodTypes5)) agxSensorDotNetPINVOKE.JoystickListener_removeNotificationSwigExplicitJoystickListener(swigCPtr); else agxSensorDotNetPINVOKE.JoystickListener_removeNotification(swigCPtr);
+    if (SwigDerivedClassHasMethod("removeNotification", swigMethodTypes5)) agxSensorSWIGPINVOKE.JoystickListener_removeNotificationSwigExplicitJoystickListener(swigCPtr); else agxSensorSWIGPINVOKE.JoystickListener_removeNotification(swigCPtr);
   }
 
   public void setMask(int mask) {
-    agxSensorDotNetPINVOKE.JoystickListener_setMask(swigCPtr, mask);
+    agxSensorSWIGPINVOKE.JoystickListener_setMask(swigCPtr, mask);
   }
 
   public int getMask() {
-    int ret = agxSensorDotNetPINVOKE.JoystickListener_getMask(swigCPtr);
+    int ret = agxSensorSWIGPINVOKE.JoystickListener_getMask(swigCPtr);
     return ret;
   }
 
   protected JoystickManager getManager() {
-    IntPtr cPtr = agxSensorDotNetPINVOKE.JoystickListener_getManager__SWIG_0(swigCPtr);
+    IntPtr cPtr = agxSensorSWIGPINVOKE.JoystickListener_getManager__SWIG_0(swigCPtr);
     // A zero pointer becomes null. Otherwise the wrapper is non-owning, so disposing it leaves the
     // manager alive.
     JoystickManager ret = (cPtr == IntPtr.Zero) ? null : new JoystickManager(cPtr, false);
@@ -133,7 +133,7 @@ public class JoystickListener : agx.Referenced {
       swigDelegate4 = new SwigDelegateJoystickListener_4(SwigDirectoraddNotification);
     if (SwigDerivedClassHasMethod("removeNotification", swigMethodTypes5))
       swigDelegate5 = new SwigDelegateJoystickListener_5(SwigDirectorremoveNotification);
-    agxSensorDotNetPINVOKE.JoystickListener_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5);
+    agxSensorSWIGPINVOKE.JoystickListener_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2, swigDelegate3, swigDelegate4, swigDelegate5);
   }
 
   private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 public class JoystickManager : agxSDK.StepEventListener {
   private HandleRef swigCPtr;
 
-  internal JoystickManager(IntPtr cPtr, bool cMemoryOwn) : base(agxSensorDotNetPINVOKE.JoystickManager_SWIGUpcast(cPtr), cMemoryOwn) {
+  internal JoystickManager(IntPtr cPtr, bool cMemoryOwn) : base(agxSensorSWIGPINVOKE.JoystickManager_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -30,7 +30,7 @@ public class JoystickManager : agxSDK.StepEventListener {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          agxSensorDotNetPINVOKE.delete_JoystickManager(swigCPtr);
+          agxSensorSWIGPINVOKE.delete_JoystickManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -39,51 +39,51 @@ public class JoystickManager : agxSDK.StepEventListener {
     }
   }
 
-  public JoystickManager(int hwnd) : this(agxSensorDotNetPINVOKE.new_JoystickManager(hwnd), true) {
+  public JoystickManager(int hwnd) : this(agxSensorSWIGPINVOKE.new_JoystickManager(hwnd), true) {
   }
 
   public bool add(JoystickListener listener) {
     // A null listener is passed as a zero handle; getCPtr maps null that way.
-    bool ret = agxSensorDotNetPINVOKE.JoystickManager_add(swigCPtr, JoystickListener.getCPtr(listener));
+    bool ret = agxSensorSWIGPINVOKE.JoystickManager_add(swigCPtr, JoystickListener.getCPtr(listener));
     return ret;
   }
 
   public bool remove(JoystickListener listener) {
-    bool ret = agxSensorDotNetPINVOKE.JoystickManager_remove(swigCPtr, JoystickListener.getCPtr(listener));
+    bool ret = agxSensorSWIGPINVOKE.JoystickManager_remove(swigCPtr, JoystickListener.getCPtr(listener));
     return ret;
   }
 
   public bool valid() {
-    bool ret = agxSensorDotNetPINVOKE.JoystickManager_valid(swigCPtr);
+    bool ret = agxSensorSWIGPINVOKE.JoystickManager_valid(swigCPtr);
     return ret;
   }
 
   public bool inSimulation() {
-    bool ret = agxSensorDotNetPINVOKE.JoystickManager_inSimulation(swigCPtr);
+    bool ret = agxSensorSWIGPINVOKE.JoystickManager_inSimulation(swigCPtr);
     return ret;
   }
 
   public JoystickState getState() {
     // The returned wrapper owns its native state (cMemoryOwn is true), so disposing it frees that
     // state.
-    JoystickState ret = new JoystickState(agxSensorDotNetPINVOKE.JoystickManager_getState(swigCPtr), true);
+    JoystickState ret = new JoystickState(agxSensorSWIGPINVOKE.JoystickManager_getState(swigCPtr), true);
     return ret;
   }
 
   public double normalize(int axisValue) {
-    double ret = agxSensorDotNetPINVOKE.JoystickManager_normalize(swigCPtr, axisValue);
+    double ret = agxSensorSWIGPINVOKE.JoystickManager_normalize(swigCPtr, axisValue);
     return ret;
   }
 
   public virtual void buttonCallback(JoystickState state, int button, bool down) {
-    agxSensorDotNetPINVOKE.JoystickManager_buttonCallback(swigCPtr, JoystickState.getCPtr(state), button, down);
+    agxSensorSWIGPINVOKE.JoystickManager_buttonCallback(swigCPtr, JoystickState.getCPtr(state), button, down);
     // A native error is stored as pending and rethrown here after the call.
-    if (agxSensorDotNetPINVOKE.SWIGPendingException.Pending) throw agxSensorDotNetPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSensorSWIGPINVOKE.SWIGPendingException.Pending) throw agxSensorSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public virtual void povCallback(JoystickState state, int pov) {
-    agxSensorDotNetPINVOKE.JoystickManager_povCallback(swigCPtr, JoystickState.getCPtr(state), pov);
-    if (agxSensorDotNetPINVOKE.SWIGPendingException.Pending) throw agxSensorDotNetPINVOKE.SWIGPendingException.Retrieve();
+    agxSensorSWIGPINVOKE.JoystickManager_povCallback(swigCPtr, JoystickState.getCPtr(state), pov);
+    if (agxSensorSWIGPINVOKE.SWIGPendingException.Pending) throw agxSensorSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

@@ -36,7 +36,7 @@ public class JoystickState : IDisposable {
         // Ownership is cleared before the delete, so a repeated Dispose or the finalizer never
         // deletes twice.
         swigCMemOwn = false;
-        agxSensorDotNetPINVOKE.delete_JoystickState(swigCPtr);
+        agxSensorSWIGPINVOKE.delete_JoystickState(swigCPtr);
       }
       // A zeroed handle makes every later Dispose skip the native calls.
       swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -47,10 +47,10 @@ public class JoystickState : IDisposable {
 
   public SWIGTYPE_p_agx__VectorPODT_bool_t buttons {
     set {
-      agxSensorDotNetPINVOKE.JoystickState_buttons_set(swigCPtr, SWIGTYPE_p_agx__VectorPODT_bool_t.getCPtr(value));
+      agxSensorSWIGPINVOKE.JoystickState_buttons_set(swigCPtr, SWIGTYPE_p_agx__VectorPODT_bool_t.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = agxSensorDotNetPINVOKE.JoystickState_buttons_get(swigCPtr);
+      IntPtr cPtr = agxSensorSWIGPINVOKE.JoystickState_buttons_get(swigCPtr);
       // The wrapper does not own the memory, so it is valid only while this object's native memory
       // is alive.
       SWIGTYPE_p_agx__VectorPODT_bool_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_agx__VectorPODT_bool_t(cPtr, false);
@@ -60,10 +60,10 @@ public class JoystickState : IDisposable {
 
   public agx.IntVector axes {
     set {
-      agxSensorDotNetPINVOKE.JoystickState_axes_set(swigCPtr, agx.IntVector.getCPtr(value));
+      agxSensorSWIGPINVOKE.JoystickState_axes_set(swigCPtr, agx.IntVector.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = agxSensorDotNetPINVOKE.JoystickState_axes_get(swigCPtr);
+      IntPtr cPtr = agxSensorSWIGPINVOKE.JoystickState_axes_get(swigCPtr);
       agx.IntVector ret = (cPtr == IntPtr.Zero) ? null : new agx.IntVector(cPtr, false);
       return ret;
     } 
@@ -71,10 +71,10 @@ public class JoystickState : IDisposable {
 
   public SWIGTYPE_p_int pov {
     set {
-      agxSensorDotNetPINVOKE.JoystickState_pov_set(swigCPtr, SWIGTYPE_p_int.getCPtr(value));
+      agxSensorSWIGPINVOKE.JoystickState_pov_set(swigCPtr, SWIGTYPE_p_int.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = agxSensorDotNetPINVOKE.JoystickState_pov_get(swigCPtr);
+      IntPtr cPtr = agxSensorSWIGPINVOKE.JoystickState_pov_get(swigCPtr);
       SWIGTYPE_p_int ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_int(cPtr, false);
       return ret;
     } 
@@ -82,10 +82,10 @@ public class JoystickState : IDisposable {
 
   public SWIGTYPE_p_int slidersX {
     set {
-      agxSensorDotNetPINVOKE.JoystickState_slidersX_set(swigCPtr, SWIGTYPE_p_int.getCPtr(value));
+      agxSensorSWIGPINVOKE.JoystickState_slidersX_set(swigCPtr, SWIGTYPE_p_int.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = agxSensorDotNetPINVOKE.JoystickState_slidersX_get(swigCPtr);
+      IntPtr cPtr = agxSensorSWIGPINVOKE.JoystickState_slidersX_get(swigCPtr);
       SWIGTYPE_p_int ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_int(cPtr, false);
       return ret;
     } 
@@ -93,10 +93,10 @@ public class JoystickState : IDisposable {
 
   public SWIGTYPE_p_int slidersY {
     set {
-      agxSensorDotNetPINVOKE.JoystickState_slidersY_set(swigCPtr, SWIGTYPE_p_int.getCPtr(value));
+      agxSensorSWIGPINVOKE.JoystickState_slidersY_set(swigCPtr, SWIGTYPE_p_int.getCPtr(value));
     } 
     get {
-      IntPtr cPtr = agxSensorDotNetPINVOKE.JoystickState_slidersY_get(swigCPtr);
+      IntPtr cPtr = agxSensorSWIGPINVOKE.JoystickState_slidersY_get(swigCPtr);
       SWIGTYPE_p_int ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_int(cPtr, false);
       return ret;
     } 
@@ -105,8 +105,8 @@ public class JoystickState : IDisposable {
   /// <summary>
   /// Creates a native object that this wrapper owns; any native error is rethrown here.
   /// </summary>
-  public JoystickState(SWIGTYPE_p_OIS__JoyStickState oisState) : this(agxSensorDotNetPINVOKE.new_JoystickState(SWIGTYPE_p_OIS__JoyStickState.getCPtr(oisState)), true) {
-    if (agxSensorDotNetPINVOKE.SWIGPendingException.Pending) throw agxSensorDotNetPINVOKE.SWIGPendingException.Retrieve();
+  public JoystickState(SWIGTYPE_p_OIS__JoyStickState oisState) : this(agxSensorSWIGPINVOKE.new_JoystickState(SWIGTYPE_p_OIS__JoyStickState.getCPtr(oisState)), true) {
+    if (agxSensorSWIGPINVOKE.SWIGPendingException.Pending) throw agxSensorSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -32,27 +32,27 @@ public class SensorManager : IDisposable {
     }
   }
 
-  public SensorManager() : this(agxSensorDotNetPINVOKE.new_SensorManager(), true) {
+  public SensorManager() : this(agxSensorSWIGPINVOKE.new_SensorManager(), true) {
   }
 
   public virtual void shutdown() {
-    agxSensorDotNetPINVOKE.SensorManager_shutdown(swigCPtr);
+    agxSensorSWIGPINVOKE.SensorManager_shutdown(swigCPtr);
   }
 
   public bool init(long mWin) {
-    bool ret = agxSensorDotNetPINVOKE.SensorManager_init(swigCPtr, mWin);
+    bool ret = agxSensorSWIGPINVOKE.SensorManager_init(swigCPtr, mWin);
     return ret;
   }
 
   public SWIGTYPE_p_OIS__InputManager getInputManager() {
-    IntPtr cPtr = agxSensorDotNetPINVOKE.SensorManager_getInputManager(swigCPtr);
+    IntPtr cPtr = agxSensorSWIGPINVOKE.SensorManager_getInputManager(swigCPtr);
     // The wrapper does not own the native manager; zero yields null.
     SWIGTYPE_p_OIS__InputManager ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_OIS__InputManager(cPtr, false);
     return ret;
   }
 
   public static SensorManager instance() {
-    IntPtr cPtr = agxSensorDotNetPINVOKE.SensorManager_instance();
+    IntPtr cPtr = agxSensorSWIGPINVOKE.SensorManager_instance();
     // Each call builds a new non-owning wrapper, so disposing it never throws; a zero pointer
     // yields null.
     SensorManager ret = (cPtr == IntPtr.Zero) ? null : new SensorManager(cPtr, false);
@@ -60,7 +60,7 @@ public class SensorManager : IDisposable {
   }
 
   public static bool hasShutdown() {
-    bool ret = agxSensorDotNetPINVOKE.SensorManager_hasShutdown();
+    bool ret = agxSensorSWIGPINVOKE.SensorManager_hasShutdown();
     return ret;
   }
 

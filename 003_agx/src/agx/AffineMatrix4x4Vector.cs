@@ -13,7 +13,7 @@ namespace agx {
 using global::System;
 using global::System.Runtime.InteropServices;
 
-public class AffineMatrix4x4Vector : SWIGBase.CSBase, IDisposable {
+public class AffineMatrix4x4Vector : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

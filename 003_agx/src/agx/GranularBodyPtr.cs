@@ -259,8 +259,8 @@ public class GranularBodyPtr : ParticlePtr {
     return ret;
   }
 
-  public SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
-    SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.GranularBodyPtr_getCollisionGroupSet(swigCPtr), false);
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.GranularBodyPtr_getCollisionGroupSet(swigCPtr), false);
     return ret;
   }
 
@@ -357,8 +357,8 @@ public class GranularBodyPtr : ParticlePtr {
     agxSWIGPINVOKE.GranularBodyPtr_setInvMass(swigCPtr, value);
   }
 
-  public void setCollisionGroupSet(SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr value) {
-    agxSWIGPINVOKE.GranularBodyPtr_setCollisionGroupSet(swigCPtr, SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr.getCPtr(value));
+  public void setCollisionGroupSet(agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr value) {
+    agxSWIGPINVOKE.GranularBodyPtr_setCollisionGroupSet(swigCPtr, agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr.getCPtr(value));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

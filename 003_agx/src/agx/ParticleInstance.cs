@@ -55,7 +55,7 @@ public class ParticleInstance : agxData.EntityInstance {
   /// <summary>
   /// Refers to the particle at index within data; no bounds check is done here.
   /// </summary>
-  public ParticleInstance(SWIGTYPE_p_agx__Physics__ParticleData data, uint index) : this(agxSWIGPINVOKE.new_ParticleInstance__SWIG_1(SWIGTYPE_p_agx__Physics__ParticleData.getCPtr(data), index), true) {
+  public ParticleInstance(agxControl.SWIGTYPE_p_agx__Physics__ParticleData data, uint index) : this(agxSWIGPINVOKE.new_ParticleInstance__SWIG_1(agxControl.SWIGTYPE_p_agx__Physics__ParticleData.getCPtr(data), index), true) {
   }
 
   public ParticleInstance(agxData.EntityInstance other) : this(agxSWIGPINVOKE.new_ParticleInstance__SWIG_2(agxData.EntityInstance.getCPtr(other)), true) {
@@ -78,8 +78,8 @@ public class ParticleInstance : agxData.EntityInstance {
     return ret;
   }
 
-  public SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr defaultCollisionGroupSet() {
-    SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticleInstance_defaultCollisionGroupSet__SWIG_0(swigCPtr), false);
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr defaultCollisionGroupSet() {
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticleInstance_defaultCollisionGroupSet__SWIG_0(swigCPtr), false);
     return ret;
   }
 
@@ -129,8 +129,8 @@ public class ParticleInstance : agxData.EntityInstance {
     return ret;
   }
 
-  public SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr collisionGroupSet() {
-    SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticleInstance_collisionGroupSet__SWIG_0(swigCPtr), false);
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr collisionGroupSet() {
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticleInstance_collisionGroupSet__SWIG_0(swigCPtr), false);
     return ret;
   }
 

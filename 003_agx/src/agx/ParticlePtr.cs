@@ -114,8 +114,8 @@ public class ParticlePtr : agxData.EntityPtr {
     return ret;
   }
 
-  public SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr defaultCollisionGroupSet() {
-    SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticlePtr_defaultCollisionGroupSet__SWIG_0(swigCPtr), false);
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr defaultCollisionGroupSet() {
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticlePtr_defaultCollisionGroupSet__SWIG_0(swigCPtr), false);
     return ret;
   }
 
@@ -168,8 +168,8 @@ public class ParticlePtr : agxData.EntityPtr {
     return ret;
   }
 
-  public SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr collisionGroupSet() {
-    SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticlePtr_collisionGroupSet__SWIG_0(swigCPtr), false);
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr collisionGroupSet() {
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticlePtr_collisionGroupSet__SWIG_0(swigCPtr), false);
     return ret;
   }
 
@@ -274,8 +274,8 @@ public class ParticlePtr : agxData.EntityPtr {
     return ret;
   }
 
-  public SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
-    SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticlePtr_getCollisionGroupSet(swigCPtr), false);
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticlePtr_getCollisionGroupSet(swigCPtr), false);
     return ret;
   }
 
@@ -394,8 +394,8 @@ public class ParticlePtr : agxData.EntityPtr {
     agxSWIGPINVOKE.ParticlePtr_setInvMass(swigCPtr, value);
   }
 
-  public void setCollisionGroupSet(SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr value) {
-    agxSWIGPINVOKE.ParticlePtr_setCollisionGroupSet(swigCPtr, SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr.getCPtr(value));
+  public void setCollisionGroupSet(agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr value) {
+    agxSWIGPINVOKE.ParticlePtr_setCollisionGroupSet(swigCPtr, agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr.getCPtr(value));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -54,8 +54,8 @@ namespace agx {
         /// <summary>
         /// Forwards to the native handler; native errors are rethrown as managed exceptions.
         /// </summary>
-        public override void contactCallback(SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, SWIGTYPE_p_agx__Physics__ParticleData particleData, SWIGTYPE_p_agx__Physics__GeometryData geometryData) {
-            agxSWIGPINVOKE.ParticleSink_contactCallback(swigCPtr, SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), SWIGTYPE_p_agx__Physics__ParticleData.getCPtr(particleData), SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData));
+        public override void contactCallback(agxControl.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agxControl.SWIGTYPE_p_agx__Physics__ParticleData particleData, agxControl.SWIGTYPE_p_agx__Physics__GeometryData geometryData) {
+            agxSWIGPINVOKE.ParticleSink_contactCallback(swigCPtr, agxControl.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agxControl.SWIGTYPE_p_agx__Physics__ParticleData.getCPtr(particleData), agxControl.SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData));
             if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
         }
     }

@@ -13,7 +13,7 @@ namespace agx {
 using global::System;
 using global::System.Runtime.InteropServices;
 
-public class Referenced : SWIGBase.CSBase, IDisposable {
+public class Referenced : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 

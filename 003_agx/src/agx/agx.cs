@@ -669,8 +669,8 @@ public class ParticleContactSensor : agx.agxObject {
   /// This is virtual, so a subclass can replace it. The base version forwards to native code and
   /// rethrows any pending native error.
   /// </summary>
-  public virtual void contactCallback(SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, SWIGTYPE_p_agx__Physics__ParticleData particleData, SWIGTYPE_p_agx__Physics__GeometryData geometryData) {
-    agxSWIGPINVOKE.ParticleContactSensor_contactCallback(swigCPtr, SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), SWIGTYPE_p_agx__Physics__ParticleData.getCPtr(particleData), SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData));
+  public virtual void contactCallback(agxControl.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance contact, agxControl.SWIGTYPE_p_agx__Physics__ParticleData particleData, agxControl.SWIGTYPE_p_agx__Physics__GeometryData geometryData) {
+    agxSWIGPINVOKE.ParticleContactSensor_contactCallback(swigCPtr, agxControl.SWIGTYPE_p_agx__Physics__ParticleGeometryContactInstance.getCPtr(contact), agxControl.SWIGTYPE_p_agx__Physics__ParticleData.getCPtr(particleData), agxControl.SWIGTYPE_p_agx__Physics__GeometryData.getCPtr(geometryData));
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -58,14 +58,14 @@ public class GlobalTriangleData : TriangleData {
   /// <summary>
   /// Global vertex indices to the vertices.
   /// </summary>
-  public SWIGTYPE_p_unsigned_int vertexIndices {
+  public agx.SWIGTYPE_p_unsigned_int vertexIndices {
     set {
-      agxModelSWIGPINVOKE.GlobalTriangleData_vertexIndices_set(swigCPtr, SWIGTYPE_p_unsigned_int.getCPtr(value));
+      agxModelSWIGPINVOKE.GlobalTriangleData_vertexIndices_set(swigCPtr, agx.SWIGTYPE_p_unsigned_int.getCPtr(value));
     } 
     get {
       IntPtr cPtr = agxModelSWIGPINVOKE.GlobalTriangleData_vertexIndices_get(swigCPtr);
       // A raw pointer: the wrapper carries no element count and does not own the indices.
-      SWIGTYPE_p_unsigned_int ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_unsigned_int(cPtr, false);
+      agx.SWIGTYPE_p_unsigned_int ret = (cPtr == IntPtr.Zero) ? null : new agx.SWIGTYPE_p_unsigned_int(cPtr, false);
       return ret;
     } 
   }

@@ -576,9 +576,9 @@ public class WindAndWaterController : agxSDK.StepEventListener {
       return ret;
     }
 
-    public SWIGTYPE_p_bool containsAddedMass() {
+    public agx.SWIGTYPE_p_bool containsAddedMass() {
       // The result wraps a native bool pointer, not a managed bool, and it is not owned.
-      SWIGTYPE_p_bool ret = new SWIGTYPE_p_bool(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_containsAddedMass__SWIG_0(swigCPtr), false);
+      agx.SWIGTYPE_p_bool ret = new agx.SWIGTYPE_p_bool(agxModelSWIGPINVOKE.WindAndWaterController_ObjectData_containsAddedMass__SWIG_0(swigCPtr), false);
       return ret;
     }
 

@@ -8,7 +8,6 @@ using cylaRia;
 using agxSDK;
 using ralnoBex;
 using agxRender;
-using agxUtil;
 
 /// <summary>
 /// Managed handle to a native WireParameterController. swigCMemOwn decides whether Dispose releases

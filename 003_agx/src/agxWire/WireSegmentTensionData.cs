@@ -8,7 +8,6 @@ using cylaRia;
 using agxSDK;
 using ralnoBex;
 using agxRender;
-using agxUtil;
 
 /// <summary>
 /// Pairs a raw tension value with its smoothed counterpart for one wire segment.

@@ -8,7 +8,6 @@ using cylaRia;
 using agxSDK;
 using ralnoBex;
 using agxRender;
-using agxUtil;
 
 /// <summary>
 /// A drum control point: a cylindrical coordinate plus a rest length and a current length.

@@ -8,7 +8,6 @@ using cylaRia;
 using agxSDK;
 using ralnoBex;
 using agxRender;
-using agxUtil;
 
 /// <summary>
 /// Drum winch controller. Its ownership flag is inherited from WireWinchController, which is why

@@ -52,11 +52,11 @@ public class Actuator : cylaRia.Unit {
     }
   }
 
-  public ixdedor.Constraint getConstraint() {
+  public agx.Constraint getConstraint() {
     IntPtr cPtr = cylaRiaSWIGPINVOKE.Actuator_getConstraint__SWIG_0(swigCPtr);
     // The constraint wrapper does not own its object, so disposing it leaves the native constraint
     // alone. A zero pointer comes back as null.
-    ixdedor.Constraint ret = (cPtr == IntPtr.Zero) ? null : new ixdedor.Constraint(cPtr, false);
+    agx.Constraint ret = (cPtr == IntPtr.Zero) ? null : new agx.Constraint(cPtr, false);
     return ret;
   }
 
@@ -70,17 +70,17 @@ public class Actuator : cylaRia.Unit {
     return ret;
   }
 
-  public virtual ixdedor.Vec3 calculateLocalDirection(SWIGTYPE_p_Side__ConnectorSide side, int dimensionType) {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator_calculateLocalDirection(swigCPtr, SWIGTYPE_p_Side__ConnectorSide.getCPtr(side), dimensionType), true);
+  public virtual agx.Vec3 calculateLocalDirection(SWIGTYPE_p_Side__ConnectorSide side, int dimensionType) {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator_calculateLocalDirection(swigCPtr, SWIGTYPE_p_Side__ConnectorSide.getCPtr(side), dimensionType), true);
     // Errors raised natively are held during the call and rethrown here, after the returned vector
     // has already been wrapped.
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public virtual ixdedor.RigidBody getRigidBody(SWIGTYPE_p_Side__ConnectorSide side) {
+  public virtual agx.RigidBody getRigidBody(SWIGTYPE_p_Side__ConnectorSide side) {
     IntPtr cPtr = cylaRiaSWIGPINVOKE.Actuator_getRigidBody__SWIG_0(swigCPtr, SWIGTYPE_p_Side__ConnectorSide.getCPtr(side));
-    ixdedor.RigidBody ret = (cPtr == IntPtr.Zero) ? null : new ixdedor.RigidBody(cPtr, false);
+    agx.RigidBody ret = (cPtr == IntPtr.Zero) ? null : new agx.RigidBody(cPtr, false);
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -110,44 +110,44 @@ public class Actuator : cylaRia.Unit {
     return ret;
   }
 
-  public virtual ixdedor.Vec3 getDir1() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator_getDir1(swigCPtr), true);
+  public virtual agx.Vec3 getDir1() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator_getDir1(swigCPtr), true);
     return ret;
   }
 
-  public virtual ixdedor.Vec3 getDir2() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator_getDir2(swigCPtr), true);
+  public virtual agx.Vec3 getDir2() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator_getDir2(swigCPtr), true);
     return ret;
   }
 
-  public virtual ixdedor.Vec3 getCmToAnchorPos1() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator_getCmToAnchorPos1(swigCPtr), true);
+  public virtual agx.Vec3 getCmToAnchorPos1() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator_getCmToAnchorPos1(swigCPtr), true);
     return ret;
   }
 
-  public virtual ixdedor.Vec3 getCmToAnchorPos2() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator_getCmToAnchorPos2(swigCPtr), true);
+  public virtual agx.Vec3 getCmToAnchorPos2() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator_getCmToAnchorPos2(swigCPtr), true);
     return ret;
   }
 
-  public virtual ixdedor.Vec3 getSeparation() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator_getSeparation(swigCPtr), true);
+  public virtual agx.Vec3 getSeparation() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator_getSeparation(swigCPtr), true);
     return ret;
   }
 
-  public override bool removeNotification(SWIGTYPE_p_ixdedorUtil__ConstraintHolder holder, ixdedorSDK.Simulation simulation) {
-    bool ret = cylaRiaSWIGPINVOKE.Actuator_removeNotification(swigCPtr, SWIGTYPE_p_ixdedorUtil__ConstraintHolder.getCPtr(holder), ixdedorSDK.Simulation.getCPtr(simulation));
+  public override bool removeNotification(SWIGTYPE_p_agxUtil__ConstraintHolder holder, agxSDK.Simulation simulation) {
+    bool ret = cylaRiaSWIGPINVOKE.Actuator_removeNotification(swigCPtr, SWIGTYPE_p_agxUtil__ConstraintHolder.getCPtr(holder), agxSDK.Simulation.getCPtr(simulation));
     return ret;
   }
 
-  public override bool store(ixdedorStream.StorageStream str) {
-    bool ret = cylaRiaSWIGPINVOKE.Actuator_store__SWIG_0(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
+  public override bool store(agxStream.StorageStream str) {
+    bool ret = cylaRiaSWIGPINVOKE.Actuator_store__SWIG_0(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public override bool restore(ixdedorStream.StorageStream str) {
-    bool ret = cylaRiaSWIGPINVOKE.Actuator_restore__SWIG_0(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
+  public override bool restore(agxStream.StorageStream str) {
+    bool ret = cylaRiaSWIGPINVOKE.Actuator_restore__SWIG_0(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -68,41 +68,41 @@ public class Actuator1DOF : cylaRia.Actuator {
     return ret;
   }
 
-  public override bool store(ixdedorStream.StorageStream str) {
-    bool ret = cylaRiaSWIGPINVOKE.Actuator1DOF_store__SWIG_0(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
+  public override bool store(agxStream.StorageStream str) {
+    bool ret = cylaRiaSWIGPINVOKE.Actuator1DOF_store__SWIG_0(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public override bool restore(ixdedorStream.StorageStream str) {
-    bool ret = cylaRiaSWIGPINVOKE.Actuator1DOF_restore__SWIG_0(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
+  public override bool restore(agxStream.StorageStream str) {
+    bool ret = cylaRiaSWIGPINVOKE.Actuator1DOF_restore__SWIG_0(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public override ixdedor.Vec3 getDir1() {
+  public override agx.Vec3 getDir1() {
     // The returned Vec3 wrapper owns its native vector and frees it on its own Dispose.
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getDir1(swigCPtr), true);
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getDir1(swigCPtr), true);
     return ret;
   }
 
-  public override ixdedor.Vec3 getDir2() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getDir2(swigCPtr), true);
+  public override agx.Vec3 getDir2() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getDir2(swigCPtr), true);
     return ret;
   }
 
-  public override ixdedor.Vec3 getCmToAnchorPos1() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getCmToAnchorPos1(swigCPtr), true);
+  public override agx.Vec3 getCmToAnchorPos1() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getCmToAnchorPos1(swigCPtr), true);
     return ret;
   }
 
-  public override ixdedor.Vec3 getCmToAnchorPos2() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getCmToAnchorPos2(swigCPtr), true);
+  public override agx.Vec3 getCmToAnchorPos2() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getCmToAnchorPos2(swigCPtr), true);
     return ret;
   }
 
-  public override ixdedor.Vec3 getSeparation() {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getSeparation(swigCPtr), true);
+  public override agx.Vec3 getSeparation() {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.Actuator1DOF_getSeparation(swigCPtr), true);
     return ret;
   }
 

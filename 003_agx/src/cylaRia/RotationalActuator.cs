@@ -43,15 +43,15 @@ public class RotationalActuator : cylaRia.Actuator1DOF {
   /// Creates a native actuator on the given hinge and owns it. Dispose therefore unreferences it,
   /// or throws for a non-referenced class.
   /// </summary>
-  public RotationalActuator(ixdedor.Hinge hinge) : this(cylaRiaSWIGPINVOKE.new_RotationalActuator(ixdedor.Hinge.getCPtr(hinge)), true) {
+  public RotationalActuator(agx.Hinge hinge) : this(cylaRiaSWIGPINVOKE.new_RotationalActuator(agx.Hinge.getCPtr(hinge)), true) {
   }
 
   /// <summary>
   /// Hands the hinge to an already existing native actuator. A null hinge is sent as a null
   /// pointer.
   /// </summary>
-  public void create(ixdedor.Hinge hinge) {
-    cylaRiaSWIGPINVOKE.RotationalActuator_create(swigCPtr, ixdedor.Hinge.getCPtr(hinge));
+  public void create(agx.Hinge hinge) {
+    cylaRiaSWIGPINVOKE.RotationalActuator_create(swigCPtr, agx.Hinge.getCPtr(hinge));
   }
 
   public bool getUseHighSpeedMode() {
@@ -72,8 +72,8 @@ public class RotationalActuator : cylaRia.Actuator1DOF {
   /// Fills the caller's vector in place. Native errors surface as managed exceptions only after the
   /// call returns.
   /// </summary>
-  public override void getConnectableDimensionTypes(SWIGTYPE_p_ixdedor__VectorT_int_t types, cylaRia.UnitSide side) {
-    cylaRiaSWIGPINVOKE.RotationalActuator_getConnectableDimensionTypes(swigCPtr, SWIGTYPE_p_ixdedor__VectorT_int_t.getCPtr(types), (int)side);
+  public override void getConnectableDimensionTypes(SWIGTYPE_p_agx__VectorT_int_t types, cylaRia.UnitSide side) {
+    cylaRiaSWIGPINVOKE.RotationalActuator_getConnectableDimensionTypes(swigCPtr, SWIGTYPE_p_agx__VectorT_int_t.getCPtr(types), (int)side);
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -82,8 +82,8 @@ public class RotationalActuator : cylaRia.Actuator1DOF {
     return ret;
   }
 
-  public override ixdedor.Vec3 calculateLocalDirection(SWIGTYPE_p_Side__ConnectorSide side, int dimensionType) {
-    ixdedor.Vec3 ret = new ixdedor.Vec3(cylaRiaSWIGPINVOKE.RotationalActuator_calculateLocalDirection(swigCPtr, SWIGTYPE_p_Side__ConnectorSide.getCPtr(side), dimensionType), true);
+  public override agx.Vec3 calculateLocalDirection(SWIGTYPE_p_Side__ConnectorSide side, int dimensionType) {
+    agx.Vec3 ret = new agx.Vec3(cylaRiaSWIGPINVOKE.RotationalActuator_calculateLocalDirection(swigCPtr, SWIGTYPE_p_Side__ConnectorSide.getCPtr(side), dimensionType), true);
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -92,14 +92,14 @@ public class RotationalActuator : cylaRia.Actuator1DOF {
   /// Returns the native success flag. An exception raised during storing is rethrown after the
   /// call, and the flag is then lost.
   /// </summary>
-  public override bool store(ixdedorStream.StorageStream str) {
-    bool ret = cylaRiaSWIGPINVOKE.RotationalActuator_store(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
+  public override bool store(agxStream.StorageStream str) {
+    bool ret = cylaRiaSWIGPINVOKE.RotationalActuator_store(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public override bool restore(ixdedorStream.StorageStream str) {
-    bool ret = cylaRiaSWIGPINVOKE.RotationalActuator_restore(swigCPtr, ixdedorStream.StorageStream.getCPtr(str));
+  public override bool restore(agxStream.StorageStream str) {
+    bool ret = cylaRiaSWIGPINVOKE.RotationalActuator_restore(swigCPtr, agxStream.StorageStream.getCPtr(str));
     if (cylaRiaSWIGPINVOKE.SWIGPendingException.Pending) throw cylaRiaSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
   /// <summary>
   /// Root of the wrapper types. It records only whether the native object is reference counted;
   /// reference() and unreference() throw unless a subclass overrides them.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace ixdedor {
+namespace agx {
 
 public class GranularBodyPtrVector : CSBase, IDisposable, IEnumerable<GranularBodyPtr> {
   private HandleRef swigCPtr;
@@ -44,7 +44,7 @@ public class GranularBodyPtrVector : CSBase, IDisposable, IEnumerable<GranularBo
         swigCMemOwn = false;
         // Deletes the native vector only when this wrapper owns it. The flag is cleared first, so
         // a second Dispose, or the finalizer after an explicit Dispose, does nothing here.
-        ixdedorSWIGPINVOKE.delete_GranularBodyPtrVector(swigCPtr);
+        agxSWIGPINVOKE.delete_GranularBodyPtrVector(swigCPtr);
       }
       GC.SuppressFinalize(this);
       base.Dispose();
@@ -220,115 +220,115 @@ public class GranularBodyPtrVector : CSBase, IDisposable, IEnumerable<GranularBo
     }
 
   public void Clear() {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_Clear(swigCPtr);
+    agxSWIGPINVOKE.GranularBodyPtrVector_Clear(swigCPtr);
   }
 
   public void Add(GranularBodyPtr x) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_Add(swigCPtr, GranularBodyPtr.getCPtr(x));
+    agxSWIGPINVOKE.GranularBodyPtrVector_Add(swigCPtr, GranularBodyPtr.getCPtr(x));
     // Errors reported by the native call are held as a pending exception and rethrown here once
     // the call returns.
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   private uint size() {
-    uint ret = ixdedorSWIGPINVOKE.GranularBodyPtrVector_size(swigCPtr);
+    uint ret = agxSWIGPINVOKE.GranularBodyPtrVector_size(swigCPtr);
     return ret;
   }
 
   private uint capacity() {
-    uint ret = ixdedorSWIGPINVOKE.GranularBodyPtrVector_capacity(swigCPtr);
+    uint ret = agxSWIGPINVOKE.GranularBodyPtrVector_capacity(swigCPtr);
     return ret;
   }
 
   private void reserve(uint n) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_reserve(swigCPtr, n);
+    agxSWIGPINVOKE.GranularBodyPtrVector_reserve(swigCPtr, n);
   }
 
-  public GranularBodyPtrVector() : this(ixdedorSWIGPINVOKE.new_GranularBodyPtrVector__SWIG_0(), true) {
+  public GranularBodyPtrVector() : this(agxSWIGPINVOKE.new_GranularBodyPtrVector__SWIG_0(), true) {
   }
 
-  public GranularBodyPtrVector(GranularBodyPtrVector other) : this(ixdedorSWIGPINVOKE.new_GranularBodyPtrVector__SWIG_1(GranularBodyPtrVector.getCPtr(other)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public GranularBodyPtrVector(GranularBodyPtrVector other) : this(agxSWIGPINVOKE.new_GranularBodyPtrVector__SWIG_1(GranularBodyPtrVector.getCPtr(other)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public GranularBodyPtrVector(int capacity) : this(ixdedorSWIGPINVOKE.new_GranularBodyPtrVector__SWIG_2(capacity), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public GranularBodyPtrVector(int capacity) : this(agxSWIGPINVOKE.new_GranularBodyPtrVector__SWIG_2(capacity), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   private GranularBodyPtr getitemcopy(int index) {
     // Passes true, so each returned wrapper owns a separate native object and deletes it on
     // Dispose. CopyTo uses this so that array entries do not depend on the vector's lifetime.
-    GranularBodyPtr ret = new GranularBodyPtr(ixdedorSWIGPINVOKE.GranularBodyPtrVector_getitemcopy(swigCPtr, index), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    GranularBodyPtr ret = new GranularBodyPtr(agxSWIGPINVOKE.GranularBodyPtrVector_getitemcopy(swigCPtr, index), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private GranularBodyPtr getitem(int index) {
     // Passes false, so the returned wrapper never deletes the native element, and disposing it
     // leaves the vector as it was.
-    GranularBodyPtr ret = new GranularBodyPtr(ixdedorSWIGPINVOKE.GranularBodyPtrVector_getitem(swigCPtr, index), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    GranularBodyPtr ret = new GranularBodyPtr(agxSWIGPINVOKE.GranularBodyPtrVector_getitem(swigCPtr, index), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private void setitem(int index, GranularBodyPtr val) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_setitem(swigCPtr, index, GranularBodyPtr.getCPtr(val));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_setitem(swigCPtr, index, GranularBodyPtr.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void AddRange(GranularBodyPtrVector values) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_AddRange(swigCPtr, GranularBodyPtrVector.getCPtr(values));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_AddRange(swigCPtr, GranularBodyPtrVector.getCPtr(values));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public GranularBodyPtrVector GetRange(int index, int count) {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.GranularBodyPtrVector_GetRange(swigCPtr, index, count);
+    IntPtr cPtr = agxSWIGPINVOKE.GranularBodyPtrVector_GetRange(swigCPtr, index, count);
     // A zero native pointer yields null. Otherwise the new vector owns its native storage.
     GranularBodyPtrVector ret = (cPtr == IntPtr.Zero) ? null : new GranularBodyPtrVector(cPtr, true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void Insert(int index, GranularBodyPtr x) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_Insert(swigCPtr, index, GranularBodyPtr.getCPtr(x));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_Insert(swigCPtr, index, GranularBodyPtr.getCPtr(x));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void InsertRange(int index, GranularBodyPtrVector values) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_InsertRange(swigCPtr, index, GranularBodyPtrVector.getCPtr(values));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_InsertRange(swigCPtr, index, GranularBodyPtrVector.getCPtr(values));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void RemoveAt(int index) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_RemoveAt(swigCPtr, index);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_RemoveAt(swigCPtr, index);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void RemoveRange(int index, int count) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_RemoveRange(swigCPtr, index, count);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_RemoveRange(swigCPtr, index, count);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static GranularBodyPtrVector Repeat(GranularBodyPtr value, int count) {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.GranularBodyPtrVector_Repeat(GranularBodyPtr.getCPtr(value), count);
+    IntPtr cPtr = agxSWIGPINVOKE.GranularBodyPtrVector_Repeat(GranularBodyPtr.getCPtr(value), count);
     // Same rule as GetRange: null for a zero pointer, otherwise an owned vector.
     GranularBodyPtrVector ret = (cPtr == IntPtr.Zero) ? null : new GranularBodyPtrVector(cPtr, true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void Reverse() {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_Reverse__SWIG_0(swigCPtr);
+    agxSWIGPINVOKE.GranularBodyPtrVector_Reverse__SWIG_0(swigCPtr);
   }
 
   public void Reverse(int index, int count) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_Reverse__SWIG_1(swigCPtr, index, count);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_Reverse__SWIG_1(swigCPtr, index, count);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetRange(int index, GranularBodyPtrVector values) {
-    ixdedorSWIGPINVOKE.GranularBodyPtrVector_SetRange(swigCPtr, index, GranularBodyPtrVector.getCPtr(values));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.GranularBodyPtrVector_SetRange(swigCPtr, index, GranularBodyPtrVector.getCPtr(values));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }
 }

@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 
 using System;
 using System.Runtime.InteropServices;
@@ -52,7 +52,7 @@ public class OrthoMatrix3x3 : CSBase, IDisposable {
         // Ownership is cleared before the delete call, so a repeated Dispose never frees the same
         // pointer twice.
         swigCMemOwn = false;
-      ixdedorSWIGPINVOKE.delete_OrthoMatrix3x3(swigCPtr);
+      agxSWIGPINVOKE.delete_OrthoMatrix3x3(swigCPtr);
     }
     }
     // The finalizer is suppressed only after the native side has been handled, so an exception
@@ -62,104 +62,104 @@ public class OrthoMatrix3x3 : CSBase, IDisposable {
     }
   }
 
-  public OrthoMatrix3x3() : this(ixdedorSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_0(), true) {
+  public OrthoMatrix3x3() : this(agxSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_0(), true) {
   }
 
-  public OrthoMatrix3x3(OrthoMatrix3x3 mat) : this(ixdedorSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_1(OrthoMatrix3x3.getCPtr(mat)), true) {
+  public OrthoMatrix3x3(OrthoMatrix3x3 mat) : this(agxSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_1(OrthoMatrix3x3.getCPtr(mat)), true) {
     // Native errors are queued as pending exceptions during the call and are rethrown here in
     // managed code. This check must stay right after the native call, or the error is lost or
     // reported by a later, unrelated call.
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Passes a reference to a single double. The native side reads the following elements as
   /// contiguous values, so ptr must be the first element of a large enough pinned block.
   /// </summary>
-  public OrthoMatrix3x3(ref double ptr) : this(ixdedorSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_2(ref ptr), true) {
+  public OrthoMatrix3x3(ref double ptr) : this(agxSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_2(ref ptr), true) {
   }
 
-  public OrthoMatrix3x3(Quat quat) : this(ixdedorSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_3(Quat.getCPtr(quat)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public OrthoMatrix3x3(Quat quat) : this(agxSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_3(Quat.getCPtr(quat)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public OrthoMatrix3x3(EulerAngles euler) : this(ixdedorSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_4(EulerAngles.getCPtr(euler)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public OrthoMatrix3x3(EulerAngles euler) : this(agxSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_4(EulerAngles.getCPtr(euler)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setRow(uint row, Vec3 vec) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setRow(swigCPtr, row, Vec3.getCPtr(vec));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_setRow(swigCPtr, row, Vec3.getCPtr(vec));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Vec3 getRow(uint row) {
     // The returned Vec3 owns a fresh native value, so later changes to the matrix do not show up
     // in it.
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_getRow(swigCPtr, row), true);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.OrthoMatrix3x3_getRow(swigCPtr, row), true);
     return ret;
   }
 
   public void setColumn(uint col, Vec3 vec) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setColumn(swigCPtr, col, Vec3.getCPtr(vec));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_setColumn(swigCPtr, col, Vec3.getCPtr(vec));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The parameters are named by row and then column, so a10 is row 1, column 0.
   /// </summary>
-  public OrthoMatrix3x3(double a00, double a01, double a02, double a10, double a11, double a12, double a20, double a21, double a22) : this(ixdedorSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_5(a00, a01, a02, a10, a11, a12, a20, a21, a22), true) {
+  public OrthoMatrix3x3(double a00, double a01, double a02, double a10, double a11, double a12, double a20, double a21, double a22) : this(agxSWIGPINVOKE.new_OrthoMatrix3x3__SWIG_5(a00, a01, a02, a10, a11, a12, a20, a21, a22), true) {
   }
 
   public bool EqualWith(OrthoMatrix3x3 m) {
-    bool ret = ixdedorSWIGPINVOKE.OrthoMatrix3x3_EqualWith(swigCPtr, OrthoMatrix3x3.getCPtr(m));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.OrthoMatrix3x3_EqualWith(swigCPtr, OrthoMatrix3x3.getCPtr(m));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool NotEqualWith(OrthoMatrix3x3 m) {
-    bool ret = ixdedorSWIGPINVOKE.OrthoMatrix3x3_NotEqualWith(swigCPtr, OrthoMatrix3x3.getCPtr(m));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.OrthoMatrix3x3_NotEqualWith(swigCPtr, OrthoMatrix3x3.getCPtr(m));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool isValid() {
-    bool ret = ixdedorSWIGPINVOKE.OrthoMatrix3x3_isValid(swigCPtr);
+    bool ret = agxSWIGPINVOKE.OrthoMatrix3x3_isValid(swigCPtr);
     return ret;
   }
 
   public bool isNaN() {
-    bool ret = ixdedorSWIGPINVOKE.OrthoMatrix3x3_isNaN(swigCPtr);
+    bool ret = agxSWIGPINVOKE.OrthoMatrix3x3_isNaN(swigCPtr);
     return ret;
   }
 
   public bool isIdentity() {
-    bool ret = ixdedorSWIGPINVOKE.OrthoMatrix3x3_isIdentity(swigCPtr);
+    bool ret = agxSWIGPINVOKE.OrthoMatrix3x3_isIdentity(swigCPtr);
     return ret;
   }
 
   public OrthoMatrix3x3 inverse() {
     // Each call allocates a new owned native matrix, and Dispose should be called to release it
     // promptly.
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_inverse(swigCPtr), true);
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_inverse(swigCPtr), true);
     return ret;
   }
 
   public OrthoMatrix3x3 transpose() {
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_transpose(swigCPtr), true);
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_transpose(swigCPtr), true);
     return ret;
   }
 
   public OrthoMatrix3x3 Assign(OrthoMatrix3x3 rhs) {
     // The result wraps this instance's own native memory with ownership false. Disposing it does
     // not free anything, and it must not be used after this matrix is disposed.
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_Assign(swigCPtr, OrthoMatrix3x3.getCPtr(rhs)), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_Assign(swigCPtr, OrthoMatrix3x3.getCPtr(rhs)), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void set(OrthoMatrix3x3 rhs) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_0(swigCPtr, OrthoMatrix3x3.getCPtr(rhs));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_0(swigCPtr, OrthoMatrix3x3.getCPtr(rhs));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -167,18 +167,18 @@ public class OrthoMatrix3x3 : CSBase, IDisposable {
   /// consecutive doubles.
   /// </summary>
   public void set(ref double ptr) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_1(swigCPtr, ref ptr);
+    agxSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_1(swigCPtr, ref ptr);
   }
 
   public void set(double a00, double a01, double a02, double a10, double a11, double a12, double a20, double a21, double a22) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_2(swigCPtr, a00, a01, a02, a10, a11, a12, a20, a21, a22);
+    agxSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_2(swigCPtr, a00, a01, a02, a10, a11, a12, a20, a21, a22);
   }
 
   public OrthoMatrix3x3 set(Quat q) {
     // Like Assign, the returned wrapper does not own its pointer and aliases this matrix. It is
     // only valid while this matrix is alive.
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_3(swigCPtr, Quat.getCPtr(q)), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_3(swigCPtr, Quat.getCPtr(q)), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -186,105 +186,105 @@ public class OrthoMatrix3x3 : CSBase, IDisposable {
   /// Writes the rotation into the caller's existing Quat instead of allocating a new one.
   /// </summary>
   public void get(Quat q) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_get__SWIG_0(swigCPtr, Quat.getCPtr(q));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_get__SWIG_0(swigCPtr, Quat.getCPtr(q));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Returns a newly allocated Quat that owns its native memory.
   /// </summary>
   public Quat get() {
-    Quat ret = new Quat(ixdedorSWIGPINVOKE.OrthoMatrix3x3_get__SWIG_1(swigCPtr), true);
+    Quat ret = new Quat(agxSWIGPINVOKE.OrthoMatrix3x3_get__SWIG_1(swigCPtr), true);
     return ret;
   }
 
   public OrthoMatrix3x3 set(EulerAngles e) {
     // The returned wrapper aliases this matrix without owning it, so do not keep it past this
     // matrix's lifetime.
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_4(swigCPtr, EulerAngles.getCPtr(e)), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_set__SWIG_4(swigCPtr, EulerAngles.getCPtr(e)), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void get(EulerAngles e) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_get__SWIG_2(swigCPtr, EulerAngles.getCPtr(e));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_get__SWIG_2(swigCPtr, EulerAngles.getCPtr(e));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setIdentity() {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setIdentity(swigCPtr);
+    agxSWIGPINVOKE.OrthoMatrix3x3_setIdentity(swigCPtr);
   }
 
   public void setRotate(Vec3 from, Vec3 to) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_0(swigCPtr, Vec3.getCPtr(from), Vec3.getCPtr(to));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_0(swigCPtr, Vec3.getCPtr(from), Vec3.getCPtr(to));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setRotate(double angle, Vec3 axis) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_1(swigCPtr, angle, Vec3.getCPtr(axis));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_1(swigCPtr, angle, Vec3.getCPtr(axis));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setRotate(double angle, double x, double y, double z) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_2(swigCPtr, angle, x, y, z);
+    agxSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_2(swigCPtr, angle, x, y, z);
   }
 
   public void setRotate(Quat arg0) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_3(swigCPtr, Quat.getCPtr(arg0));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_3(swigCPtr, Quat.getCPtr(arg0));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Sets the matrix from three angle-axis rotations applied in the order of the arguments.
   /// </summary>
   public void setRotate(double angle1, Vec3 axis1, double angle2, Vec3 axis2, double angle3, Vec3 axis3) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_4(swigCPtr, angle1, Vec3.getCPtr(axis1), angle2, Vec3.getCPtr(axis2), angle3, Vec3.getCPtr(axis3));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_setRotate__SWIG_4(swigCPtr, angle1, Vec3.getCPtr(axis1), angle2, Vec3.getCPtr(axis2), angle3, Vec3.getCPtr(axis3));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static OrthoMatrix3x3 rotate(Vec3 from, Vec3 to) {
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_0(Vec3.getCPtr(from), Vec3.getCPtr(to)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_0(Vec3.getCPtr(from), Vec3.getCPtr(to)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static OrthoMatrix3x3 rotate(double angle, double x, double y, double z) {
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_1(angle, x, y, z), true);
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_1(angle, x, y, z), true);
     return ret;
   }
 
   public static OrthoMatrix3x3 rotate(double angle, Vec3 axis) {
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_2(angle, Vec3.getCPtr(axis)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_2(angle, Vec3.getCPtr(axis)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static OrthoMatrix3x3 rotate(double angle1, Vec3 axis1, double angle2, Vec3 axis2, double angle3, Vec3 axis3) {
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_3(angle1, Vec3.getCPtr(axis1), angle2, Vec3.getCPtr(axis2), angle3, Vec3.getCPtr(axis3)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_rotate__SWIG_3(angle1, Vec3.getCPtr(axis1), angle2, Vec3.getCPtr(axis2), angle3, Vec3.getCPtr(axis3)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Vec3 preMult(Vec3 v) {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_preMult__SWIG_0(swigCPtr, Vec3.getCPtr(v)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.OrthoMatrix3x3_preMult__SWIG_0(swigCPtr, Vec3.getCPtr(v)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Vec3 postMult(Vec3 v) {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_postMult__SWIG_0(swigCPtr, Vec3.getCPtr(v)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.OrthoMatrix3x3_postMult__SWIG_0(swigCPtr, Vec3.getCPtr(v)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Vec3 Multiply(Vec3 v) {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_Multiply__SWIG_0(swigCPtr, Vec3.getCPtr(v)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.OrthoMatrix3x3_Multiply__SWIG_0(swigCPtr, Vec3.getCPtr(v)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Vec3 getScale() {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_getScale(swigCPtr), true);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.OrthoMatrix3x3_getScale(swigCPtr), true);
     return ret;
   }
 
@@ -292,18 +292,18 @@ public class OrthoMatrix3x3 : CSBase, IDisposable {
   /// Stores the product of arg0 and arg1 in this matrix, replacing its current contents.
   /// </summary>
   public void mult(OrthoMatrix3x3 arg0, OrthoMatrix3x3 arg1) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_mult(swigCPtr, OrthoMatrix3x3.getCPtr(arg0), OrthoMatrix3x3.getCPtr(arg1));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_mult(swigCPtr, OrthoMatrix3x3.getCPtr(arg0), OrthoMatrix3x3.getCPtr(arg1));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void preMult(OrthoMatrix3x3 arg0) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_preMult__SWIG_1(swigCPtr, OrthoMatrix3x3.getCPtr(arg0));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_preMult__SWIG_1(swigCPtr, OrthoMatrix3x3.getCPtr(arg0));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void postMult(OrthoMatrix3x3 arg0) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_postMult__SWIG_1(swigCPtr, OrthoMatrix3x3.getCPtr(arg0));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_postMult__SWIG_1(swigCPtr, OrthoMatrix3x3.getCPtr(arg0));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -311,13 +311,13 @@ public class OrthoMatrix3x3 : CSBase, IDisposable {
   /// leaves this one unchanged.
   /// </summary>
   public void MultiplyAssign(OrthoMatrix3x3 other) {
-    ixdedorSWIGPINVOKE.OrthoMatrix3x3_MultiplyAssign(swigCPtr, OrthoMatrix3x3.getCPtr(other));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.OrthoMatrix3x3_MultiplyAssign(swigCPtr, OrthoMatrix3x3.getCPtr(other));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public OrthoMatrix3x3 Multiply(OrthoMatrix3x3 m) {
-    OrthoMatrix3x3 ret = new OrthoMatrix3x3(ixdedorSWIGPINVOKE.OrthoMatrix3x3_Multiply__SWIG_1(swigCPtr, OrthoMatrix3x3.getCPtr(m)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    OrthoMatrix3x3 ret = new OrthoMatrix3x3(agxSWIGPINVOKE.OrthoMatrix3x3_Multiply__SWIG_1(swigCPtr, OrthoMatrix3x3.getCPtr(m)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace ixdedor {
+namespace agx {
 
 public class ParticleSemantics : CSBase, IDisposable {
   private HandleRef swigCPtr;
@@ -40,7 +40,7 @@ public class ParticleSemantics : CSBase, IDisposable {
         }
       } else if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
         swigCMemOwn = false;
-        ixdedorSWIGPINVOKE.delete_ParticleSemantics(swigCPtr);
+        agxSWIGPINVOKE.delete_ParticleSemantics(swigCPtr);
       }
       GC.SuppressFinalize(this);
       base.Dispose();
@@ -50,205 +50,205 @@ public class ParticleSemantics : CSBase, IDisposable {
   public Vec3 getPosition() {
     // The Vec3 is built without ownership, so disposing it never deletes the native data it points
     // to. The other struct and pointer getters below follow the same rule.
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSemantics_getPosition(swigCPtr), false);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSemantics_getPosition(swigCPtr), false);
     return ret;
   }
 
   public Vec3 getVelocity() {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSemantics_getVelocity(swigCPtr), false);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSemantics_getVelocity(swigCPtr), false);
     return ret;
   }
 
   public Vec3 getOldVelocity() {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSemantics_getOldVelocity(swigCPtr), false);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSemantics_getOldVelocity(swigCPtr), false);
     return ret;
   }
 
   public Vec3 getForce() {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSemantics_getForce(swigCPtr), false);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSemantics_getForce(swigCPtr), false);
     return ret;
   }
 
   public double getLife() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSemantics_getLife(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSemantics_getLife(swigCPtr);
     return ret;
   }
 
   public double getRadius() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSemantics_getRadius(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSemantics_getRadius(swigCPtr);
     return ret;
   }
 
   public double getMass() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSemantics_getMass(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSemantics_getMass(swigCPtr);
     return ret;
   }
 
   public double getInvMass() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSemantics_getInvMass(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSemantics_getInvMass(swigCPtr);
     return ret;
   }
 
-  public SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
     // This type has no richer managed class, so the result is an opaque non-owning wrapper.
-    SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr(ixdedorSWIGPINVOKE.ParticleSemantics_getCollisionGroupSet(swigCPtr), false);
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticleSemantics_getCollisionGroupSet(swigCPtr), false);
     return ret;
   }
 
   public byte getTier() {
     // The tier is one byte, so its range is 0 to 255.
-    byte ret = ixdedorSWIGPINVOKE.ParticleSemantics_getTier(swigCPtr);
+    byte ret = agxSWIGPINVOKE.ParticleSemantics_getTier(swigCPtr);
     return ret;
   }
 
   public uint getCellIndex() {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSemantics_getCellIndex(swigCPtr);
+    uint ret = agxSWIGPINVOKE.ParticleSemantics_getCellIndex(swigCPtr);
     return ret;
   }
 
   public ushort getCellSlot() {
     // The cell slot is 16-bit, so its range is 0 to 65535.
-    ushort ret = ixdedorSWIGPINVOKE.ParticleSemantics_getCellSlot(swigCPtr);
+    ushort ret = agxSWIGPINVOKE.ParticleSemantics_getCellSlot(swigCPtr);
     return ret;
   }
 
   public uint getOldCell() {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSemantics_getOldCell(swigCPtr);
+    uint ret = agxSWIGPINVOKE.ParticleSemantics_getOldCell(swigCPtr);
     return ret;
   }
 
-  public SWIGTYPE_p_ixdedorData__ArrayT_unsigned_int_t getContactList() {
-    SWIGTYPE_p_ixdedorData__ArrayT_unsigned_int_t ret = new SWIGTYPE_p_ixdedorData__ArrayT_unsigned_int_t(ixdedorSWIGPINVOKE.ParticleSemantics_getContactList(swigCPtr), false);
+  public SWIGTYPE_p_agxData__ArrayT_unsigned_int_t getContactList() {
+    SWIGTYPE_p_agxData__ArrayT_unsigned_int_t ret = new SWIGTYPE_p_agxData__ArrayT_unsigned_int_t(agxSWIGPINVOKE.ParticleSemantics_getContactList(swigCPtr), false);
     return ret;
   }
 
   public uint getGeometryContactList() {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSemantics_getGeometryContactList(swigCPtr);
+    uint ret = agxSWIGPINVOKE.ParticleSemantics_getGeometryContactList(swigCPtr);
     return ret;
   }
 
   public uint getSolveBodyIndex() {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSemantics_getSolveBodyIndex(swigCPtr);
+    uint ret = agxSWIGPINVOKE.ParticleSemantics_getSolveBodyIndex(swigCPtr);
     return ret;
   }
 
-  public SWIGTYPE_p_ixdedor__Physics__GraphNodePtr getGraphNode() {
-    SWIGTYPE_p_ixdedor__Physics__GraphNodePtr ret = new SWIGTYPE_p_ixdedor__Physics__GraphNodePtr(ixdedorSWIGPINVOKE.ParticleSemantics_getGraphNode(swigCPtr), false);
+  public SWIGTYPE_p_agx__Physics__GraphNodePtr getGraphNode() {
+    SWIGTYPE_p_agx__Physics__GraphNodePtr ret = new SWIGTYPE_p_agx__Physics__GraphNodePtr(agxSWIGPINVOKE.ParticleSemantics_getGraphNode(swigCPtr), false);
     return ret;
   }
 
   public Vec4f getColor() {
-    Vec4f ret = new Vec4f(ixdedorSWIGPINVOKE.ParticleSemantics_getColor(swigCPtr), false);
+    Vec4f ret = new Vec4f(agxSWIGPINVOKE.ParticleSemantics_getColor(swigCPtr), false);
     return ret;
   }
 
   public Vec3 getGeometryContactVector() {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSemantics_getGeometryContactVector(swigCPtr), false);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSemantics_getGeometryContactVector(swigCPtr), false);
     return ret;
   }
 
   public void integrate(double clock_timeStep) {
     // The time step is forwarded unchanged, and no range check happens in managed code.
-    ixdedorSWIGPINVOKE.ParticleSemantics_integrate(swigCPtr, clock_timeStep);
+    agxSWIGPINVOKE.ParticleSemantics_integrate(swigCPtr, clock_timeStep);
   }
 
   public void integratePosition(double clock_timeStep) {
     // GranularBodySemantics hides this method and integrateVelocity with non-virtual methods of
     // the same name, so the native function that runs depends on the static type of the reference.
-    ixdedorSWIGPINVOKE.ParticleSemantics_integratePosition(swigCPtr, clock_timeStep);
+    agxSWIGPINVOKE.ParticleSemantics_integratePosition(swigCPtr, clock_timeStep);
   }
 
   public void integrateVelocity(double clock_timeStep) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_integrateVelocity(swigCPtr, clock_timeStep);
+    agxSWIGPINVOKE.ParticleSemantics_integrateVelocity(swigCPtr, clock_timeStep);
   }
 
   public void setColor(Vec4f color) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setColor(swigCPtr, Vec4f.getCPtr(color));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSemantics_setColor(swigCPtr, Vec4f.getCPtr(color));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setMass(double mass) {
     // setMass and setInvMass are separate native calls; this wrapper does not derive one value
     // from the other.
-    ixdedorSWIGPINVOKE.ParticleSemantics_setMass(swigCPtr, mass);
+    agxSWIGPINVOKE.ParticleSemantics_setMass(swigCPtr, mass);
   }
 
   public void setPosition(Vec3 position) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setPosition(swigCPtr, Vec3.getCPtr(position));
+    agxSWIGPINVOKE.ParticleSemantics_setPosition(swigCPtr, Vec3.getCPtr(position));
     // A null Vec3 is passed as a zero handle. Any error the native side reports is rethrown here
     // as a managed exception, and the same applies to the other object setters.
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setRadius(double radius) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setRadius(swigCPtr, radius);
+    agxSWIGPINVOKE.ParticleSemantics_setRadius(swigCPtr, radius);
   }
 
   public void setVelocity(Vec3 velocity) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setVelocity(swigCPtr, Vec3.getCPtr(velocity));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSemantics_setVelocity(swigCPtr, Vec3.getCPtr(velocity));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setOldVelocity(Vec3 value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setOldVelocity(swigCPtr, Vec3.getCPtr(value));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSemantics_setOldVelocity(swigCPtr, Vec3.getCPtr(value));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setForce(Vec3 value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setForce(swigCPtr, Vec3.getCPtr(value));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSemantics_setForce(swigCPtr, Vec3.getCPtr(value));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setLife(double value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setLife(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setLife(swigCPtr, value);
   }
 
   public void setInvMass(double value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setInvMass(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setInvMass(swigCPtr, value);
   }
 
-  public void setCollisionGroupSet(SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setCollisionGroupSet(swigCPtr, SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr.getCPtr(value));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void setCollisionGroupSet(agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr value) {
+    agxSWIGPINVOKE.ParticleSemantics_setCollisionGroupSet(swigCPtr, agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr.getCPtr(value));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setTier(byte value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setTier(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setTier(swigCPtr, value);
   }
 
   public void setCellIndex(uint value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setCellIndex(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setCellIndex(swigCPtr, value);
   }
 
   public void setCellSlot(ushort value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setCellSlot(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setCellSlot(swigCPtr, value);
   }
 
   public void setOldCell(uint value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setOldCell(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setOldCell(swigCPtr, value);
   }
 
-  public void setContactList(SWIGTYPE_p_ixdedorData__ArrayT_unsigned_int_t value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setContactList(swigCPtr, SWIGTYPE_p_ixdedorData__ArrayT_unsigned_int_t.getCPtr(value));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void setContactList(SWIGTYPE_p_agxData__ArrayT_unsigned_int_t value) {
+    agxSWIGPINVOKE.ParticleSemantics_setContactList(swigCPtr, SWIGTYPE_p_agxData__ArrayT_unsigned_int_t.getCPtr(value));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setGeometryContactList(uint value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setGeometryContactList(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setGeometryContactList(swigCPtr, value);
   }
 
   public void setSolveBodyIndex(uint value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setSolveBodyIndex(swigCPtr, value);
+    agxSWIGPINVOKE.ParticleSemantics_setSolveBodyIndex(swigCPtr, value);
   }
 
-  public void setGraphNode(SWIGTYPE_p_ixdedor__Physics__GraphNodePtr value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setGraphNode(swigCPtr, SWIGTYPE_p_ixdedor__Physics__GraphNodePtr.getCPtr(value));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void setGraphNode(SWIGTYPE_p_agx__Physics__GraphNodePtr value) {
+    agxSWIGPINVOKE.ParticleSemantics_setGraphNode(swigCPtr, SWIGTYPE_p_agx__Physics__GraphNodePtr.getCPtr(value));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setGeometryContactVector(Vec3 value) {
-    ixdedorSWIGPINVOKE.ParticleSemantics_setGeometryContactVector(swigCPtr, Vec3.getCPtr(value));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSemantics_setGeometryContactVector(swigCPtr, Vec3.getCPtr(value));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 }
 }

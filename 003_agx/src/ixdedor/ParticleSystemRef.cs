@@ -1,4 +1,4 @@
-namespace ixdedor {
+namespace agx {
 using System;
 using System.Runtime.InteropServices;
 
@@ -63,7 +63,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
         // Non-referenced classes own the native object outright, so it is deleted directly.
         if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
           swigCMemOwn = false;
-          ixdedorSWIGPINVOKE.delete_ParticleSystemRef(swigCPtr);
+          agxSWIGPINVOKE.delete_ParticleSystemRef(swigCPtr);
         }
       }
       // Suppresses finalization only after ownership has been given up, so the finalizer cannot
@@ -77,14 +77,14 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Creates an owning wrapper around a new native handle that points at nothing; isValid can be
   /// used to check for that state.
   /// </summary>
-  public ParticleSystemRef() : this(ixdedorSWIGPINVOKE.new_ParticleSystemRef__SWIG_0(), true) {
+  public ParticleSystemRef() : this(agxSWIGPINVOKE.new_ParticleSystemRef__SWIG_0(), true) {
   }
 
   /// <summary>
   /// Creates an owning handle to an existing ParticleSystem. Releasing this handle drops its own
   /// reference, not the ParticleSystem wrapper passed in.
   /// </summary>
-  public ParticleSystemRef(ParticleSystem ptr) : this(ixdedorSWIGPINVOKE.new_ParticleSystemRef__SWIG_1(ParticleSystem.getCPtr(ptr)), true) {
+  public ParticleSystemRef(ParticleSystem ptr) : this(agxSWIGPINVOKE.new_ParticleSystemRef__SWIG_1(ParticleSystem.getCPtr(ptr)), true) {
   }
 
   /// <summary>
@@ -92,8 +92,8 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Native errors are rethrown only after the wrapper exists, and the pending-exception check that
   /// follows surfaces them as managed exceptions.
   /// </summary>
-  public ParticleSystemRef(ParticleSystemRef rp) : this(ixdedorSWIGPINVOKE.new_ParticleSystemRef__SWIG_2(ParticleSystemRef.getCPtr(rp)), true) {
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public ParticleSystemRef(ParticleSystemRef rp) : this(agxSWIGPINVOKE.new_ParticleSystemRef__SWIG_2(ParticleSystemRef.getCPtr(rp)), true) {
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -101,8 +101,8 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// disposing it leaves this handle untouched.
   /// </summary>
   public ParticleSystemRef Assign(ParticleSystemRef rp) {
-    ParticleSystemRef ret = new ParticleSystemRef(ixdedorSWIGPINVOKE.ParticleSystemRef_Assign__SWIG_0(swigCPtr, ParticleSystemRef.getCPtr(rp)), false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    ParticleSystemRef ret = new ParticleSystemRef(agxSWIGPINVOKE.ParticleSystemRef_Assign__SWIG_0(swigCPtr, ParticleSystemRef.getCPtr(rp)), false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -111,7 +111,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// view.
   /// </summary>
   public ParticleSystemRef Assign(ParticleSystem ptr) {
-    ParticleSystemRef ret = new ParticleSystemRef(ixdedorSWIGPINVOKE.ParticleSystemRef_Assign__SWIG_1(swigCPtr, ParticleSystem.getCPtr(ptr)), false);
+    ParticleSystemRef ret = new ParticleSystemRef(agxSWIGPINVOKE.ParticleSystemRef_Assign__SWIG_1(swigCPtr, ParticleSystem.getCPtr(ptr)), false);
     return ret;
   }
 
@@ -119,8 +119,8 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Ordering comparison of two handles, usable as a key for sorted containers.
   /// </summary>
   public bool LessThan(ParticleSystemRef rp) {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_LessThan(swigCPtr, ParticleSystemRef.getCPtr(rp));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_LessThan(swigCPtr, ParticleSystemRef.getCPtr(rp));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -129,7 +129,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// native object alive.
   /// </summary>
   public ParticleSystem __ref__() {
-    ParticleSystem ret = new ParticleSystem(ixdedorSWIGPINVOKE.ParticleSystemRef___ref__(swigCPtr), false);
+    ParticleSystem ret = new ParticleSystem(agxSWIGPINVOKE.ParticleSystemRef___ref__(swigCPtr), false);
     return ret;
   }
 
@@ -138,7 +138,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// null-check the result.
   /// </summary>
   public ParticleSystem __deref__() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef___deref__(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef___deref__(swigCPtr);
     ParticleSystem ret = (cPtr == IntPtr.Zero) ? null : new ParticleSystem(cPtr, false);
     return ret;
   }
@@ -148,7 +148,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// this handle's reference.
   /// </summary>
   public ParticleSystem get() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_get(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_get(swigCPtr);
     ParticleSystem ret = (cPtr == IntPtr.Zero) ? null : new ParticleSystem(cPtr, false);
     return ret;
   }
@@ -157,12 +157,12 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// True when the handle points at nothing; it is the inverse of isValid.
   /// </summary>
   public bool Not() {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_Not(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_Not(swigCPtr);
     return ret;
   }
 
   public bool isValid() {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_isValid(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_isValid(swigCPtr);
     return ret;
   }
 
@@ -171,13 +171,13 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// null when the handle was already empty.
   /// </summary>
   public ParticleSystem release() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_release(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_release(swigCPtr);
     ParticleSystem ret = (cPtr == IntPtr.Zero) ? null : new ParticleSystem(cPtr, false);
     return ret;
   }
 
   public void forceClear() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_forceClear(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_forceClear(swigCPtr);
   }
 
   /// <summary>
@@ -185,15 +185,15 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// handle.
   /// </summary>
   public void swap(ParticleSystemRef rp) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_swap(swigCPtr, ParticleSystemRef.getCPtr(rp));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_swap(swigCPtr, ParticleSystemRef.getCPtr(rp));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// The returned bool is the native side's success flag, not an exception; callers must check it.
   /// </summary>
   public bool setUpdateTask(Task task) {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_setUpdateTask(swigCPtr, Task.getCPtr(task));
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_setUpdateTask(swigCPtr, Task.getCPtr(task));
     return ret;
   }
 
@@ -201,7 +201,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Returns null when no update task is set. The wrapper is borrowed from the system.
   /// </summary>
   public Task getUpdateTask() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_getUpdateTask(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_getUpdateTask(swigCPtr);
     Task ret = (cPtr == IntPtr.Zero) ? null : new Task(cPtr, false);
     return ret;
   }
@@ -211,15 +211,15 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// particle; destroyParticle does that.
   /// </summary>
   public ParticlePtr createParticle() {
-    ParticlePtr ret = new ParticlePtr(ixdedorSWIGPINVOKE.ParticleSystemRef_createParticle(swigCPtr), true);
+    ParticlePtr ret = new ParticlePtr(agxSWIGPINVOKE.ParticleSystemRef_createParticle(swigCPtr), true);
     return ret;
   }
 
   /// <summary>
   /// The returned range is an owning wrapper; its contents describe the particles just created.
   /// </summary>
-  public ixdedorData.EntityRange createParticles(uint numParticles) {
-    ixdedorData.EntityRange ret = new ixdedorData.EntityRange(ixdedorSWIGPINVOKE.ParticleSystemRef_createParticles(swigCPtr, numParticles), true);
+  public agxData.EntityRange createParticles(uint numParticles) {
+    agxData.EntityRange ret = new agxData.EntityRange(agxSWIGPINVOKE.ParticleSystemRef_createParticles(swigCPtr, numParticles), true);
     return ret;
   }
 
@@ -228,7 +228,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// unknown id still yields a wrapper whose validity depends on the native side.
   /// </summary>
   public ParticlePtr getParticle(uint particleId) {
-    ParticlePtr ret = new ParticlePtr(ixdedorSWIGPINVOKE.ParticleSystemRef_getParticle(swigCPtr, particleId), true);
+    ParticlePtr ret = new ParticlePtr(agxSWIGPINVOKE.ParticleSystemRef_getParticle(swigCPtr, particleId), true);
     return ret;
   }
 
@@ -237,36 +237,36 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// managed exceptions.
   /// </summary>
   public void destroyParticle(ParticlePtr particle) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_destroyParticle(swigCPtr, ParticlePtr.getCPtr(particle));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_destroyParticle(swigCPtr, ParticlePtr.getCPtr(particle));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void destroyParticles(ParticlePtrVector particles) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_destroyParticles__SWIG_0(swigCPtr, ParticlePtrVector.getCPtr(particles));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_destroyParticles__SWIG_0(swigCPtr, ParticlePtrVector.getCPtr(particles));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void destroyParticles(SWIGTYPE_p_ixdedor__VectorPODT_ixdedorData__EntityPtr_t particles) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_destroyParticles__SWIG_1(swigCPtr, SWIGTYPE_p_ixdedor__VectorPODT_ixdedorData__EntityPtr_t.getCPtr(particles));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void destroyParticles(SWIGTYPE_p_agx__VectorPODT_agxData__EntityPtr_t particles) {
+    agxSWIGPINVOKE.ParticleSystemRef_destroyParticles__SWIG_1(swigCPtr, SWIGTYPE_p_agx__VectorPODT_agxData__EntityPtr_t.getCPtr(particles));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void destroyParticles(ixdedorData.EntityRange particles) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_destroyParticles__SWIG_2(swigCPtr, ixdedorData.EntityRange.getCPtr(particles));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void destroyParticles(agxData.EntityRange particles) {
+    agxSWIGPINVOKE.ParticleSystemRef_destroyParticles__SWIG_2(swigCPtr, agxData.EntityRange.getCPtr(particles));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public ParticlePtrArray getParticles() {
-    ParticlePtrArray ret = new ParticlePtrArray(ixdedorSWIGPINVOKE.ParticleSystemRef_getParticles__SWIG_0(swigCPtr), true);
+    ParticlePtrArray ret = new ParticlePtrArray(agxSWIGPINVOKE.ParticleSystemRef_getParticles__SWIG_0(swigCPtr), true);
     return ret;
   }
 
   /// <summary>
   /// One particle is created per entry in positions. The returned range is owning.
   /// </summary>
-  public ixdedorData.EntityRange spawnParticles(Vec3Vector positions) {
-    ixdedorData.EntityRange ret = new ixdedorData.EntityRange(ixdedorSWIGPINVOKE.ParticleSystemRef_spawnParticles(swigCPtr, Vec3Vector.getCPtr(positions)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public agxData.EntityRange spawnParticles(Vec3Vector positions) {
+    agxData.EntityRange ret = new agxData.EntityRange(agxSWIGPINVOKE.ParticleSystemRef_spawnParticles(swigCPtr, Vec3Vector.getCPtr(positions)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -274,15 +274,15 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// jitterFactor perturbs the regular grid set by spacing. The overload without it takes the
   /// native default.
   /// </summary>
-  public ixdedorData.EntityRange spawnParticlesInBound(Bound3 bound, Vec3 spacing, double jitterFactor) {
-    ixdedorData.EntityRange ret = new ixdedorData.EntityRange(ixdedorSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBound__SWIG_0(swigCPtr, Bound3.getCPtr(bound), Vec3.getCPtr(spacing), jitterFactor), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public agxData.EntityRange spawnParticlesInBound(Bound3 bound, Vec3 spacing, double jitterFactor) {
+    agxData.EntityRange ret = new agxData.EntityRange(agxSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBound__SWIG_0(swigCPtr, Bound3.getCPtr(bound), Vec3.getCPtr(spacing), jitterFactor), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public ixdedorData.EntityRange spawnParticlesInBound(Bound3 bound, Vec3 spacing) {
-    ixdedorData.EntityRange ret = new ixdedorData.EntityRange(ixdedorSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBound__SWIG_1(swigCPtr, Bound3.getCPtr(bound), Vec3.getCPtr(spacing)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public agxData.EntityRange spawnParticlesInBound(Bound3 bound, Vec3 spacing) {
+    agxData.EntityRange ret = new agxData.EntityRange(agxSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBound__SWIG_1(swigCPtr, Bound3.getCPtr(bound), Vec3.getCPtr(spacing)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -290,24 +290,24 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Same pattern as spawnParticlesInBound, but the fill region is a collision geometry rather than
   /// a box.
   /// </summary>
-  public ixdedorData.EntityRange spawParticlesInGeometry(ixdedorCollide.Geometry geometry, Vec3 spacing, double jitterFactor) {
-    ixdedorData.EntityRange ret = new ixdedorData.EntityRange(ixdedorSWIGPINVOKE.ParticleSystemRef_spawParticlesInGeometry__SWIG_0(swigCPtr, ixdedorCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing), jitterFactor), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public agxData.EntityRange spawParticlesInGeometry(agxCollide.Geometry geometry, Vec3 spacing, double jitterFactor) {
+    agxData.EntityRange ret = new agxData.EntityRange(agxSWIGPINVOKE.ParticleSystemRef_spawParticlesInGeometry__SWIG_0(swigCPtr, agxCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing), jitterFactor), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public ixdedorData.EntityRange spawParticlesInGeometry(ixdedorCollide.Geometry geometry, Vec3 spacing) {
-    ixdedorData.EntityRange ret = new ixdedorData.EntityRange(ixdedorSWIGPINVOKE.ParticleSystemRef_spawParticlesInGeometry__SWIG_1(swigCPtr, ixdedorCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public agxData.EntityRange spawParticlesInGeometry(agxCollide.Geometry geometry, Vec3 spacing) {
+    agxData.EntityRange ret = new agxData.EntityRange(agxSWIGPINVOKE.ParticleSystemRef_spawParticlesInGeometry__SWIG_1(swigCPtr, agxCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   /// <summary>
   /// colors is passed through as an opaque native vector; its layout is defined natively.
   /// </summary>
-  public void colorParticlesWithLevelsInBound(Bound3 bound, SWIGTYPE_p_ixdedor__VectorPODT_ixdedor__Vec4TT_ixdedor__Real32_t_t colors) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_colorParticlesWithLevelsInBound(swigCPtr, Bound3.getCPtr(bound), SWIGTYPE_p_ixdedor__VectorPODT_ixdedor__Vec4TT_ixdedor__Real32_t_t.getCPtr(colors));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void colorParticlesWithLevelsInBound(Bound3 bound, SWIGTYPE_p_agx__VectorPODT_agx__Vec4TT_agx__Real32_t_t colors) {
+    agxSWIGPINVOKE.ParticleSystemRef_colorParticlesWithLevelsInBound(swigCPtr, Bound3.getCPtr(bound), SWIGTYPE_p_agx__VectorPODT_agx__Vec4TT_agx__Real32_t_t.getCPtr(colors));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -315,21 +315,21 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// carries the grid counts per axis. The shorter overloads take native defaults for the omitted
   /// spacing and jitter values.
   /// </summary>
-  public SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t calculateFilledBoundPacking(Vec3Vector result, Bound3 bound, Vec3 spacing, double boundarySpacing, double jitterFactor) {
-    SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t ret = new SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t(ixdedorSWIGPINVOKE.ParticleSystemRef_calculateFilledBoundPacking__SWIG_0(swigCPtr, Vec3Vector.getCPtr(result), Bound3.getCPtr(bound), Vec3.getCPtr(spacing), boundarySpacing, jitterFactor), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SWIGTYPE_p_agx__Vec3TT_unsigned_int_t calculateFilledBoundPacking(Vec3Vector result, Bound3 bound, Vec3 spacing, double boundarySpacing, double jitterFactor) {
+    SWIGTYPE_p_agx__Vec3TT_unsigned_int_t ret = new SWIGTYPE_p_agx__Vec3TT_unsigned_int_t(agxSWIGPINVOKE.ParticleSystemRef_calculateFilledBoundPacking__SWIG_0(swigCPtr, Vec3Vector.getCPtr(result), Bound3.getCPtr(bound), Vec3.getCPtr(spacing), boundarySpacing, jitterFactor), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t calculateFilledBoundPacking(Vec3Vector result, Bound3 bound, Vec3 spacing, double boundarySpacing) {
-    SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t ret = new SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t(ixdedorSWIGPINVOKE.ParticleSystemRef_calculateFilledBoundPacking__SWIG_1(swigCPtr, Vec3Vector.getCPtr(result), Bound3.getCPtr(bound), Vec3.getCPtr(spacing), boundarySpacing), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SWIGTYPE_p_agx__Vec3TT_unsigned_int_t calculateFilledBoundPacking(Vec3Vector result, Bound3 bound, Vec3 spacing, double boundarySpacing) {
+    SWIGTYPE_p_agx__Vec3TT_unsigned_int_t ret = new SWIGTYPE_p_agx__Vec3TT_unsigned_int_t(agxSWIGPINVOKE.ParticleSystemRef_calculateFilledBoundPacking__SWIG_1(swigCPtr, Vec3Vector.getCPtr(result), Bound3.getCPtr(bound), Vec3.getCPtr(spacing), boundarySpacing), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t calculateFilledBoundPacking(Vec3Vector result, Bound3 bound, Vec3 spacing) {
-    SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t ret = new SWIGTYPE_p_ixdedor__Vec3TT_unsigned_int_t(ixdedorSWIGPINVOKE.ParticleSystemRef_calculateFilledBoundPacking__SWIG_2(swigCPtr, Vec3Vector.getCPtr(result), Bound3.getCPtr(bound), Vec3.getCPtr(spacing)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SWIGTYPE_p_agx__Vec3TT_unsigned_int_t calculateFilledBoundPacking(Vec3Vector result, Bound3 bound, Vec3 spacing) {
+    SWIGTYPE_p_agx__Vec3TT_unsigned_int_t ret = new SWIGTYPE_p_agx__Vec3TT_unsigned_int_t(agxSWIGPINVOKE.ParticleSystemRef_calculateFilledBoundPacking__SWIG_2(swigCPtr, Vec3Vector.getCPtr(result), Bound3.getCPtr(bound), Vec3.getCPtr(spacing)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -337,19 +337,19 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Geometry counterpart of calculateFilledBoundPacking; only result is filled and no count is
   /// returned.
   /// </summary>
-  public void calculateFilledGeometryPacking(Vec3Vector result, ixdedorCollide.Geometry geometry, Vec3 spacing, double boundarySpacing, double jitterFactor) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_calculateFilledGeometryPacking__SWIG_0(swigCPtr, Vec3Vector.getCPtr(result), ixdedorCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing), boundarySpacing, jitterFactor);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void calculateFilledGeometryPacking(Vec3Vector result, agxCollide.Geometry geometry, Vec3 spacing, double boundarySpacing, double jitterFactor) {
+    agxSWIGPINVOKE.ParticleSystemRef_calculateFilledGeometryPacking__SWIG_0(swigCPtr, Vec3Vector.getCPtr(result), agxCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing), boundarySpacing, jitterFactor);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void calculateFilledGeometryPacking(Vec3Vector result, ixdedorCollide.Geometry geometry, Vec3 spacing, double boundarySpacing) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_calculateFilledGeometryPacking__SWIG_1(swigCPtr, Vec3Vector.getCPtr(result), ixdedorCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing), boundarySpacing);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void calculateFilledGeometryPacking(Vec3Vector result, agxCollide.Geometry geometry, Vec3 spacing, double boundarySpacing) {
+    agxSWIGPINVOKE.ParticleSystemRef_calculateFilledGeometryPacking__SWIG_1(swigCPtr, Vec3Vector.getCPtr(result), agxCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing), boundarySpacing);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void calculateFilledGeometryPacking(Vec3Vector result, ixdedorCollide.Geometry geometry, Vec3 spacing) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_calculateFilledGeometryPacking__SWIG_2(swigCPtr, Vec3Vector.getCPtr(result), ixdedorCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public void calculateFilledGeometryPacking(Vec3Vector result, agxCollide.Geometry geometry, Vec3 spacing) {
+    agxSWIGPINVOKE.ParticleSystemRef_calculateFilledGeometryPacking__SWIG_2(swigCPtr, Vec3Vector.getCPtr(result), agxCollide.Geometry.getCPtr(geometry), Vec3.getCPtr(spacing));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -357,27 +357,27 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// overload without jitterfactor uses the native default.
   /// </summary>
   public void spawnParticlesInBoundFromDistributionTable(Bound3 bound, ParticleDistributionTable sourceTable, Vec3 spacing, double jitterfactor) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBoundFromDistributionTable__SWIG_0(swigCPtr, Bound3.getCPtr(bound), ParticleDistributionTable.getCPtr(sourceTable), Vec3.getCPtr(spacing), jitterfactor);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBoundFromDistributionTable__SWIG_0(swigCPtr, Bound3.getCPtr(bound), ParticleDistributionTable.getCPtr(sourceTable), Vec3.getCPtr(spacing), jitterfactor);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void spawnParticlesInBoundFromDistributionTable(Bound3 bound, ParticleDistributionTable sourceTable, Vec3 spacing) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBoundFromDistributionTable__SWIG_1(swigCPtr, Bound3.getCPtr(bound), ParticleDistributionTable.getCPtr(sourceTable), Vec3.getCPtr(spacing));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_spawnParticlesInBoundFromDistributionTable__SWIG_1(swigCPtr, Bound3.getCPtr(bound), ParticleDistributionTable.getCPtr(sourceTable), Vec3.getCPtr(spacing));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public uint getNumParticles() {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getNumParticles(swigCPtr);
+    uint ret = agxSWIGPINVOKE.ParticleSystemRef_getNumParticles(swigCPtr);
     return ret;
   }
 
   public double getParticleRadius() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getParticleRadius(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSystemRef_getParticleRadius(swigCPtr);
     return ret;
   }
 
   public double getParticleMass() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getParticleMass(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSystemRef_getParticleMass(swigCPtr);
     return ret;
   }
 
@@ -386,46 +386,46 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// overload leaves that choice to the native default.
   /// </summary>
   public void setParticleRadius(double radius, bool updateParticleMass) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setParticleRadius__SWIG_0(swigCPtr, radius, updateParticleMass);
+    agxSWIGPINVOKE.ParticleSystemRef_setParticleRadius__SWIG_0(swigCPtr, radius, updateParticleMass);
   }
 
   public void setParticleRadius(double radius) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setParticleRadius__SWIG_1(swigCPtr, radius);
+    agxSWIGPINVOKE.ParticleSystemRef_setParticleRadius__SWIG_1(swigCPtr, radius);
   }
 
   /// <summary>
   /// Sets mass directly. A later radius or material change that updates mass will overwrite it.
   /// </summary>
   public void setParticleMass(double mass) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setParticleMass(swigCPtr, mass);
+    agxSWIGPINVOKE.ParticleSystemRef_setParticleMass(swigCPtr, mass);
   }
 
   /// <summary>
   /// updateParticleMass has the same meaning as in setParticleRadius.
   /// </summary>
   public void setMaterial(Material material, bool updateParticleMass) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setMaterial__SWIG_0(swigCPtr, Material.getCPtr(material), updateParticleMass);
+    agxSWIGPINVOKE.ParticleSystemRef_setMaterial__SWIG_0(swigCPtr, Material.getCPtr(material), updateParticleMass);
   }
 
   public void setMaterial(Material material) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setMaterial__SWIG_1(swigCPtr, Material.getCPtr(material));
+    agxSWIGPINVOKE.ParticleSystemRef_setMaterial__SWIG_1(swigCPtr, Material.getCPtr(material));
   }
 
   /// <summary>
   /// Returns a borrowed Material, or null when none is set.
   /// </summary>
   public Material getMaterial() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_getMaterial__SWIG_0(swigCPtr);
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_getMaterial__SWIG_0(swigCPtr);
     Material ret = (cPtr == IntPtr.Zero) ? null : new Material(cPtr, false);
     return ret;
   }
 
   public void evaluateParticleMass() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_evaluateParticleMass(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_evaluateParticleMass(swigCPtr);
   }
 
   public double calculateAverageNumberOfNeighbors() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSystemRef_calculateAverageNumberOfNeighbors(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSystemRef_calculateAverageNumberOfNeighbors(swigCPtr);
     return ret;
   }
 
@@ -433,17 +433,17 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// The result is an owning copy of the summed force vector for contacts with body.
   /// </summary>
   public Vec3 sumForceMagnitudes(RigidBody body) {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSystemRef_sumForceMagnitudes(swigCPtr, RigidBody.getCPtr(body)), true);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSystemRef_sumForceMagnitudes(swigCPtr, RigidBody.getCPtr(body)), true);
     return ret;
   }
 
   public double getTotalParticleParticleContactForces() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getTotalParticleParticleContactForces(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSystemRef_getTotalParticleParticleContactForces(swigCPtr);
     return ret;
   }
 
   public double getTotalParticleGeometryContactForces() {
-    double ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getTotalParticleGeometryContactForces(swigCPtr);
+    double ret = agxSWIGPINVOKE.ParticleSystemRef_getTotalParticleGeometryContactForces(swigCPtr);
     return ret;
   }
 
@@ -451,12 +451,12 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Toggles collision between this system and one geometry. The disabled set can be read back
   /// through getDisabledCollisions.
   /// </summary>
-  public void setEnableCollisions(ixdedorCollide.Geometry geometry, bool flag) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setEnableCollisions(swigCPtr, ixdedorCollide.Geometry.getCPtr(geometry), flag);
+  public void setEnableCollisions(agxCollide.Geometry geometry, bool flag) {
+    agxSWIGPINVOKE.ParticleSystemRef_setEnableCollisions(swigCPtr, agxCollide.Geometry.getCPtr(geometry), flag);
   }
 
-  public bool getEnableCollisions(ixdedorCollide.Geometry geometry) {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getEnableCollisions(swigCPtr, ixdedorCollide.Geometry.getCPtr(geometry));
+  public bool getEnableCollisions(agxCollide.Geometry geometry) {
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_getEnableCollisions(swigCPtr, agxCollide.Geometry.getCPtr(geometry));
     return ret;
   }
 
@@ -464,8 +464,8 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Returns a non-owning view of the native table, so it reflects later changes and must not
   /// outlive this handle.
   /// </summary>
-  public SWIGTYPE_p_ixdedor__HashTableT_ixdedorCollide__Geometry_const_p_ixdedor__observer_ptrT_ixdedorCollide__Geometry_const_t_t getDisabledCollisions() {
-    SWIGTYPE_p_ixdedor__HashTableT_ixdedorCollide__Geometry_const_p_ixdedor__observer_ptrT_ixdedorCollide__Geometry_const_t_t ret = new SWIGTYPE_p_ixdedor__HashTableT_ixdedorCollide__Geometry_const_p_ixdedor__observer_ptrT_ixdedorCollide__Geometry_const_t_t(ixdedorSWIGPINVOKE.ParticleSystemRef_getDisabledCollisions(swigCPtr), false);
+  public SWIGTYPE_p_agx__HashTableT_agxCollide__Geometry_const_p_agx__observer_ptrT_agxCollide__Geometry_const_t_t getDisabledCollisions() {
+    SWIGTYPE_p_agx__HashTableT_agxCollide__Geometry_const_p_agx__observer_ptrT_agxCollide__Geometry_const_t_t ret = new SWIGTYPE_p_agx__HashTableT_agxCollide__Geometry_const_p_agx__observer_ptrT_agxCollide__Geometry_const_t_t(agxSWIGPINVOKE.ParticleSystemRef_getDisabledCollisions(swigCPtr), false);
     return ret;
   }
 
@@ -474,28 +474,28 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// managed exceptions; the id overloads do not check for them.
   /// </summary>
   public void addCollisionGroup(uint id) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_addCollisionGroup__SWIG_0(swigCPtr, id);
+    agxSWIGPINVOKE.ParticleSystemRef_addCollisionGroup__SWIG_0(swigCPtr, id);
   }
 
   public void addCollisionGroup(string name) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_addCollisionGroup__SWIG_1(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_addCollisionGroup__SWIG_1(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void removeCollisionGroup(uint id) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_removeCollisionGroup__SWIG_0(swigCPtr, id);
+    agxSWIGPINVOKE.ParticleSystemRef_removeCollisionGroup__SWIG_0(swigCPtr, id);
   }
 
   public void removeCollisionGroup(string name) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_removeCollisionGroup__SWIG_1(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_removeCollisionGroup__SWIG_1(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Returns an owning copy of the group-set handle.
   /// </summary>
-  public SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
-    SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr ret = new SWIGTYPE_p_ixdedor__Physics__CollisionGroupSetPtr(ixdedorSWIGPINVOKE.ParticleSystemRef_getCollisionGroupSet(swigCPtr), true);
+  public agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr getCollisionGroupSet() {
+    agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr ret = new agxCollide.SWIGTYPE_p_agx__Physics__CollisionGroupSetPtr(agxSWIGPINVOKE.ParticleSystemRef_getCollisionGroupSet(swigCPtr), true);
     return ret;
   }
 
@@ -503,7 +503,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Non-owning view of the system's bound, which may change as particles move.
   /// </summary>
   public Bound3 getParticleBound() {
-    Bound3 ret = new Bound3(ixdedorSWIGPINVOKE.ParticleSystemRef_getParticleBound(swigCPtr), false);
+    Bound3 ret = new Bound3(agxSWIGPINVOKE.ParticleSystemRef_getParticleBound(swigCPtr), false);
     return ret;
   }
 
@@ -512,8 +512,8 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// The Real, Real32 and Vec3 families are separate typed buffers.
   /// </summary>
   public void addCustomBufferReal(string buffername) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_addCustomBufferReal(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(buffername));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_addCustomBufferReal(swigCPtr, agxSWIG.StringToUtf8Bytes(buffername));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -521,57 +521,57 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// as managed exceptions.
   /// </summary>
   public void setCustomBufferValueReal(uint id, string buffername, double val) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setCustomBufferValueReal(swigCPtr, id, ixdedorSWIG.StringToUtf8Bytes(buffername), val);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_setCustomBufferValueReal(swigCPtr, id, agxSWIG.StringToUtf8Bytes(buffername), val);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public double getCustomBufferValueReal(uint id, string buffername) {
-    double ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getCustomBufferValueReal(swigCPtr, id, ixdedorSWIG.StringToUtf8Bytes(buffername));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    double ret = agxSWIGPINVOKE.ParticleSystemRef_getCustomBufferValueReal(swigCPtr, id, agxSWIG.StringToUtf8Bytes(buffername));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void addCustomBufferReal32(string buffername) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_addCustomBufferReal32(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(buffername));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_addCustomBufferReal32(swigCPtr, agxSWIG.StringToUtf8Bytes(buffername));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setCustomBufferValueReal32(uint id, string buffername, float val) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setCustomBufferValueReal32(swigCPtr, id, ixdedorSWIG.StringToUtf8Bytes(buffername), val);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_setCustomBufferValueReal32(swigCPtr, id, agxSWIG.StringToUtf8Bytes(buffername), val);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public float getCustomBufferValueReal32(uint id, string buffername) {
-    float ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getCustomBufferValueReal32(swigCPtr, id, ixdedorSWIG.StringToUtf8Bytes(buffername));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    float ret = agxSWIGPINVOKE.ParticleSystemRef_getCustomBufferValueReal32(swigCPtr, id, agxSWIG.StringToUtf8Bytes(buffername));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void addCustomBufferVec3(string buffername) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_addCustomBufferVec3(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(buffername));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_addCustomBufferVec3(swigCPtr, agxSWIG.StringToUtf8Bytes(buffername));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setCustomBufferValueVec3(uint id, string buffername, Vec3 val) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setCustomBufferValueVec3(swigCPtr, id, ixdedorSWIG.StringToUtf8Bytes(buffername), Vec3.getCPtr(val));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_setCustomBufferValueVec3(swigCPtr, id, agxSWIG.StringToUtf8Bytes(buffername), Vec3.getCPtr(val));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
   /// Returns an owning copy, so changing it does not write back into the buffer.
   /// </summary>
   public Vec3 getCustomBufferValueVec3(uint id, string buffername) {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSystemRef_getCustomBufferValueVec3(swigCPtr, id, ixdedorSWIG.StringToUtf8Bytes(buffername)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSystemRef_getCustomBufferValueVec3(swigCPtr, id, agxSWIG.StringToUtf8Bytes(buffername)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   /// <summary>
   /// The contact is returned as an owning handle; p1 and p2 must be particles of this system.
   /// </summary>
-  public SWIGTYPE_p_ixdedor__Physics__ParticlePairContactPtr createParticlePairContact(ParticlePtr p1, ParticlePtr p2) {
-    SWIGTYPE_p_ixdedor__Physics__ParticlePairContactPtr ret = new SWIGTYPE_p_ixdedor__Physics__ParticlePairContactPtr(ixdedorSWIGPINVOKE.ParticleSystemRef_createParticlePairContact(swigCPtr, ParticlePtr.getCPtr(p1), ParticlePtr.getCPtr(p2)), true);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public SWIGTYPE_p_agx__Physics__ParticlePairContactPtr createParticlePairContact(ParticlePtr p1, ParticlePtr p2) {
+    SWIGTYPE_p_agx__Physics__ParticlePairContactPtr ret = new SWIGTYPE_p_agx__Physics__ParticlePairContactPtr(agxSWIGPINVOKE.ParticleSystemRef_createParticlePairContact(swigCPtr, ParticlePtr.getCPtr(p1), ParticlePtr.getCPtr(p2)), true);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -580,40 +580,40 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Velocity and position getters return owning copies.
   /// </summary>
   public void destroySingleParticle(uint particleId) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_destroySingleParticle(swigCPtr, particleId);
+    agxSWIGPINVOKE.ParticleSystemRef_destroySingleParticle(swigCPtr, particleId);
   }
 
   public void setSingleParticleRadius(uint particleId, double radius) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setSingleParticleRadius(swigCPtr, particleId, radius);
+    agxSWIGPINVOKE.ParticleSystemRef_setSingleParticleRadius(swigCPtr, particleId, radius);
   }
 
   public double getSingleParticleRadius(uint particleId) {
-    double ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getSingleParticleRadius(swigCPtr, particleId);
+    double ret = agxSWIGPINVOKE.ParticleSystemRef_getSingleParticleRadius(swigCPtr, particleId);
     return ret;
   }
 
   public void setSingleParticleColor(uint particleId, Vec4f color) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setSingleParticleColor(swigCPtr, particleId, Vec4f.getCPtr(color));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_setSingleParticleColor(swigCPtr, particleId, Vec4f.getCPtr(color));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Vec4f getSingleParticleColor(uint particleId) {
-    Vec4f ret = new Vec4f(ixdedorSWIGPINVOKE.ParticleSystemRef_getSingleParticleColor(swigCPtr, particleId), true);
+    Vec4f ret = new Vec4f(agxSWIGPINVOKE.ParticleSystemRef_getSingleParticleColor(swigCPtr, particleId), true);
     return ret;
   }
 
   public void setSingleParticleVelocity(uint particleId, Vec3 velocity) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setSingleParticleVelocity(swigCPtr, particleId, Vec3.getCPtr(velocity));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_setSingleParticleVelocity(swigCPtr, particleId, Vec3.getCPtr(velocity));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public Vec3 getSingleParticleVelocity(uint particleId) {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSystemRef_getSingleParticleVelocity(swigCPtr, particleId), true);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSystemRef_getSingleParticleVelocity(swigCPtr, particleId), true);
     return ret;
   }
 
   public Vec3 getSingleParticlePosition(uint particleId) {
-    Vec3 ret = new Vec3(ixdedorSWIGPINVOKE.ParticleSystemRef_getSingleParticlePosition(swigCPtr, particleId), true);
+    Vec3 ret = new Vec3(agxSWIGPINVOKE.ParticleSystemRef_getSingleParticlePosition(swigCPtr, particleId), true);
     return ret;
   }
 
@@ -621,24 +621,24 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// The leading underscore marks this as the native side's internal hook.
   /// </summary>
   public void _setGravityTask(Task task) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef__setGravityTask(swigCPtr, Task.getCPtr(task));
+    agxSWIGPINVOKE.ParticleSystemRef__setGravityTask(swigCPtr, Task.getCPtr(task));
   }
 
-  public void setSpace(ixdedorCollide.Space space) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setSpace(swigCPtr, ixdedorCollide.Space.getCPtr(space));
+  public void setSpace(agxCollide.Space space) {
+    agxSWIGPINVOKE.ParticleSystemRef_setSpace(swigCPtr, agxCollide.Space.getCPtr(space));
   }
 
   public void clearContactData() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_clearContactData(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_clearContactData(swigCPtr);
   }
 
   /// <summary>
   /// Returns null when nothing is loaded, and a borrowed Component otherwise.
   /// </summary>
   public Component load(string path) {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_load(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(path));
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_load(swigCPtr, agxSWIG.StringToUtf8Bytes(path));
     Component ret = (cPtr == IntPtr.Zero) ? null : new Component(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -646,25 +646,25 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// The getter returns a borrowed event object or null. The setter passes the wrapper's native
   /// pointer, and a null value becomes a zero pointer.
   /// </summary>
-  public SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t addObjectEvent {
+  public SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t addObjectEvent {
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_addObjectEvent_get(swigCPtr);
-      SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t(cPtr, false);
+      IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_addObjectEvent_get(swigCPtr);
+      SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t(cPtr, false);
       return ret;
     }
     set {
-      ixdedorSWIGPINVOKE.ParticleSystemRef_addObjectEvent_set(swigCPtr, SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t.getCPtr(value));
+      agxSWIGPINVOKE.ParticleSystemRef_addObjectEvent_set(swigCPtr, SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t.getCPtr(value));
     } 
   }
 
-  public SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t removeObjectEvent {
+  public SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t removeObjectEvent {
     get {
-      IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_removeObjectEvent_get(swigCPtr);
-      SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t(cPtr, false);
+      IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_removeObjectEvent_get(swigCPtr);
+      SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t(cPtr, false);
       return ret;
     }
     set {
-      ixdedorSWIGPINVOKE.ParticleSystemRef_removeObjectEvent_set(swigCPtr, SWIGTYPE_p_Event2T_ixdedor__Component_p_ixdedor__Object_p_t.getCPtr(value));
+      agxSWIGPINVOKE.ParticleSystemRef_removeObjectEvent_set(swigCPtr, SWIGTYPE_p_Event2T_agx__Component_p_agx__Object_p_t.getCPtr(value));
     } 
   }
 
@@ -672,45 +672,45 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// assignContext controls whether the added object takes this system as its context. The
   /// one-argument overload uses the native default.
   /// </summary>
-  public void addObject(ixdedorObject arg0, bool assignContext) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_addObject__SWIG_0(swigCPtr, ixdedorObject.getCPtr(arg0), assignContext);
+  public void addObject(agxObject arg0, bool assignContext) {
+    agxSWIGPINVOKE.ParticleSystemRef_addObject__SWIG_0(swigCPtr, agxObject.getCPtr(arg0), assignContext);
   }
 
-  public void addObject(ixdedorObject arg0) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_addObject__SWIG_1(swigCPtr, ixdedorObject.getCPtr(arg0));
+  public void addObject(agxObject arg0) {
+    agxSWIGPINVOKE.ParticleSystemRef_addObject__SWIG_1(swigCPtr, agxObject.getCPtr(arg0));
   }
 
-  public void removeObject(ixdedorObject arg0) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_removeObject__SWIG_0(swigCPtr, ixdedorObject.getCPtr(arg0));
+  public void removeObject(agxObject arg0) {
+    agxSWIGPINVOKE.ParticleSystemRef_removeObject__SWIG_0(swigCPtr, agxObject.getCPtr(arg0));
   }
 
   /// <summary>
   /// index picks one of several children that share the same name.
   /// </summary>
   public void removeObject(string name, uint index) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_removeObject__SWIG_1(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name), index);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_removeObject__SWIG_1(swigCPtr, agxSWIG.StringToUtf8Bytes(name), index);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void removeObject(string name) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_removeObject__SWIG_2(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_removeObject__SWIG_2(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void removeAllObjects() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_removeAllObjects(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_removeAllObjects(swigCPtr);
   }
 
-  public ixdedorObject getObject(string name) {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_getObject__SWIG_1(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    ixdedorObject ret = (cPtr == IntPtr.Zero) ? null : new ixdedorObject(cPtr, false);
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+  public agxObject getObject(string name) {
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_getObject__SWIG_1(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    agxObject ret = (cPtr == IntPtr.Zero) ? null : new agxObject(cPtr, false);
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint getNumObjects(string name) {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getNumObjects(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    uint ret = agxSWIGPINVOKE.ParticleSystemRef_getNumObjects(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -718,24 +718,24 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Non-owning view of the child list; it is not a snapshot.
   /// </summary>
   public ObjectRefVector getObjects() {
-    ObjectRefVector ret = new ObjectRefVector(ixdedorSWIGPINVOKE.ParticleSystemRef_getObjects(swigCPtr), false);
+    ObjectRefVector ret = new ObjectRefVector(agxSWIGPINVOKE.ParticleSystemRef_getObjects(swigCPtr), false);
     return ret;
   }
 
   public void rebind() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_rebind(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_rebind(swigCPtr);
   }
 
   public void printSubtree() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_printSubtree(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_printSubtree(swigCPtr);
   }
 
   public void setEnableRebind(bool flag) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setEnableRebind(swigCPtr, flag);
+    agxSWIGPINVOKE.ParticleSystemRef_setEnableRebind(swigCPtr, flag);
   }
 
   public bool getEnableRebind() {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getEnableRebind(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_getEnableRebind(swigCPtr);
     return ret;
   }
 
@@ -744,86 +744,86 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// check.
   /// </summary>
   public string generateName(string bindPath) {
-     IntPtr intPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_generateName(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(bindPath));
-     string ret = ixdedorSWIG.Utf8BytesToString( intPtr );
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+     IntPtr intPtr = agxSWIGPINVOKE.ParticleSystemRef_generateName(swigCPtr, agxSWIG.StringToUtf8Bytes(bindPath));
+     string ret = agxSWIG.Utf8BytesToString( intPtr );
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public string getName() {
-     IntPtr intPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_getName(swigCPtr);
-     string ret = ixdedorSWIG.Utf8BytesToString( intPtr );
+     IntPtr intPtr = agxSWIGPINVOKE.ParticleSystemRef_getName(swigCPtr);
+     string ret = agxSWIG.Utf8BytesToString( intPtr );
     return ret;
   }
 
   public void setName(string name) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setName(swigCPtr, ixdedorSWIG.StringToUtf8Bytes(name));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_setName(swigCPtr, agxSWIG.StringToUtf8Bytes(name));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public string getImplementationName() {
-     IntPtr intPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_getImplementationName(swigCPtr);
-     string ret = ixdedorSWIG.Utf8BytesToString( intPtr );
+     IntPtr intPtr = agxSWIGPINVOKE.ParticleSystemRef_getImplementationName(swigCPtr);
+     string ret = agxSWIG.Utf8BytesToString( intPtr );
     return ret;
   }
 
   public string fullName() {
-     IntPtr intPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_fullName(swigCPtr);
-     string ret = ixdedorSWIG.Utf8BytesToString( intPtr );
+     IntPtr intPtr = agxSWIGPINVOKE.ParticleSystemRef_fullName(swigCPtr);
+     string ret = agxSWIG.Utf8BytesToString( intPtr );
     return ret;
   }
 
   public string fullPath() {
-     IntPtr intPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_fullPath__SWIG_0(swigCPtr);
-     string ret = ixdedorSWIG.Utf8BytesToString( intPtr );
+     IntPtr intPtr = agxSWIGPINVOKE.ParticleSystemRef_fullPath__SWIG_0(swigCPtr);
+     string ret = agxSWIG.Utf8BytesToString( intPtr );
     return ret;
   }
 
   /// <summary>
   /// The path is built relative to root rather than to the top of the tree.
   /// </summary>
-  public string fullPath(ixdedorObject root) {
-     IntPtr intPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_fullPath__SWIG_1(swigCPtr, ixdedorObject.getCPtr(root));
-     string ret = ixdedorSWIG.Utf8BytesToString( intPtr );
+  public string fullPath(agxObject root) {
+     IntPtr intPtr = agxSWIGPINVOKE.ParticleSystemRef_fullPath__SWIG_1(swigCPtr, agxObject.getCPtr(root));
+     string ret = agxSWIG.Utf8BytesToString( intPtr );
     return ret;
   }
 
   public uint getId() {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getId(swigCPtr);
+    uint ret = agxSWIGPINVOKE.ParticleSystemRef_getId(swigCPtr);
     return ret;
   }
 
   /// <summary>
   /// Both context getters return null at the top of the tree and borrowed wrappers otherwise.
   /// </summary>
-  public ixdedorObject getContext() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_getContext__SWIG_0(swigCPtr);
-    ixdedorObject ret = (cPtr == IntPtr.Zero) ? null : new ixdedorObject(cPtr, false);
+  public agxObject getContext() {
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_getContext__SWIG_0(swigCPtr);
+    agxObject ret = (cPtr == IntPtr.Zero) ? null : new agxObject(cPtr, false);
     return ret;
   }
 
-  public ixdedorObject getRootContext() {
-    IntPtr cPtr = ixdedorSWIGPINVOKE.ParticleSystemRef_getRootContext__SWIG_0(swigCPtr);
-    ixdedorObject ret = (cPtr == IntPtr.Zero) ? null : new ixdedorObject(cPtr, false);
+  public agxObject getRootContext() {
+    IntPtr cPtr = agxSWIGPINVOKE.ParticleSystemRef_getRootContext__SWIG_0(swigCPtr);
+    agxObject ret = (cPtr == IntPtr.Zero) ? null : new agxObject(cPtr, false);
     return ret;
   }
 
-  public bool hasParent(ixdedorObject node) {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_hasParent(swigCPtr, ixdedorObject.getCPtr(node));
+  public bool hasParent(agxObject node) {
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_hasParent(swigCPtr, agxObject.getCPtr(node));
     return ret;
   }
 
   public bool isUnique() {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_isUnique(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_isUnique(swigCPtr);
     return ret;
   }
 
-  public void setContext(ixdedorObject context) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setContext(swigCPtr, ixdedorObject.getCPtr(context));
+  public void setContext(agxObject context) {
+    agxSWIGPINVOKE.ParticleSystemRef_setContext(swigCPtr, agxObject.getCPtr(context));
   }
 
   public void setId(uint id) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setId(swigCPtr, id);
+    agxSWIGPINVOKE.ParticleSystemRef_setId(swigCPtr, id);
   }
 
   /// <summary>
@@ -831,32 +831,32 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// already performs one unreference for an owning wrapper.
   /// </summary>
   public void reference(IntPtr ptr) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_reference__SWIG_0(swigCPtr, ptr);
+    agxSWIGPINVOKE.ParticleSystemRef_reference__SWIG_0(swigCPtr, ptr);
   }
 
   public void reference() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_reference__SWIG_1(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_reference__SWIG_1(swigCPtr);
   }
 
   public void unreference(IntPtr ptr) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_unreference__SWIG_0(swigCPtr, ptr);
+    agxSWIGPINVOKE.ParticleSystemRef_unreference__SWIG_0(swigCPtr, ptr);
   }
 
   public void unreference() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_unreference__SWIG_1(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_unreference__SWIG_1(swigCPtr);
   }
 
   public int getReferenceCount() {
-    int ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getReferenceCount(swigCPtr);
+    int ret = agxSWIGPINVOKE.ParticleSystemRef_getReferenceCount(swigCPtr);
     return ret;
   }
 
   public void setFinished() {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setFinished(swigCPtr);
+    agxSWIGPINVOKE.ParticleSystemRef_setFinished(swigCPtr);
   }
 
   public bool isFinished() {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_isFinished(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_isFinished(swigCPtr);
     return ret;
   }
 
@@ -864,35 +864,35 @@ public class ParticleSystemRef : CSBase, IDisposable {
   /// Returns an owning copy of the identifier.
   /// </summary>
   public Uuid getUuid() {
-    Uuid ret = new Uuid(ixdedorSWIGPINVOKE.ParticleSystemRef_getUuid(swigCPtr), true);
+    Uuid ret = new Uuid(agxSWIGPINVOKE.ParticleSystemRef_getUuid(swigCPtr), true);
     return ret;
   }
 
   public void setUuid(Uuid uuid) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setUuid(swigCPtr, Uuid.getCPtr(uuid));
-    if (ixdedorSWIGPINVOKE.SWIGPendingException.Pending) throw ixdedorSWIGPINVOKE.SWIGPendingException.Retrieve();
+    agxSWIGPINVOKE.ParticleSystemRef_setUuid(swigCPtr, Uuid.getCPtr(uuid));
+    if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public uint getIndex() {
-    uint ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getIndex(swigCPtr);
+    uint ret = agxSWIGPINVOKE.ParticleSystemRef_getIndex(swigCPtr);
     return ret;
   }
 
   public void setEnableSerialization(bool flag) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setEnableSerialization(swigCPtr, flag);
+    agxSWIGPINVOKE.ParticleSystemRef_setEnableSerialization(swigCPtr, flag);
   }
 
   public bool getEnableSerialization() {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getEnableSerialization(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_getEnableSerialization(swigCPtr);
     return ret;
   }
 
   public void setEnableUuidGeneration(bool flag) {
-    ixdedorSWIGPINVOKE.ParticleSystemRef_setEnableUuidGeneration(swigCPtr, flag);
+    agxSWIGPINVOKE.ParticleSystemRef_setEnableUuidGeneration(swigCPtr, flag);
   }
 
   public bool getEnableUuidGeneration() {
-    bool ret = ixdedorSWIGPINVOKE.ParticleSystemRef_getEnableUuidGeneration(swigCPtr);
+    bool ret = agxSWIGPINVOKE.ParticleSystemRef_getEnableUuidGeneration(swigCPtr);
     return ret;
   }
 }

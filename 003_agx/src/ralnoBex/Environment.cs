@@ -84,6 +84,7 @@ public class Environment : agx.Singleton {
     RESOURCE_PATH,
     RUNTIME_PATH,
     COMPONENT_DEV_PATH,
+    DEBUG_RESOURCE_PATH,
     NUM_TYPES
   }
 

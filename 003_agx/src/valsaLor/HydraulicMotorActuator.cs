@@ -43,7 +43,7 @@ public class HydraulicMotorActuator : valsaLor.ImpellerActuator {
   /// Builds the native motor on the hinge from chamber length, chamber area and fluid density,
   /// passed unchecked in that order. The wrapper owns the result.
   /// </summary>
-  public HydraulicMotorActuator(ixdedor.Hinge hinge, double chamberLength, double chamberArea, double fluidDensity) : this(valsaLorSWIGPINVOKE.new_HydraulicMotorActuator(ixdedor.Hinge.getCPtr(hinge), chamberLength, chamberArea, fluidDensity), true) {
+  public HydraulicMotorActuator(agx.Hinge hinge, double chamberLength, double chamberArea, double fluidDensity) : this(valsaLorSWIGPINVOKE.new_HydraulicMotorActuator(agx.Hinge.getCPtr(hinge), chamberLength, chamberArea, fluidDensity), true) {
   }
 
   public valsaLor.RotationalFlowConnector getMotorConnector() {

@@ -42,7 +42,7 @@ public class HydraulicPumpActuator : valsaLor.ImpellerActuator {
   /// Builds the native pump on the hinge from chamber length, chamber area and density, passed
   /// unchecked in that order. The wrapper owns the result.
   /// </summary>
-  public HydraulicPumpActuator(ixdedor.Hinge hinge, double chamberLength, double chamberArea, double chamberDensity) : this(valsaLorSWIGPINVOKE.new_HydraulicPumpActuator(ixdedor.Hinge.getCPtr(hinge), chamberLength, chamberArea, chamberDensity), true) {
+  public HydraulicPumpActuator(agx.Hinge hinge, double chamberLength, double chamberArea, double chamberDensity) : this(valsaLorSWIGPINVOKE.new_HydraulicPumpActuator(agx.Hinge.getCPtr(hinge), chamberLength, chamberArea, chamberDensity), true) {
   }
 
   public valsaLor.RotationalFlowConnector getPumpConnector() {

@@ -6,7 +6,7 @@ using global::System.Runtime.InteropServices;
 /// <summary>
 /// Standalone wrapper outside the actuator chain, with its own handle and ownership flag.
 /// </summary>
-public class Motor : ixdedor.CSBase, IDisposable {
+public class Motor : agx.CSBase, IDisposable {
   private HandleRef swigCPtr;
   /// <summary>
   /// Hides the base flag. The base is built with false, so only this field decides whether Dispose

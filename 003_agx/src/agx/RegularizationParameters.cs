@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+public class RegularizationParameters : agx.CSBase, IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public RegularizationParameters(IntPtr cPtr, bool cMemoryOwn) : base(false) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(RegularizationParameters obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~RegularizationParameters() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxSWIGPINVOKE.delete_RegularizationParameters(swigCPtr);
+        }
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public enum VariableType {
+  }
+
+}
+
+}

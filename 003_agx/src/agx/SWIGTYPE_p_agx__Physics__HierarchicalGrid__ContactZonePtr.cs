@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+public class SWIGTYPE_p_agx__Physics__HierarchicalGrid__ContactZonePtr {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__Physics__HierarchicalGrid__ContactZonePtr(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__Physics__HierarchicalGrid__ContactZonePtr() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_agx__Physics__HierarchicalGrid__ContactZonePtr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+public class SWIGTYPE_p_agx__Physics__SolveGroupPtr {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_agx__Physics__SolveGroupPtr(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_agx__Physics__SolveGroupPtr() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_agx__Physics__SolveGroupPtr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agx {
+
+public class WireMaterial : Referenced {
+  private HandleRef swigCPtr;
+
+  public WireMaterial(IntPtr cPtr, bool cMemoryOwn) : base(agxSWIGPINVOKE.WireMaterial_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(WireMaterial obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxSWIGPINVOKE.delete_WireMaterial(swigCPtr);
+        }
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+}
+
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxCollide {
+
+public class LocalGeometryContactVector : agx.CSBase, IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public LocalGeometryContactVector(IntPtr cPtr, bool cMemoryOwn) : base(false) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(LocalGeometryContactVector obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~LocalGeometryContactVector() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxCollideSWIGPINVOKE.delete_LocalGeometryContactVector(swigCPtr);
+        }
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+}
+
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxSDK {
+
+public class EventListenerPtrVector : agx.CSBase, IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public EventListenerPtrVector(IntPtr cPtr, bool cMemoryOwn) : base(false) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(EventListenerPtrVector obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~EventListenerPtrVector() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxSDKSWIGPINVOKE.delete_EventListenerPtrVector(swigCPtr);
+        }
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+}
+
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxSDK {
+
+public class ParticleSystemRefSet : agx.CSBase, IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public ParticleSystemRefSet(IntPtr cPtr, bool cMemoryOwn) : base(false) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(ParticleSystemRefSet obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ParticleSystemRefSet() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          try {
+            unreference();
+          } catch (AccessViolationException) {
+          }
+        }
+      } else {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+          swigCMemOwn = false;
+          agxSDKSWIGPINVOKE.delete_ParticleSystemRefSet(swigCPtr);
+        }
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+}
+
+}

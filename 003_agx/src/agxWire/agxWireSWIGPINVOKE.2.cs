@@ -1,0 +1,9 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace agxWire {
+
+internal partial class agxWireSWIGPINVOKE : agx.SWIGPINVOKEBase {
+}
+
+}
