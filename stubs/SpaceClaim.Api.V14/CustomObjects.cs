@@ -1,0 +1,147 @@
+// Stand-in for the CAD host API (SpaceClaim.Api.V14): custom objects that an add-in keeps in a
+// document, and CustomWrapper<T>, which stores a wrapper's fields in its custom object on Commit and
+// gives them back to a new wrapper in GetWrapper (fields marked [NonSerialized] are not kept).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using SpaceClaim.Api.V14.Display;
+using SpaceClaim.Api.V14.Geometry;
+
+namespace SpaceClaim.Api.V14
+{
+    [Flags]
+    public enum Transformations
+    {
+        None = 0,
+        Translate = 1,
+        Rotate = 2,
+        Scale = 4,
+        All = Translate | Rotate | Scale
+    }
+
+    public interface ICustomObject : IDocObject
+    {
+        new CustomObject Master { get; }
+        string Type { get; }
+        string Name { get; set; }
+        UpdateState UpdateState { get; }
+        bool IsVisible(IAppearanceContext context);
+        void SetVisibility(IAppearanceContext context, bool? visible);
+        void Delete();
+    }
+
+    public class CustomObject : DocObject, ICustomObject
+    {
+        internal CustomObject(Part parent, string type) : base(parent.Document, parent)
+        {
+            Type = type;
+            parent.customObjects.Add(this);
+        }
+
+        public new CustomObject Master => this;
+        public string Type { get; }
+        public ICustomObject GetOccurrence(IComponent component) => this;
+
+        /// <summary>The stored fields of the wrapper, by field name, as last committed.</summary>
+        internal IDictionary<string, object> Values { get; } = new SortedDictionary<string, object>();
+        internal Graphic Rendering { get; set; }
+        internal DisplayImage DisplayImage { get; set; }
+        internal CustomWrapper Wrapper { get; set; }
+    }
+
+    public abstract class CustomWrapper
+    {
+        public abstract CustomObject Subject { get; }
+        public void Delete() => Subject.Delete();
+        public bool IsDeleted => Subject == null || Subject.IsDeleted;
+    }
+
+    public abstract class CustomWrapper<T> : CustomWrapper where T : CustomWrapper<T>
+    {
+        [NonSerialized]
+        CustomObject subject;
+
+        protected CustomWrapper(CustomObject subject)
+        {
+            this.subject = subject;
+        }
+
+        protected CustomWrapper(ICustomObjectParentMaster parent)
+        {
+            subject = new CustomObject((Part)parent, Type);
+            subject.Wrapper = this;
+        }
+
+        public static string Type => typeof(T).FullName;
+        public override CustomObject Subject => subject;
+
+        public Graphic Rendering
+        {
+            get => subject.Rendering;
+            set { subject.Rendering = value; subject.Touch(); }
+        }
+
+        public DisplayImage DisplayImage
+        {
+            get => subject.DisplayImage;
+            set => subject.DisplayImage = value;
+        }
+
+        protected virtual bool IsAlive => true;
+
+        public virtual void Transform(Matrix trans, bool final) { }
+
+        public virtual bool TryGetTransformFrame(out Frame frame, out Transformations transformations)
+        {
+            frame = Frame.World;
+            transformations = Transformations.None;
+            return false;
+        }
+
+        protected void Initialize() => Commit();
+
+        public void Commit()
+        {
+            subject.Values.Clear();
+            foreach (FieldInfo field in StoredFields(GetType()))
+                subject.Values[field.Name] = Copy(field.GetValue(this));
+            subject.Wrapper = this;
+            subject.Touch();
+        }
+
+        public static T GetWrapper(CustomObject subject)
+        {
+            if (subject == null || subject.Type != Type)
+                return null;
+            ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(CustomObject) }, null);
+            var wrapper = ctor != null ? (T)ctor.Invoke(new object[] { subject }) : (T)FormatterServices.GetUninitializedObject(typeof(T));
+            ((CustomWrapper<T>)wrapper).subject = subject;
+            foreach (FieldInfo field in StoredFields(typeof(T)))
+                if (subject.Values.TryGetValue(field.Name, out object value))
+                    field.SetValue(wrapper, Copy(value));
+            return wrapper;
+        }
+
+        static IEnumerable<FieldInfo> StoredFields(Type type)
+        {
+            for (Type t = type; t != null && t != typeof(CustomWrapper<T>); t = t.BaseType)
+                foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (!field.IsNotSerialized && !typeof(Delegate).IsAssignableFrom(field.FieldType))
+                        yield return field;
+        }
+
+        static object Copy(object value)
+        {
+            if (value is Array array)
+                return array.Clone();
+            if (value is IList list && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(List<>))
+                return Activator.CreateInstance(value.GetType(), list);
+            if (value is IDictionary dict && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(Dictionary<,>))
+                return Activator.CreateInstance(value.GetType(), dict);
+            return value;
+        }
+    }
+}
