@@ -17,6 +17,11 @@ namespace SelsaTo
         /// </summary>
         public static uint CommandNameCounter = 1;
 
+        protected AddToItemCapsule(string commandName)
+            : base(commandName + CommandNameCounter++)
+        {
+        }
+
         public T Identifier
         {
             get { return m_identifier; }

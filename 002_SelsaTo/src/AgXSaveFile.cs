@@ -3,7 +3,6 @@ using agxCollide;
 using agxModel;
 using agxSDK;
 using SelsaTo;
-using SelsaTo.Augmentations;
 using SelsaTo.Wrappers.V1;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;

@@ -36,7 +36,7 @@ namespace SelsaTo
     /// Holds a ConstraintWrapper.Type cast to int. The Motor*, Lock* and Range* properties below
     /// read and write the linear or angular fields depending on this value.
     /// </summary>
-    private static int m_defaultType = (int)ConstraintWrapper.Type.Hinge;
+    private static int m_defaultType = (int)ConstraintWrapper.ConstraintType.HINGE;
     private static int m_defaultSolverType = 2;
     public static int GetDefaultConstraintType()
     {
@@ -69,7 +69,7 @@ namespace SelsaTo
 
     public static System.Drawing.Image GetCurrentToolLockImage()
     {
-      if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+      if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
       {
         return Properties.Resources.TorsionSpring16x16Image;
       }
@@ -80,11 +80,11 @@ namespace SelsaTo
     {
       switch (m_defaultType)
       {
-        case (int)ConstraintWrapper.Type.Hinge:
+        case (int)ConstraintWrapper.ConstraintType.HINGE:
           return HelpUtils.GetHelpId("Options", "Hinge");
-        case (int)ConstraintWrapper.Type.Prismatic:
+        case (int)ConstraintWrapper.ConstraintType.PRISMATIC:
           return HelpUtils.GetHelpId("Options", "Prismatic");
-        case (int)ConstraintWrapper.Type.Cylindrical:
+        case (int)ConstraintWrapper.ConstraintType.CYLINDRICAL:
           return HelpUtils.GetHelpId("Options", "Cylindrical");
         default:
           return HelpUtils.GetHelpId("Options", "Joint Options");
@@ -269,14 +269,14 @@ namespace SelsaTo
     /// </summary>
     public static bool MotorEnabled 
     { 
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_lineMotorEnabled : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorEnabled : false); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_lineMotorEnabled : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorEnabled : false); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_lineMotorEnabled = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorEnabled = value;
         }
@@ -285,14 +285,14 @@ namespace SelsaTo
 
     public static bool MotorLockAtZeroSpeed 
     { 
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorLockAtZeroSpeed : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorLockAtZeroSpeed : false); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorLockAtZeroSpeed : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorLockAtZeroSpeed : false); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorLockAtZeroSpeed = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorLockAtZeroSpeed = value;
         }
@@ -301,14 +301,14 @@ namespace SelsaTo
 
     public static double MotorSpeed 
     { 
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorSpeed : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorSpeed : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorSpeed : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorSpeed : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorSpeed = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorSpeed = value;
         }
@@ -317,14 +317,14 @@ namespace SelsaTo
 
     public static double MotorMinForce
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorMinForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorMinTorque : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorMinForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorMinTorque : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorMinForce = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorMinTorque = value;
         }
@@ -333,14 +333,14 @@ namespace SelsaTo
 
     public static double MotorMaxForce
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorMaxForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorMaxTorque : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorMaxForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorMaxTorque : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorMaxForce = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorMaxTorque = value;
         }
@@ -348,14 +348,14 @@ namespace SelsaTo
     }
     public static double MotorElasticity
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorElasticity : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorElasticity : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorElasticity : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorElasticity : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorElasticity = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorElasticity = value;
         }
@@ -363,14 +363,14 @@ namespace SelsaTo
     }
     public static double MotorDamping
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorDamping : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorDamping : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorDamping : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorDamping : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorDamping = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorDamping = value;
         }
@@ -379,14 +379,14 @@ namespace SelsaTo
 
     public static int MotorGamepadButton
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorGamepadButton : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorGamepadButton : -1); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorGamepadButton : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorGamepadButton : -1); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorGamepadButton = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorGamepadButton = value;
         }
@@ -394,14 +394,14 @@ namespace SelsaTo
     }
     public static int MotorGamepadAxis
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearMotorGamepadAxis : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularMotorGamepadAxis : -1); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearMotorGamepadAxis : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularMotorGamepadAxis : -1); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearMotorGamepadAxis = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularMotorGamepadAxis = value;
         }
@@ -409,14 +409,14 @@ namespace SelsaTo
     }
     public static bool LockEnabled
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearLockEnabled : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularLockEnabled : false); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearLockEnabled : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularLockEnabled : false); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearLockEnabled = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularLockEnabled = value;
         }
@@ -424,14 +424,14 @@ namespace SelsaTo
     }
     public static double LockPosition
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearLockPosition : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularLockPosition : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearLockPosition : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularLockPosition : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearLockPosition = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularLockPosition = value;
         }
@@ -440,14 +440,14 @@ namespace SelsaTo
 
     public static double LockMinForce
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearLockMinForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularLockMinTorque : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearLockMinForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularLockMinTorque : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearLockMinForce = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularLockMinTorque = value;
         }
@@ -455,14 +455,14 @@ namespace SelsaTo
     }
     public static double LockMaxForce
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearLockMaxForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularLockMaxTorque : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearLockMaxForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularLockMaxTorque : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearLockMaxForce = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularLockMaxTorque = value;
         }
@@ -470,14 +470,14 @@ namespace SelsaTo
     }
     public static double LockElasticity
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearLockElasticity : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularLockElasticity : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearLockElasticity : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularLockElasticity : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearLockElasticity = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularLockElasticity = value;
         }
@@ -486,14 +486,14 @@ namespace SelsaTo
 
     public static double LockDamping
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearLockDamping : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularLockDamping : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearLockDamping : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularLockDamping : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearLockDamping = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularLockDamping = value;
         }
@@ -502,14 +502,14 @@ namespace SelsaTo
 
     public static bool RangeEnabled 
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearRangeEnabled : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularRangeEnabled : false); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearRangeEnabled : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularRangeEnabled : false); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearRangeEnabled = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularRangeEnabled = value;
         }
@@ -517,14 +517,14 @@ namespace SelsaTo
     }
     public static double RangeMinRange
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearRangeMinRange : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularRangeMinRange : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearRangeMinRange : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularRangeMinRange : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearRangeMinRange = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularRangeMinRange = value;
         }
@@ -532,14 +532,14 @@ namespace SelsaTo
     }
     public static double RangeMaxRange
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearRangeMaxRange : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularRangeMaxRange : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearRangeMaxRange : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularRangeMaxRange : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearRangeMaxRange = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularRangeMaxRange = value;
         }
@@ -547,14 +547,14 @@ namespace SelsaTo
     }
     public static double RangeMinForce
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearRangeMinForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularRangeMinTorque : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearRangeMinForce : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularRangeMinTorque : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearRangeMinForce = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularRangeMinTorque = value;
         }
@@ -576,14 +576,14 @@ namespace SelsaTo
     }
     public static double RangeElasticity
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearRangeElasticity : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularRangeElasticity : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearRangeElasticity : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularRangeElasticity : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearRangeElasticity = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularRangeElasticity = value;
         }
@@ -592,14 +592,14 @@ namespace SelsaTo
 
     public static double RangeDamping
     {
-      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic ? m_linearRangeDamping : (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge ? m_angularRangeDamping : 0); }
+      get { return GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC ? m_linearRangeDamping : (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE ? m_angularRangeDamping : 0); }
       set
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           m_linearRangeDamping = value;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           m_angularRangeDamping = value;
         }
@@ -1502,27 +1502,27 @@ namespace SelsaTo
       // Each joint type has its own option tree. A type not listed gets an empty string.
       get
       {
-        if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Cylindrical)
+        if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.CYLINDRICAL)
         {
           return Properties.Resources.Constraint2DOFToolOptions;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Lock)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.LOCK)
         {
           return Properties.Resources.ConstraintLockToolOptions;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Ball)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.BALL)
         {
           return Properties.Resources.ConstraintBallToolOptions;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Hinge)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.HINGE)
         {
           return Properties.Resources.ConstraintToolOptionsHinge;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Prismatic)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
         {
           return Properties.Resources.ConstraintToolOptionsPrismatic;
         }
-        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.Type.Spring)
+        else if (GetDefaultConstraintType() == (int)ConstraintWrapper.ConstraintType.DISTANCE)
         {
           return Properties.Resources.ConstraintSpringToolOptions;
         }

@@ -4,6 +4,7 @@ using DSGeom = SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14.Display;
+using MassProperties = SpaceClaim.Api.V14.Geometry.MassProperties;
 
 namespace SelsaTo
 {
@@ -261,7 +262,7 @@ namespace SelsaTo
         /// </summary>
         /// <param name="matrix">AGX matrix to convert</param>
         /// <returns>A SpaceClaim Frame</returns>
-        public static SpaceClaim.Geometry.Frame ConvertToFrame(agx.AffineMatrix4x4 matrix)
+        public static SpaceClaim.Geometry.Frame ConvertToFrame(this agx.AffineMatrix4x4 matrix)
         {
             // Invalid matrices fall back to the world frame after a warning instead of throwing,
             // so callers get a usable frame even from bad input.

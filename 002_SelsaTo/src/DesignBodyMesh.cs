@@ -12,9 +12,10 @@ using SpaceClaim.Api.V14.Extensibility.Utility;
 
 using agx;
 
-using SurfaceType = SpaceClaim.Api.V14.Geometry.SurfaceType;
 using Plane = SpaceClaim.Api.V14.Geometry.Plane;
 using Point = SpaceClaim.Api.V14.Geometry.Point;
+using MassProperties = SpaceClaim.Api.V14.Geometry.MassProperties;
+using SurfaceMaterial = SpaceClaim.Api.V14.Display.SurfaceMaterial;
 
 
 namespace SelsaTo
@@ -429,7 +430,7 @@ namespace SelsaTo
 			return Box.Empty;
 		}
 
-		public bool IsVisible(IAppearanceContext context)
+		public bool IsVisible(IAppearanceContext context = null)
 		{
 			if (IsDesignBody && Master.IsValid())
 			{
@@ -502,7 +503,7 @@ namespace SelsaTo
 
 		#endregion
 
-		public Color? GetColor(IAppearanceContext context)
+		public Color? GetColor(IAppearanceContext context = null)
 		{
 			if (IsDesignBody && Master.IsValid())
 			{

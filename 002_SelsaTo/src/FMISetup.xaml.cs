@@ -18,12 +18,8 @@ using SpaceClaim.Api.V14.Extensibility;
 using SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14.Modeler;
 using SpaceClaim.Api.V14.UI;
-using System.Windows.Controls.Input;
-using SelsaTo.Extensibility.Unmanaged;
 using SelsaTo.Extensibility;
-using SelsaTo.Extensibility.Managed;
 using System.ComponentModel;
-using SelsaTo.Extensibility.Managed.MassFlows;
 
 namespace SelsaTo
 {
@@ -816,40 +812,40 @@ namespace SelsaTo
                 switch (cWrap.CType)
                 {
 
-                    case ConstraintWrapper.Type.HINGE:
+                    case ConstraintWrapper.ConstraintType.HINGE:
                         {
                             HingeBindingList.Visibility = Visibility.Visible;
                             m_activeBindingsList = HingeBindingList;
                             return;
                         }
-                    case ConstraintWrapper.Type.PRISMATIC:
+                    case ConstraintWrapper.ConstraintType.PRISMATIC:
                         {
                             PrismaticBindingList.Visibility = Visibility.Visible;
                             m_activeBindingsList = PrismaticBindingList;
                             return;
                         }
 
-                    case ConstraintWrapper.Type.BALLJOINT:
+                    case ConstraintWrapper.ConstraintType.BALL:
                         {
                             BallJointBindingList.Visibility = Visibility.Visible;
                             m_activeBindingsList = BallJointBindingList;
                             return;
                         }
 
-                    case ConstraintWrapper.Type.LOCK:
+                    case ConstraintWrapper.ConstraintType.LOCK:
                         {
                             LockBindingList.Visibility = Visibility.Visible;
                             m_activeBindingsList = LockBindingList;
                             return;
                         }
 
-                    case ConstraintWrapper.Type.CYLINDRIC:
+                    case ConstraintWrapper.ConstraintType.CYLINDRICAL:
                         {
                             CylindricalBindingList.Visibility = Visibility.Visible;
                             m_activeBindingsList = CylindricalBindingList;
                             return;
                         }
-                    case ConstraintWrapper.Type.SPRING:
+                    case ConstraintWrapper.ConstraintType.DISTANCE:
                         {
                             SpringControlBindingList.Visibility = Visibility.Visible;
                             m_activeBindingsList = SpringControlBindingList;

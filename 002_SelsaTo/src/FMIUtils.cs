@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using SpaceClaim.Api.V14;
-using SelsaTo.Forms;
 using SelsaTo.Wrappers.V1;
 using SACommand = SpaceClaim.Api.V14.Command;
 using SelsaTo;

@@ -1,5 +1,3 @@
-using Org.Dna.Aurora.UIFramework.Model;
-using Org.Dna.Aurora.UIFramework.Wpf.Windows;
 using SelsaTo.Wrappers.V1;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,8 @@ namespace SelsaTo
 {
   using System;
   using SpaceClaim.Api.V14;
-  using Org.Dna.PhysicsUtils;
+  using static SelsaTo.PropertyUtils;
+  using static SelsaTo.PhysicsUtils;
   using SelsaTo.Wrappers.V1;
   using SpaceClaim.Api.V14.Extensibility;
 

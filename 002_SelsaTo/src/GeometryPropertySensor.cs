@@ -1,7 +1,7 @@
 namespace SelsaTo
 {
   using SpaceClaim.Api.V14;
-  using Org.Dna.PhysicsUtils;
+  using static SelsaTo.PropertyUtils;
   using SelsaTo.Wrappers.V1;
   using SpaceClaim.Api.V14.Extensibility;
 

@@ -1,12 +1,18 @@
 namespace SelsaTo
 {
   using SpaceClaim.Api.V14;
-  using Org.Dna.PhysicsUtils;
+  using static SelsaTo.PropertyUtils;
+  using static SelsaTo.PhysicsUtils;
   using SelsaTo.Wrappers.V1;
   using SpaceClaim.Api.V14.Extensibility;
 
   internal abstract partial class GeometryPropertySurfaceVelocity : DoubleArraySimpleProperty<GeometryWrapper>
   {
+    protected GeometryPropertySurfaceVelocity(CartesianIndex index)
+      : base(() => Properties.Resources.SurfaceVelocityOptions, index, () => index.ToString())
+    {
+    }
+
     /// <summary>
     /// All three velocity components share PhysicsUtils.VelocityInterval and a linear speed unit.
     /// </summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using SelsaTo.Plot;
 using SpaceClaim.Api.V13;
 using SpaceClaim.Api.V13.Extensibility;
-using SelsaTo.Logging;
 
 namespace SelsaTo
 {

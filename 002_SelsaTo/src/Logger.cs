@@ -98,8 +98,8 @@ internal static class Logger {
 		}
 	} // BigBreak()
 
-	public static void BigBreak( SimulationController controller, string format, params object[] args ) {
-		BigBreak( controller?.Document, format, args );
+	public static void BigBreak( object controller, string format, params object[] args ) {
+		BigBreak( ( controller as SimulationController )?.Document, format, args );
 	} // BigBreak()
 
 	public static void Log( Document doc, LogLevel logLevel, string format, params object[] args ) {
@@ -113,8 +113,8 @@ internal static class Logger {
 		}
 	} // Log()
 
-	public static void Log( SimulationController controller, LogLevel logLevel, string format, params object[] args ) {
-		Log( controller?.Document, logLevel, format, args );
+	public static void Log( object controller, LogLevel logLevel, string format, params object[] args ) {
+		Log( ( controller as SimulationController )?.Document, logLevel, format, args );
 	} // Log()
 
 	public static void Spam( Document doc, string format, params object[] args ) {
@@ -128,8 +128,8 @@ internal static class Logger {
 		}
 	} // Spam()
 
-	public static void Spam( SimulationController controller, string format, params object[] args ) {
-		Spam( controller?.Document, format, args );
+	public static void Spam( object controller, string format, params object[] args ) {
+		Spam( ( controller as SimulationController )?.Document, format, args );
 	} // Spam()
 
 	public static void Info( Document doc, string format, params object[] args ) {
@@ -141,8 +141,8 @@ internal static class Logger {
 		}
 	} // Info()
 
-	public static void Info( SimulationController controller, string format, params object[] args ) {
-		Info( controller?.Document, format, args );
+	public static void Info( object controller, string format, params object[] args ) {
+		Info( ( controller as SimulationController )?.Document, format, args );
 	} // Info()
 
 	public static void Warning( Document doc, string format, params object[] args ) {
@@ -154,8 +154,8 @@ internal static class Logger {
 		}
 	} // Warning()
 
-	public static void Warning( SimulationController controller, string format, params object[] args ) {
-		Warning( controller?.Document, format, args );
+	public static void Warning( object controller, string format, params object[] args ) {
+		Warning( ( controller as SimulationController )?.Document, format, args );
 	} // Warning()
 
 	public static void Error( Document doc, string format, params object[] args ) {
@@ -167,8 +167,8 @@ internal static class Logger {
 		}
 	} // Error()
 
-	public static void Error( SimulationController controller, string format, params object[] args ) {
-		Error( controller?.Document, format, args );
+	public static void Error( object controller, string format, params object[] args ) {
+		Error( ( controller as SimulationController )?.Document, format, args );
 	} // Error()
 
 	public static void InfoUser( Document doc, string format, params object[] args ) {
@@ -181,8 +181,8 @@ internal static class Logger {
 		SpaceClaim.Api.V14.Application.ReportStatus(s,SpaceClaim.Api.V14.StatusMessageType.Information,task);
 	} // InfoUser()
 
-	public static void InfoUser( SimulationController controller, string format, params object[] args ) {
-		InfoUser( controller?.Document, format, args );
+	public static void InfoUser( object controller, string format, params object[] args ) {
+		InfoUser( ( controller as SimulationController )?.Document, format, args );
 	} // InfoUser()
 
 	public static void WarnUser( Document doc, string format, params object[] args ) {
@@ -191,8 +191,8 @@ internal static class Logger {
 		SpaceClaim.Api.V14.Application.ReportStatus(s, SpaceClaim.Api.V14.StatusMessageType.Warning, null);
 	} // WarnUser()
 
-	public static void WarnUser( SimulationController controller, string format, params object[] args ) {
-		WarnUser( controller?.Document, format, args );
+	public static void WarnUser( object controller, string format, params object[] args ) {
+		WarnUser( ( controller as SimulationController )?.Document, format, args );
 	} // WarnUser()
 
 	public static void ErrorUser( Document doc, string format, params object[] args ) {
@@ -205,12 +205,12 @@ internal static class Logger {
 		SpaceClaim.Api.V14.Application.ReportStatus(s, SpaceClaim.Api.V14.StatusMessageType.Error, task);
 	} // ErrorUser()
 
-	public static void ErrorUser( SimulationController controller, string format, params object[] args ) {
-		ErrorUser( controller?.Document, format, args );
+	public static void ErrorUser( object controller, string format, params object[] args ) {
+		ErrorUser( ( controller as SimulationController )?.Document, format, args );
 	} // ErrorUser()
 
-	public static void ErrorUser( SimulationController controller, SpaceClaim.Api.V14.Task task, string format, params object[] args ) {
-		ErrorUser( controller?.Document, task, format, args );
+	public static void ErrorUser( object controller, SpaceClaim.Api.V14.Task task, string format, params object[] args ) {
+		ErrorUser( ( controller as SimulationController )?.Document, task, format, args );
 	} // ErrorUser()
 
 	public static void ShowErrorPopup( Document doc, string msg, string caption ) {
@@ -218,8 +218,8 @@ internal static class Logger {
 		MessageBox.Show(msg, caption, MessageBoxButtons.OK);
 	} // ShowErrorPopup()
 
-	public static void ShowErrorPopup( SimulationController controller, string msg, string caption ) {
-		ShowErrorPopup( controller?.Document, msg, caption );
+	public static void ShowErrorPopup( object controller, string msg, string caption ) {
+		ShowErrorPopup( ( controller as SimulationController )?.Document, msg, caption );
 	} // ShowErrorPopup()
 
 	private static object s_lock = new object();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using agx;
 using agxSDK;
-using SelsaTo.CommandStatus.V1;
 using SpaceClaim.Api.V14;
 using SelsaTo.Properties;
 using SelsaTo.Wrappers.V1;

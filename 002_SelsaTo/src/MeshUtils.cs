@@ -115,6 +115,10 @@ namespace SelsaTo
             }
         }
 
+        public interface IToAgxShape
+        {
+        }
+
         /// <summary>
         /// Analytic shapes are created centred at the origin and placed by CenterMatrix. Meshes do
         /// not use this interface.

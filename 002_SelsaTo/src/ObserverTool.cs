@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SpaceClaim.Api.V14;
 using Geometry = SpaceClaim.Api.V14.Geometry;
-using SelsaTo.Extensibility.Elements;
 using System.Windows.Forms;
 using System.Drawing;
 

@@ -1,5 +1,4 @@
 using SpaceClaim.Api.V14;
-using SelsaTo.Extensibility.Elements;
 
 namespace SelsaTo
 {

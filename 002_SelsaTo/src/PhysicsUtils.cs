@@ -6,6 +6,7 @@ using agxModel;
 using System;
 using System.Linq;
 using System.Collections.Generic;
+using Vector = SpaceClaim.Api.V14.Geometry.Vector;
 
 namespace SelsaTo
 {
@@ -679,31 +680,31 @@ namespace SelsaTo
 		{
 			var operations = wrapper.GetOperations(false);
 
-			if (wrapper.CType == ConstraintWrapper.ConstraintType.Hinge.Value || wrapper.CType == ConstraintWrapper.ConstraintType.Prismatic.Value)
+			if (wrapper.CType == ConstraintWrapper.ConstraintType.HINGE || wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
 			{
 				var constraintAs1DOF = constraint as agx.Constraint1DOF;
 				foreach (var operation in operations)
 				{
-					if (operation.Attribute == ConstraintWrapper.Attribute.ENABLED.Value)
+					if (operation.Attribute == ConstraintWrapper.SequenceAttributes.GENERAL_ENABLED)
 					{
 						simulationData.AddAction(agxControl.Action.setEnableConstraint(operation.Time, constraint, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_ELASTICITY)
 					{
 						simulationData.AddAction(agxControl.Action.setLockCompliance(operation.Time, constraintAs1DOF, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_DAMPING)
 					{
 						// Spook damping is derived using the lock elasticity in effect at the
 						// operation's time, so a scheduled elasticity change also affects later
 						// damping conversions.
 						simulationData.AddAction(agxControl.Action.setLockDamping(operation.Time, constraintAs1DOF, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetLockElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_ENABLED)
 					{
 						simulationData.AddAction(agxControl.Action.enableLock(operation.Time, constraintAs1DOF, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_FORCE)
 					{
 						// Range-style operations carry the minimum in Value and the maximum in
 						// SecondaryValue, and are scheduled as two separate actions at the same
@@ -711,7 +712,7 @@ namespace SelsaTo
 						simulationData.AddAction(agxControl.Action.setLockMinForceRange(operation.Time, constraintAs1DOF, operation.Value));
 						simulationData.AddAction(agxControl.Action.setLockMaxForceRange(operation.Time, constraintAs1DOF, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_POSITION.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_POSITION)
 					{
 						// UseState locks at whatever position the joint has when the action fires,
 						// ignoring Value.
@@ -724,98 +725,98 @@ namespace SelsaTo
 							simulationData.AddAction(agxControl.Action.setLockPosition(operation.Time, constraintAs1DOF, operation.Value));
 						}
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_ELASTICITY)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorCompliance(operation.Time, constraintAs1DOF, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_DAMPING)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorDamping(operation.Time, constraintAs1DOF, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetMotorElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_ENABLED)
 					{
 						simulationData.AddAction(agxControl.Action.enableMotor(operation.Time, constraintAs1DOF, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_FORCE)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorMinForceRange(operation.Time, constraintAs1DOF, operation.Value));
 						simulationData.AddAction(agxControl.Action.setMotorMaxForceRange(operation.Time, constraintAs1DOF, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_SPEED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_VELOCITY)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorSpeed(operation.Time, constraintAs1DOF, operation.Value));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_ELASTICITY)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeCompliance(operation.Time, constraintAs1DOF, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_DAMPING)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeDamping(operation.Time, constraintAs1DOF, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetRangeElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_ENABLED)
 					{
 						simulationData.AddAction(agxControl.Action.enableRange(operation.Time, constraintAs1DOF, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_FORCE)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeMinForceRange(operation.Time, constraintAs1DOF, operation.Value));
 						simulationData.AddAction(agxControl.Action.setRangeMaxForceRange(operation.Time, constraintAs1DOF, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_RANGE)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeMinRange(operation.Time, constraintAs1DOF, operation.Value));
 						simulationData.AddAction(agxControl.Action.setRangeMaxRange(operation.Time, constraintAs1DOF, operation.SecondaryValue));
 					}
 				}
 			}
-			else if (wrapper.CType == ConstraintWrapper.ConstraintType.Lineal.Value)
+			else if (wrapper.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
 			{
 				var constraintAs2DOF = constraint as agx.Constraint2DOF;
 				foreach (var operation in operations)
 				{
-					if (operation.Attribute == ConstraintWrapper.Attribute.ENABLED.Value)
+					if (operation.Attribute == ConstraintWrapper.SequenceAttributes.GENERAL_ENABLED)
 					{
 						simulationData.AddAction(agxControl.Action.setEnableConstraint(operation.Time, constraint, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_XTRANSLATION_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_ELASTICITY_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setLockCompliance(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_XTRANSLATION_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_DAMPING_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setLockDamping(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetLinearLockElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_YTRANSLATION_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_ELASTICITY_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setLockCompliance(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_YTRANSLATION_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_DAMPING_ANGULAR)
 					{
 						// Y-translation damping here is converted with the angular lock
 						// elasticity, and the same angular pairing is used for the motor and range
 						// Y damping below.
 						simulationData.AddAction(agxControl.Action.setLockDamping(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetAngularLockElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_XTRANSLATION_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_ENABLED_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.enableLock(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_YTRANSLATION_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_ENABLED_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.enableLock(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_XTRANSLATION_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_FORCE_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setLockMinForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.Value));
 						simulationData.AddAction(agxControl.Action.setLockMaxForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_YTRANSLATION_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_FORCE_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setLockMinForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.Value));
 						simulationData.AddAction(agxControl.Action.setLockMaxForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_XTRANSLATION_POSITION.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_POSITION_LINEAR)
 					{
 						if (operation.UseState)
 						{
@@ -826,7 +827,7 @@ namespace SelsaTo
 							simulationData.AddAction(agxControl.Action.setLockPosition(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.Value));
 						}
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.LOCK_YTRANSLATION_POSITION.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.LOCK_POSITION_ANGULAR)
 					{
 						if (operation.UseState)
 						{
@@ -837,88 +838,88 @@ namespace SelsaTo
 							simulationData.AddAction(agxControl.Action.setLockPosition(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.Value));
 						}
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_XTRANSLATION_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_ELASTICITY_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorCompliance(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_XTRANSLATION_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_DAMPING_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorDamping(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetLinearMotorElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_YTRANSLATION_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_ELASTICITY_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorCompliance(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_YTRANSLATION_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_DAMPING_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorDamping(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetAngularMotorElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_XTRANSLATION_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_ENABLED_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.enableMotor(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_YTRANSLATION_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_ENABLED_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.enableMotor(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_XTRANSLATION_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_FORCE_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorMinForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.Value));
 						simulationData.AddAction(agxControl.Action.setMotorMaxForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_YTRANSLATION_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_FORCE_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorMinForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.Value));
 						simulationData.AddAction(agxControl.Action.setMotorMaxForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_XTRANSLATION_SPEED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_VELOCITY_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorSpeed(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.Value));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.MOTOR_YTRANSLATION_SPEED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.MOTOR_VELOCITY_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setMotorSpeed(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.Value));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_XTRANSLATION_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_ELASTICITY_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeCompliance(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_YTRANSLATION_COMPLIANCE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_ELASTICITY_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeCompliance(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, ConstraintWrapper.ElasticityToCompliance(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_XTRANSLATION_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_DAMPING_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeDamping(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetLinearRangeElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_YTRANSLATION_DAMPING.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_DAMPING_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeDamping(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, agx.agxSWIG.convertDampingCoefficientToSpookDamping(operation.Value, wrapper.GetAngularRangeElasticityAtTime(operation.Time))));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_XTRANSLATION_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_ENABLED_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.enableRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_YTRANSLATION_ENABLED.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_ENABLED_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.enableRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, ConstraintWrapper.BoolAttribute.Convert(operation.Value)));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_XTRANSLATION_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_FORCE_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeMinForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.Value));
 						simulationData.AddAction(agxControl.Action.setRangeMaxForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_YTRANSLATION_FORCE_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_FORCE_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeMinForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.Value));
 						simulationData.AddAction(agxControl.Action.setRangeMaxForceRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_XTRANSLATION_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_RANGE_LINEAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeMinRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.Value));
 						simulationData.AddAction(agxControl.Action.setRangeMaxRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.FIRST, operation.SecondaryValue));
 					}
-					else if (operation.Attribute == ConstraintWrapper.Attribute.RANGE_YTRANSLATION_RANGE.Value)
+					else if (operation.Attribute == ConstraintWrapper.SequenceAttributes.RANGE_RANGE_ANGULAR)
 					{
 						simulationData.AddAction(agxControl.Action.setRangeMinRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.Value));
 						simulationData.AddAction(agxControl.Action.setRangeMaxRange(operation.Time, constraintAs2DOF, agx.Constraint2DOF.DOF.SECOND, operation.SecondaryValue));
@@ -931,7 +932,7 @@ namespace SelsaTo
 		/// Pulls the refId value out of a moniker string. On either marker missing it logs a
 		/// warning and returns the whole input unchanged, so callers still get a usable key.
 		/// </summary>
-		public static string ExtractUuid(string monikerString)
+		public static string ExtractUuid(this string monikerString)
 		{
 			//Moniker looks something like that:
 			//<scdm version="2.0"><localRef refId="it2du07dwb"/>
@@ -1223,15 +1224,15 @@ namespace SelsaTo
 		{
 			mirroredRigidBody = null;
 
-			if (wrapper.MotionControl == RigidBodyWrapper.MotionState.Static.Value)
+			if (wrapper.MotionControl == RigidBodyWrapper.MOTIONCONTROL_STATIC)
 			{
 				rigidBody.setMotionControl(agx.RigidBody.MotionControl.STATIC);
 			}
-			else if (wrapper.MotionControl == RigidBodyWrapper.MotionState.Dynamic.Value)
+			else if (wrapper.MotionControl == RigidBodyWrapper.MOTIONCONTROL_DYNAMICS)
 			{
 				rigidBody.setMotionControl(agx.RigidBody.MotionControl.DYNAMICS);
 			}
-			else if (wrapper.MotionControl == RigidBodyWrapper.MotionState.Kinematic.Value)
+			else if (wrapper.MotionControl == RigidBodyWrapper.MOTIONCONTROL_KINEMATICS)
 			{
 				rigidBody.setMotionControl(agx.RigidBody.MotionControl.KINEMATICS);
 			}
@@ -1493,27 +1494,27 @@ namespace SelsaTo
 				}
 
 				// Creates a constraint from a factory, using the two frames just created
-				if (wrapper.CType == ConstraintWrapper.ConstraintType.Hinge.Value)
+				if (wrapper.CType == ConstraintWrapper.ConstraintType.HINGE)
 				{
 					joint = new agx.Hinge(baseAgxBody, baseFrame, attachingAgxBody, attachmentFrame);
 				}
-				else if (wrapper.CType == ConstraintWrapper.ConstraintType.Lineal.Value)
+				else if (wrapper.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
 				{
 					joint = new agx.CylindricalJoint(baseAgxBody, baseFrame, attachingAgxBody, attachmentFrame);
 				}
-				else if (wrapper.CType == ConstraintWrapper.ConstraintType.Prismatic.Value)
+				else if (wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
 				{
 					joint = new agx.Prismatic(baseAgxBody, baseFrame, attachingAgxBody, attachmentFrame);
 				}
-				else if (wrapper.CType == ConstraintWrapper.ConstraintType.Lock.Value)
+				else if (wrapper.CType == ConstraintWrapper.ConstraintType.LOCK)
 				{
 					joint = new agx.LockJoint(baseAgxBody, baseFrame, attachingAgxBody, attachmentFrame);
 				}
-				else if (wrapper.CType == ConstraintWrapper.ConstraintType.Spherical.Value)
+				else if (wrapper.CType == ConstraintWrapper.ConstraintType.BALL)
 				{
 					joint = new agx.BallJoint(baseAgxBody, baseFrame, attachingAgxBody, attachmentFrame);
 				}
-				else if (wrapper.CType == ConstraintWrapper.ConstraintType.Distance.Value)
+				else if (wrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE)
 				{
 					// calculate flipped frames
 					Vector flippedCenter = (wrapper.BaseHookPoint.Vector + wrapper.AttachHookPoint.Vector) / 2.0;
@@ -1669,15 +1670,15 @@ namespace SelsaTo
 		{
 			agxConstraint.setName(constraintWrapper.Name);
 			agxConstraint.setEnable(constraintWrapper.GetHierarchicalEnable(dos));
-			if (constraintWrapper.SolverType == ConstraintWrapper.SolveType.Direct.Value)
+			if (constraintWrapper.SolverType == ConstraintWrapper.SolverTypes.DIRECT)
 			{
 				agxConstraint.setSolveType(agx.Constraint.SolveType.DIRECT);
 			}
-			else if (constraintWrapper.SolverType == ConstraintWrapper.SolveType.DirectAndIterative.Value)
+			else if (constraintWrapper.SolverType == ConstraintWrapper.SolverTypes.DIRECT_AND_ITERATIVE)
 			{
 				agxConstraint.setSolveType(agx.Constraint.SolveType.DIRECT_AND_ITERATIVE);
 			}
-			else if (constraintWrapper.SolverType == ConstraintWrapper.SolveType.Iterative.Value)
+			else if (constraintWrapper.SolverType == ConstraintWrapper.SolverTypes.ITERATIVE)
 			{
 				agxConstraint.setSolveType(agx.Constraint.SolveType.ITERATIVE);
 			}
@@ -1789,7 +1790,7 @@ namespace SelsaTo
 
 			// Per-axis lock damping from the wrapper is used when automatic damping is off, and
 			// always for distance joints. Otherwise every row uses the common damping.
-			if (!dos.SimWrapper.CalculateDampingAutomatically || constraintWrapper.CType == ConstraintWrapper.ConstraintType.Distance.Value)
+			if (!dos.SimWrapper.CalculateDampingAutomatically || constraintWrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE)
 			{
 				lockDampingXTranslation = agx.agxSWIG.convertDampingCoefficientToSpookDamping(constraintWrapper.LockDampingXTranslation, agx.agxSWIG.convertComplianceToSpringConstant(constraintWrapper.LockComplianceXTranslation));
 				lockDampingYTranslation = agx.agxSWIG.convertDampingCoefficientToSpookDamping(constraintWrapper.LockDampingYTranslation, agx.agxSWIG.convertComplianceToSpringConstant(constraintWrapper.LockComplianceYTranslation));
@@ -1801,7 +1802,7 @@ namespace SelsaTo
 
 			// Row indices depend on the joint type. Hinge rows 0–4 are X/Y/Z translation then X/Y
 			// rotation. Prismatic rows 0–2 are rotations and rows 3–4 are X/Y translation.
-			if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.Hinge.Value)
+			if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.HINGE)
 			{
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceXTranslation, 0);
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceYTranslation, 1);
@@ -1820,7 +1821,7 @@ namespace SelsaTo
 				var angle = agx.RotationalAngle.safeCast(constraint1DOF.getAttachmentPair().getAngle(0));
 				angle.setWindingNumber(constraintWrapper.WindingNumber);
 			}
-			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.Prismatic.Value)
+			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
 			{
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceXTranslation, 3);
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceYTranslation, 4);
@@ -1834,7 +1835,7 @@ namespace SelsaTo
 				agxConstraint.setDamping(lockDampingYRotation, 1);
 				agxConstraint.setDamping(lockDampingZRotation, 2);
 			}
-			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.Lineal.Value)
+			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
 			{
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceXTranslation, 2);
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceYTranslation, 3);
@@ -1849,7 +1850,7 @@ namespace SelsaTo
 				var angle = agx.RotationalAngle.safeCast(constraint2DOF.getAttachmentPair().getAngle(1));
 				angle.setWindingNumber(constraintWrapper.WindingNumber);
 			}
-			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.Lock.Value)
+			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.LOCK)
 			{
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceXTranslation, 0);
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceYTranslation, 1);
@@ -1865,7 +1866,7 @@ namespace SelsaTo
 				agxConstraint.setDamping(lockDampingYRotation, 4);
 				agxConstraint.setDamping(lockDampingZRotation, 5);
 			}
-			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.Spherical.Value)
+			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.BALL)
 			{
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceXTranslation, 0);
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceYTranslation, 1);
@@ -1875,7 +1876,7 @@ namespace SelsaTo
 				agxConstraint.setDamping(lockDampingYTranslation, 1);
 				agxConstraint.setDamping(lockDampingZTranslation, 2);
 			}
-			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.Distance.Value)
+			else if (constraintWrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE)
 			{
 				agxConstraint.setCompliance(constraintWrapper.LockComplianceZTranslation, 0);
 				// Distance joints have a single row, so damping is set without a row index.
@@ -1887,7 +1888,7 @@ namespace SelsaTo
 		/// Collects the materials of the component and all its descendants. The component's own (or
 		/// an ancestor's) material is added only when some solid further down has none.
 		/// </summary>
-		public static void GetMaterialFromComponentUpAndDown(SC.IComponent component, HashSet<DocumentMaterial> materials)
+		public static void GetMaterialFromComponentUpAndDown(this SC.IComponent component, HashSet<DocumentMaterial> materials)
 		{
 			var materialsUpAndDown = new HashSet<DocumentMaterial>();
 			var materialFound = GetMaterialFromComponentAndDown(component, materialsUpAndDown, false);
@@ -1962,7 +1963,7 @@ namespace SelsaTo
 		/// A mesh's own material wins. Otherwise the material is inherited from the owning
 		/// component chain.
 		/// </summary>
-		public static DocumentMaterial GetMaterialFromDesignBodyMesh(DesignBodyMesh dBodyMesh)
+		public static DocumentMaterial GetMaterialFromDesignBodyMesh(this DesignBodyMesh dBodyMesh)
 		{
 			if (!dBodyMesh.IsValid())
 			{

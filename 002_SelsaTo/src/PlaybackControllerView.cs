@@ -999,7 +999,7 @@ namespace SelsaTo
             m_simulationController.JumpToFrame(m_simulationController.StartFrame, false, true);
 
           // Buttons switch to the playback state only when Play reports success.
-          if (m_simulationController.Play())
+          if (m_simulationController.Play(false))
           {
             UpdatePlaybackButtons();
           }

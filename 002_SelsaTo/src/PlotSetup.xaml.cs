@@ -630,27 +630,27 @@ namespace SelsaTo
 
             if (cw_x != null)
             {
-                if (cw_x.CType == ConstraintWrapper.HINGE)
+                if (cw_x.CType == ConstraintWrapper.ConstraintType.HINGE)
                     AxisXHingeControl.SelectRadioButton(xAxis.CallString);
                 else
                     AxisXHingeControl.SelectRadioButton("");
-                if (cw_x.CType == ConstraintWrapper.LOCK)
+                if (cw_x.CType == ConstraintWrapper.ConstraintType.LOCK)
                     AxisXLockControl.SelectRadioButton(xAxis.CallString);
                 else
                     AxisXLockControl.SelectRadioButton("");
-                if (cw_x.CType == ConstraintWrapper.PRISMATIC)
+                if (cw_x.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                     AxisXPrismaticControl.SelectRadioButton(xAxis.CallString);
                 else
                     AxisXPrismaticControl.SelectRadioButton("");
-                if (cw_x.CType == ConstraintWrapper.CYLINDRICAL)
+                if (cw_x.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
                     AxisXCylindricalControl.SelectRadioButton(xAxis.CallString);
                 else
                     AxisXCylindricalControl.SelectRadioButton("");
-                if (cw_x.CType == ConstraintWrapper.BALLJOINT)
+                if (cw_x.CType == ConstraintWrapper.ConstraintType.BALL)
                     AxisXBallJointControl.SelectRadioButton(xAxis.CallString);
                 else
                     AxisXBallJointControl.SelectRadioButton("");
-                if (cw_x.CType == ConstraintWrapper.SPRING)
+                if (cw_x.CType == ConstraintWrapper.ConstraintType.DISTANCE)
                     AxisXSpringControl.SelectRadioButton(xAxis.CallString);
                 else
                     AxisXSpringControl.SelectRadioButton("");
@@ -679,27 +679,27 @@ namespace SelsaTo
 
             if (cw_y != null)
             {
-                if (cw_y.CType == ConstraintWrapper.HINGE)
+                if (cw_y.CType == ConstraintWrapper.ConstraintType.HINGE)
                     AxisYHingeControl.SelectRadioButton(yAxis.CallString);
                 else
                     AxisYHingeControl.SelectRadioButton("");
-                if (cw_y.CType == ConstraintWrapper.LOCK)
+                if (cw_y.CType == ConstraintWrapper.ConstraintType.LOCK)
                     AxisYLockControl.SelectRadioButton(yAxis.CallString);
                 else
                     AxisYLockControl.SelectRadioButton("");
-                if (cw_y.CType == ConstraintWrapper.PRISMATIC)
+                if (cw_y.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                     AxisYPrismaticControl.SelectRadioButton(yAxis.CallString);
                 else
                     AxisYPrismaticControl.SelectRadioButton("");
-                if (cw_y.CType == ConstraintWrapper.CYLINDRICAL)
+                if (cw_y.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
                     AxisYCylindricalControl.SelectRadioButton(yAxis.CallString);
                 else
                     AxisYCylindricalControl.SelectRadioButton("");
-                if (cw_y.CType == ConstraintWrapper.BALLJOINT)
+                if (cw_y.CType == ConstraintWrapper.ConstraintType.BALL)
                     AxisYBallJointControl.SelectRadioButton(yAxis.CallString);
                 else
                     AxisYBallJointControl.SelectRadioButton("");
-                if (cw_y.CType == ConstraintWrapper.SPRING)
+                if (cw_y.CType == ConstraintWrapper.ConstraintType.DISTANCE)
                     AxisYSpringControl.SelectRadioButton(yAxis.CallString);
                 else
                     AxisYSpringControl.SelectRadioButton("");
@@ -895,42 +895,42 @@ namespace SelsaTo
                 ConstraintWrapper constraint = ConstraintWrapper.TryGetConstraintWrapper(element.CustomObject);
                 if (constraint == null)
                     return;
-                if (constraint.CType == ConstraintWrapper.HINGE)
+                if (constraint.CType == ConstraintWrapper.ConstraintType.HINGE)
                 {
                     AxisXHingeControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisXHingeControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, true);
                 }
-                else if (constraint.CType == ConstraintWrapper.BALLJOINT)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.BALL)
                 {
                     AxisXBallJointControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisXBallJointControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, true);
                 }
-                else if (constraint.CType == ConstraintWrapper.CYLINDRICAL)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
                 {
                     AxisXCylindricalControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisXCylindricalControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, true);
                 }
-                else if (constraint.CType == ConstraintWrapper.SPRING)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.DISTANCE)
                 {
                     AxisXSpringControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisXSpringControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, true);
                 }
-                else if (constraint.CType == ConstraintWrapper.LOCK)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.LOCK)
                 {
                     AxisXLockControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisXLockControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, true);
                 }
-                else if (constraint.CType == ConstraintWrapper.PRISMATIC)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                 {
                     AxisXPrismaticControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisXPrismaticControl.GetRadioButton();
@@ -960,42 +960,42 @@ namespace SelsaTo
                 ConstraintWrapper constraint = ConstraintWrapper.TryGetConstraintWrapper(element.CustomObject);
                 if (constraint == null)
                     return;
-                if (constraint.CType == ConstraintWrapper.HINGE)
+                if (constraint.CType == ConstraintWrapper.ConstraintType.HINGE)
                 {
                     AxisYHingeControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisYHingeControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, false);
                 }
-                else if (constraint.CType == ConstraintWrapper.BALLJOINT)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.BALL)
                 {
                     AxisYBallJointControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisYBallJointControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, false);
                 }
-                else if (constraint.CType == ConstraintWrapper.CYLINDRICAL)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
                 {
                     AxisYCylindricalControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisYCylindricalControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, false);
                 }
-                else if (constraint.CType == ConstraintWrapper.SPRING)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.DISTANCE)
                 {
                     AxisYSpringControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisYSpringControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, false);
                 }
-                else if (constraint.CType == ConstraintWrapper.LOCK)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.LOCK)
                 {
                     AxisYLockControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisYLockControl.GetRadioButton();
                     if (button != null)
                         UpdateAxisFromRadioButton(button.Callstring, false);
                 }
-                else if (constraint.CType == ConstraintWrapper.PRISMATIC)
+                else if (constraint.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                 {
                     AxisYPrismaticControl.Visibility = Visibility.Visible;
                     RadioButtonWithCallstring button = AxisYPrismaticControl.GetRadioButton();

@@ -7,7 +7,6 @@ using SpaceClaim.Api.V14.Extensibility;
 using SelsaTo.Properties;
 using SelsaTo.Wrappers.V1;
 using PropertyList = System.Linq.Enumerable;
-using SelsaTo.SubscriptionPolicies;
 namespace SelsaTo
 {
 	internal class RigidBodyPropertyCoMOffsetZ : RigidBodyPropertyCoMOffset

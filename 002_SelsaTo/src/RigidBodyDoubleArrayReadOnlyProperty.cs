@@ -4,7 +4,6 @@ using SpaceClaim.Api.V14.Extensibility;
 using SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14.Display;
 
-using Melnevex.DFSpaceClaim.SpaceClaim.GeometryExtensions;
 using SelsaTo.Wrappers.V1;
 
 
@@ -16,5 +15,11 @@ namespace SelsaTo
     abstract class RigidBodyDoubleArrayReadOnlyProperty : PropertyUtils.DoubleReadOnlyProperty<Wrappers.V1.RigidBodyWrapper>
     {
         protected PropertyUtils.CartesianIndex m_index;
+
+        public RigidBodyDoubleArrayReadOnlyProperty(System.Func<string> category, PropertyUtils.CartesianIndex index, System.Func<string> name)
+            : base(category, () => name() + index)
+        {
+            m_index = index;
+        }
     }
 }

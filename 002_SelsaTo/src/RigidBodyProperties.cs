@@ -90,6 +90,11 @@ namespace SelsaTo
 
     internal abstract partial class RigidBodyPropertyInitialVelocity : RigidBodyNonStaticDoubleArraySimpleProperty
     {
+        protected RigidBodyPropertyInitialVelocity( PropertyUtils.CartesianIndex index )
+            : base( () => Resources.RigidBodyInitialVelocityOptions, index, () => index.ToString() )
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.VelocityInterval;
@@ -238,6 +243,11 @@ namespace SelsaTo
 
     internal abstract partial class RigidBodyPropertyInitialAngularVelocity : RigidBodyNonStaticDoubleArraySimpleProperty
     {
+        protected RigidBodyPropertyInitialAngularVelocity( PropertyUtils.CartesianIndex index )
+            : base( () => Resources.RigidBodyInitialAngularVelocityOptions, index, () => index.ToString() )
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.VelocityInterval;
@@ -525,6 +535,11 @@ namespace SelsaTo
 
     internal abstract partial class RigidBodyPropertyCoMOffset : RigidBodyNonStaticDoubleArraySimpleProperty
     {
+        protected RigidBodyPropertyCoMOffset( PropertyUtils.CartesianIndex index )
+            : base( () => Resources.RigidBodyMassPropertiesOptions, index, () => Resources.RigidBodyPropertiesCenterOfMassOffset + " " + index )
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.PositionInterval;

@@ -33,12 +33,12 @@ public class ScopeLogger : IDisposable {
 
 	} // ScopeLogger()
 
-	public ScopeLogger( SimulationController controller, LogLevel level, string format, params Object[] args ) :
-		this(controller?.Document, level, format, args) {
+	public ScopeLogger( object controller, LogLevel level, string format, params Object[] args ) :
+		this(( controller as SimulationController )?.Document, level, format, args) {
 
 	} // ScopeLogger()
 
-	public ScopeLogger( SimulationController controller, string format, params Object[] args ) :
+	public ScopeLogger( object controller, string format, params Object[] args ) :
 		this(controller, LogLevel.Info, format, args) {
 
 	} // ScopeLogger()

@@ -12,7 +12,7 @@ namespace SelsaTo
 
         public ScriptEditorCapsule() : base(
             CommandName,
-            text: () => Resources.ScriptEditorText,
+            label: () => Resources.ScriptEditorText,
             image: Resources.ScriptEditorImage,
             hint: () => Resources.ScriptEditorHint)
         {

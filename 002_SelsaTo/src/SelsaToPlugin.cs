@@ -1,7 +1,6 @@
 using agx;
 using SelsaTo.Extensibility;
 using SelsaTo.Properties;
-using SelsaTo.Testing;
 using SelsaTo.Wrappers.V1;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Display;
@@ -12,7 +11,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using agxCollide;
-using Colors = SpaceClaim.Api.V14.Display.Color;
 using Point = SpaceClaim.Api.V14.Geometry.Point;
 using Vector = SpaceClaim.Api.V14.Geometry.Vector;
 using System.Collections;
@@ -21,6 +19,7 @@ using SelsaTo.Plot;
 using System.Windows.Forms.Integration;
 using Window = SpaceClaim.Api.V14.Window;
 using Application = SpaceClaim.Api.V14.Application;
+using Thread = System.Threading.Thread;
 
 namespace SelsaTo
 {

@@ -981,8 +981,8 @@ namespace SelsaTo
     }
 
     /// <summary>
-    /// Runs inside a document task. When the document has no dependent components and this is not a
-    /// reactivation, the controller is only unregistered. Otherwise it starts the engine thread,
+    /// Runs inside a document task. When the user declines to make dependent components independent
+    /// and this is not a reactivation, the controller is only unregistered. Otherwise it starts the engine thread,
     /// upgrades stored data unless this is a redo, and opens a new recording.
     /// </summary>
     private void Activate(bool reactivation, bool isRedoStep)
@@ -990,7 +990,7 @@ namespace SelsaTo
       using (new ScopeLogger((object) this, "SimulationController.Activate"))
       {
         UpdaterUtils.CheckForUpdates();
-        if (!reactivation && StructureUtils.CheckForDependentComponents(this.Document) == CheckForDependentReturns.es_no_dependence)
+        if (!reactivation && StructureUtils.CheckForDependentComponents(this.Document) == Result.Abort)
         {
           SimulationController.s_simulationControllers.Remove(this);
         }
@@ -1194,15 +1194,15 @@ namespace SelsaTo
           if (comp != null)
           {
             if (!comp.IsDeleted && SpaceClaimUtils.IsValid((IDeletable) comp.Content) && SpaceClaimUtils.IsValid((IDeletable) comp.Content.Master))
-              SpaceClaimUtils.ReportDocObj((object) this, (IDocObject) comp, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+              SpaceClaimUtils.ReportDocObj(this, (IDocObject) comp, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
               {
                 (object) comp.Content.Master.Name
               });
             else
-              SpaceClaimUtils.ReportDocObj((object) this, (IDocObject) comp, StatusMessageType.Warning, Resources.MirroredUnknownObjectMessage, new object[0]);
+              SpaceClaimUtils.ReportDocObj(this, (IDocObject) comp, StatusMessageType.Warning, Resources.MirroredUnknownObjectMessage, new object[0]);
           }
           else
-            SpaceClaimUtils.ReportDocObj((object) this, (IDocObject) rigidBody1.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+            SpaceClaimUtils.ReportDocObj(this, (IDocObject) rigidBody1.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
             {
               (object) rigidBody1.Name
             });
@@ -1216,12 +1216,12 @@ namespace SelsaTo
         if (constraint != null || rigidBody2 != null)
         {
           if (constraint != null)
-            SpaceClaimUtils.ReportDocObj((object) this, (IDocObject) constraint.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+            SpaceClaimUtils.ReportDocObj(this, (IDocObject) constraint.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
             {
               (object) constraint.Name
             });
           else
-            SpaceClaimUtils.ReportDocObj((object) this, (IDocObject) rigidBody2.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+            SpaceClaimUtils.ReportDocObj(this, (IDocObject) rigidBody2.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
             {
               (object) rigidBody2.Name
             });
@@ -2236,7 +2236,7 @@ namespace SelsaTo
       Window activeWindow = Window.ActiveWindow;
       if (activeWindow == null)
         return;
-      RigidBodyWrapper rigidBodyWrapper = Merger.DoMerge(this.Document, StructureUtils.LoadDynamicsObjectsSelection(activeWindow), dos, (string) null);
+      RigidBodyWrapper rigidBodyWrapper = Merger.DoMerge(this.Document, StructureUtils.LoadDynamicsObjectsSelection(activeWindow), dos, (RigidBodyWrapper) null);
       if (rigidBodyWrapper == null)
         return;
       activeWindow.ActiveContext.SingleSelection = (IDocObject) rigidBodyWrapper.Subject;

@@ -19,7 +19,8 @@ using SelsaTo.Extensibility;
 using SelsaTo.Wrappers.V1;
 using Application = SpaceClaim.Api.V14.Application;
 using Geometry = agxCollide.Geometry;
-using SelsaTo.Checks;
+using Component = SpaceClaim.Api.V14.Component;
+using MassProperties = SpaceClaim.Api.V14.Geometry.MassProperties;
 
 namespace SelsaTo
 {
@@ -53,7 +54,7 @@ namespace SelsaTo
           // and that recording should enabled.
           m_simulationController = new agxSDK.SimulationController(true, DEFAULT_PORT, true);
           // Saving the scene to disk is only turned on in builds that are not release builds.
-          if (!agxSWIG.isBuiltWith( BuildConfiguration.RELEASE ) )
+          if (agxSWIG.isBuiltWith( BuildConfiguration.USE_DEBUG ) )
           {
             m_simulationController.setSaveSceneToDisk(true);
           }

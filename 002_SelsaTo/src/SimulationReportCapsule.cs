@@ -4,6 +4,8 @@ using System.Threading;
 using SelsaTo;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;
+using ExecutionContext = SpaceClaim.Api.V14.ExecutionContext;
+using Application = SpaceClaim.Api.V14.Application;
 
 namespace SelsaTo
 {

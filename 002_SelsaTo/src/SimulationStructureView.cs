@@ -1500,11 +1500,11 @@ namespace SelsaTo
       }
 
       TreeNode node;
-      if (rigidBody.MotionControl == SelsaTo.Wrappers.V1.GlobalMotionControl.Static)
+      if (rigidBody.MotionControl == SelsaTo.Wrappers.V1.RigidBodyWrapper.MOTIONCONTROL_STATIC)
       {
         node = new TreeNode(rigidBody.Name, IMAGE_RIGIDBODY_STATIC, IMAGE_RIGIDBODY_STATIC);
       }
-      else if(rigidBody.MotionControl == SelsaTo.Wrappers.V1.GlobalMotionControl.Kinematic)
+      else if(rigidBody.MotionControl == SelsaTo.Wrappers.V1.RigidBodyWrapper.MOTIONCONTROL_KINEMATICS)
       {
         node = new TreeNode(rigidBody.Name, IMAGE_RIGIDBODY_KINEMATIC, IMAGE_RIGIDBODY_KINEMATIC);
       }

@@ -83,12 +83,12 @@ namespace SelsaTo
     #endregion
 
     #region Report Doc Object
-    public static void ReportDocObj(SimulationController controller, DesignBodyMesh bodyMesh, SC.StatusMessageType messageType, string format, params object[] args)
+    public static void ReportDocObj(this SimulationController controller, DesignBodyMesh bodyMesh, SC.StatusMessageType messageType, string format, params object[] args)
     {
       ReportDocObj(controller, bodyMesh.DocObject, messageType, format, args);
     }
 
-    public static void ReportDocObj(SimulationController controller, SC.IDocObject docObj, SC.StatusMessageType messageType, string format, params object[] args)
+    public static void ReportDocObj(this SimulationController controller, SC.IDocObject docObj, SC.StatusMessageType messageType, string format, params object[] args)
     {
       // SafeFormat is used so a format string that does not match its arguments still yields text
       // to log and report.

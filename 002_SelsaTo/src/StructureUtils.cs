@@ -153,7 +153,7 @@ namespace SelsaTo
                         if (com != null)
                         {
                             var rb = dos.GetSubRigidBodyFromComponent(com);
-                            data.RemoveMassProperties(rb, dos, setDirtyManager: true);
+                            data.RemoveMassProperties(rb, dos, true, true);
                         }
 
                         if (!geom.MassPropertiesUpToDate)
@@ -273,14 +273,14 @@ namespace SelsaTo
                 {
                     nipch_oldComponentUpdateStates[nipch_component] = nipch_component.UpdateState;
                     SubRigidBodyWrapper nipch_sub = dos.GetSubRigidBodyFromComponent(nipch_component);
-                    data.RemoveMassProperties(nipch_sub, dos, setDirtyManager: true);
+                    data.RemoveMassProperties(nipch_sub, dos, true, true);
                     dirtyManager = true;
                 }
                 else if (nipch_component.UpdateState != data.OldComponentUpdateStates[nipch_component])
                 {
                     nipch_oldComponentUpdateStates[nipch_component] = nipch_component.UpdateState;
                     SubRigidBodyWrapper nipch_sub = dos.GetSubRigidBodyFromComponent(nipch_component);
-                    data.RemoveMassProperties(nipch_sub, dos, setDirtyManager: true);
+                    data.RemoveMassProperties(nipch_sub, dos, true, true);
                     dirtyManager = true;
                 }
             }
@@ -1560,7 +1560,7 @@ namespace SelsaTo
                         return true;
                     }
 
-                    if (constraint.CType == ConstraintWrapper.Type.ANGULAR)
+                    if (constraint.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
                     {
                         if (modifiersToMatch.HasFlag(ConstraintWrapper.Modifier.ANGULAR) ||
                             modifiersToMatch.HasFlag(ConstraintWrapper.Modifier.LINEAR))
@@ -1569,8 +1569,8 @@ namespace SelsaTo
                         }
                     }
 
-                    if (constraint.CType == ConstraintWrapper.Type.FIXED ||
-                        constraint.CType == ConstraintWrapper.Type.POINT)
+                    if (constraint.CType == ConstraintWrapper.ConstraintType.HINGE ||
+                        constraint.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                     {
                         if (modifiersToMatch.HasFlag(ConstraintWrapper.Modifier.MOTOR) ||
                             modifiersToMatch.HasFlag(ConstraintWrapper.Modifier.RANGE) ||

@@ -1,4 +1,4 @@
-using SelsaTo.Extensibility.ModificationManager;
+using static SelsaTo.Extensibility.ModificationManager;
 using SpaceClaim.Api.V14;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SelsaTo.Extensibility.ModificationManager;
+using static SelsaTo.Extensibility.ModificationManager;
 namespace SelsaTo
 {
   class SynchronizeStructureView : UserControl

@@ -30,12 +30,12 @@ public class TimedLog : IDisposable {
 
 	} // TimedLog()
 
-	public TimedLog( SimulationController controller, LogLevel level, string format, params Object[] args ) :
-		this(controller?.Document, level, format, args) {
+	public TimedLog( object controller, LogLevel level, string format, params Object[] args ) :
+		this(( controller as SimulationController )?.Document, level, format, args) {
 
 	} // TimedLog()
 
-	public TimedLog( SimulationController controller, string format, params Object[] args ) :
+	public TimedLog( object controller, string format, params Object[] args ) :
 		this(controller, LogLevel.Info, format, args) {
 
 	} // TimedLog()

@@ -110,7 +110,7 @@ namespace SpaceClaim.Api.V14
         public static void AddOptionsPage(OptionsPage page) => optionsPages.Add(page);
 
         /// <summary>No licence is held by this stand-in: every check is refused.</summary>
-        public static DateTime? CheckLicense(string feature) => null;
+        public static bool? CheckLicense(string feature) => false;
 
         /// <summary>Prints the message as one line; the task (the message's link) is not run.</summary>
         public static void ReportStatus(string message, StatusMessageType type, Task task)
@@ -150,9 +150,9 @@ namespace SpaceClaim.Api.V14
 
     public class ProgressTracker : IDisposable
     {
-        ProgressTracker(int stepCount, bool cancellable) { StepCount = stepCount; }
-        public static ProgressTracker Create(int stepCount) => new ProgressTracker(stepCount, false);
-        public static ProgressTracker Create(int stepCount, bool cancellable) => new ProgressTracker(stepCount, cancellable);
+        ProgressTracker(int stepCount) { StepCount = stepCount; }
+        public static ProgressTracker Create(int stepCount) => new ProgressTracker(stepCount);
+        public static ProgressTracker Create(int stepCount, int delay) => new ProgressTracker(stepCount);
         public int StepCount { get; }
         public int Progress { get; set; }
         public string Message { get; set; }
@@ -214,7 +214,7 @@ namespace SpaceClaim.Api.V14
         public Geometry.Point? PreselectionPoint { get; internal set; }
     }
 
-    public class Window : IAppearanceContext
+    public class Window : IAppearanceContext, IDeletable
     {
         static readonly List<Window> windows = new List<Window>();
         static Window activeWindow;
@@ -286,10 +286,13 @@ namespace SpaceClaim.Api.V14
             WindowPreselectionChanged?.Invoke(null, new SubjectEventArgs<Window>(this));
         }
 
+        public bool IsDeleted { get; private set; }
+
         internal void Close()
         {
             WindowCloseAgreed?.Invoke(null, new SubjectEventArgs<Window>(this));
             windows.Remove(this);
+            IsDeleted = true;
             if (activeWindow == this)
                 ActiveWindow = windows.LastOrDefault();
         }

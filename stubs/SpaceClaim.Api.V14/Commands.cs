@@ -119,7 +119,7 @@ namespace SpaceClaim.Api.V14
         Options
     }
 
-    public abstract class Tab
+    public abstract class Tab : IDeletable
     {
         internal static Tab Active { get; set; }
         protected Tab(Command command, Control control) { Command = command; Control = control; }

@@ -52,7 +52,7 @@ namespace SpaceClaim.Api.V14
         internal CustomWrapper Wrapper { get; set; }
     }
 
-    public abstract class CustomWrapper
+    public abstract class CustomWrapper : IDeletable
     {
         public abstract CustomObject Subject { get; }
         public void Delete() => Subject.Delete();

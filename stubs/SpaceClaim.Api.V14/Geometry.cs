@@ -339,7 +339,7 @@ namespace SpaceClaim.Api.V14.Geometry
         public Point MaxCorner => max;
         public Point Center => IsEmpty ? Point.Origin : Point.Create((min.X + max.X) / 2, (min.Y + max.Y) / 2, (min.Z + max.Z) / 2);
         public Vector Size => IsEmpty ? Vector.Zero : max - min;
-        public Point[] Corners => IsEmpty ? new Point[0] : new[] {
+        public IList<Point> Corners => IsEmpty ? new Point[0] : new[] {
             Point.Create(min.X, min.Y, min.Z), Point.Create(max.X, min.Y, min.Z), Point.Create(min.X, max.Y, min.Z), Point.Create(max.X, max.Y, min.Z),
             Point.Create(min.X, min.Y, max.Z), Point.Create(max.X, min.Y, max.Z), Point.Create(min.X, max.Y, max.Z), Point.Create(max.X, max.Y, max.Z) };
         public Box Inflate(double d) => IsEmpty ? this : new Box(min - Vector.Create(d, d, d), max + Vector.Create(d, d, d));

@@ -74,7 +74,7 @@ namespace SpaceClaim.Api.V14
         };
     }
 
-    public class DocumentMaterial : Material
+    public class DocumentMaterial : Material, IDeletable
     {
         internal DocumentMaterial(Document document, string name, double density) : base(name, density)
         {

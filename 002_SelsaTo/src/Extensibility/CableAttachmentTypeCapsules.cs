@@ -7,6 +7,12 @@ namespace SelsaTo.Extensibility
 	{
 		private AttachmentType m_constraintType;
 
+		protected CableAttachmentCapsule(AttachmentType type, string commandName, Image image)
+			: base(commandName, () => type.ToTranslatedString(), image)
+		{
+			m_constraintType = type;
+		}
+
 		protected override void OnUpdate(Command command)
 		{
 			base.OnUpdate(command);

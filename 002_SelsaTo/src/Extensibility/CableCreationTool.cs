@@ -280,7 +280,7 @@ namespace SelsaTo.Extensibility
 					// The design curve is consumed; the cable replaces it in the document.
 					designCurve.Delete();
 				}),
-				isSilent: false);
+				fromApplyLoop: false);
 
 			return cable;
 		}

@@ -198,6 +198,12 @@ namespace SelsaTo.Extensibility
     {
         protected CableDirection m_cableDirection;
 
+        protected CableBulkProperty(CableDirection cableDirection, System.Func<string> name)
+            : base(() => cableDirection.ToTranslatedString() + " " + Properties.Resources.CableBulkPropertiesGroupText, name)
+        {
+            m_cableDirection = cableDirection;
+        }
+
         protected override INumericPresentation GetDoubleUnit(CableWrapper wrapper, Units units)
         {
             return null;

@@ -2,19 +2,14 @@ using System;
 using System.Linq;
 using SpaceClaim.Api.V14.Extensibility;
 using SpaceClaim.Api.V14;
-using SelsaTo.Cables;
 using SpaceClaim.Api.V14.Modeler;
 using SelsaTo.Wrappers.V1;
 using PropertyList = System.Linq.Enumerable;
 using SpaceClaim.Api.V14.Display;
 
 
-using SelsaTo.Rendering;
-using SelsaTo.Rendering.Geometry;
 using SelsaTo.Properties;
-using SelsaTo.WinForms;
 
-using IFace = SpaceClaim.Api.V14.Face;
 
 namespace SelsaTo.Extensibility
 {

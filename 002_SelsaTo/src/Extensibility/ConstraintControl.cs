@@ -257,7 +257,7 @@ namespace SelsaTo.Extensibility
         /// Initial speed depends on the default type chosen when the singleton is built: pi for a
         /// hinge, where the unit is angular, and 0.1 otherwise.
         /// </summary>
-        public ConstraintMotorSpeedTextBox () : base ( commandName, ConstraintTool.GetDefaultConstraintType () == (int)ConstraintType.Hinge ? Math.PI : 1e-1 ) { }
+        public ConstraintMotorSpeedTextBox () : base ( commandName, ConstraintTool.GetDefaultConstraintType () == (int)Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE ? Math.PI : 1e-1 ) { }
 
         protected override void OnInitialized ( Command command )
         {
@@ -271,9 +271,9 @@ namespace SelsaTo.Extensibility
         /// </summary>
         public override INumericPresentation NumericPresentation ( Units units )
         {
-            if ( ConstraintTool.GetDefaultConstraintType () == (int)ConstraintType.Hinge )
+            if ( ConstraintTool.GetDefaultConstraintType () == (int)Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE )
                 return new AngularSpeedMeasurementUnit ( units );
-            else if ( ConstraintTool.GetDefaultConstraintType () == (int)ConstraintType.Prismatic )
+            else if ( ConstraintTool.GetDefaultConstraintType () == (int)Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC )
                 return new LinearSpeedMeasurementUnit ( units );
             else
                 return null;
@@ -298,7 +298,7 @@ namespace SelsaTo.Extensibility
         {
             base.OnUpdating ( sender, e );
             string forceWord = Properties.Resources.ForceText.ToLower();
-            if ( ConstraintTool.GetDefaultConstraintType () == (int)ConstraintType.Hinge )
+            if ( ConstraintTool.GetDefaultConstraintType () == (int)Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE )
             {
                 forceWord = Properties.Resources.TorqueText.ToLower();
             }
@@ -311,9 +311,9 @@ namespace SelsaTo.Extensibility
         /// </summary>
         public override INumericPresentation NumericPresentation ( Units units )
         {
-            if ( ConstraintTool.GetDefaultConstraintType () == (int)ConstraintType.Hinge )
+            if ( ConstraintTool.GetDefaultConstraintType () == (int)Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE )
                 return new TorqueMeasurementUnit ( units );
-            else if ( ConstraintTool.GetDefaultConstraintType () == (int)ConstraintType.Prismatic )
+            else if ( ConstraintTool.GetDefaultConstraintType () == (int)Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC )
                 return new ForceMeasurementUnit ( units );
             else
                 return null;

@@ -12,6 +12,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintLock1DElasticityProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintLockOptions, () => prefix() + Type())
+        {
+        }
+
         /// <summary>
         /// Values must fall within the shared elasticity interval. The setter below adds a stricter
         /// lower bound.
@@ -29,9 +34,9 @@ namespace SelsaTo.Extensibility
             // kinds use the base unit.
             switch (wrapper.CType)
             {
-                case ConstraintWrapper.Type.PointToLine:
+                case ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new LinearElasticityMeasurementUnit(units);
-                case ConstraintWrapper.Type.Revolute:
+                case ConstraintWrapper.ConstraintType.HINGE:
                     return new AngularElasticityMeasurementUnit(units);
                 default:
                     return base.GetDoubleUnit(wrapper, units);

@@ -16,6 +16,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintLock1DEnableProperty(System.Func<string> prefix)
+            : base(() => prefix() + Properties.Resources.ConstraintLockOptions)
+        {
+        }
+
         protected override bool GetBooleanConditionValue(ConstraintWrapper wrapper)
         {
             // Hidden unless the wrapper has a single lock.

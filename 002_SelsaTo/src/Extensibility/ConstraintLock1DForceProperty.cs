@@ -16,12 +16,17 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintLock1DForceProperty(System.Func<string> prefix, bool min)
+            : base(() => prefix() + Properties.Resources.ConstraintLockOptions, min)
+        {
+        }
+
         /// <summary>
         /// The force limits of the single lock apply only to point-to-line joints. Revolute joints
         /// use the torque entries, which read the same fields.
         /// </summary>
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, 
-            DynamicsObjects dos) => wrapper.CType == ConstraintWrapper.Type.PointToLine;
+            DynamicsObjects dos) => wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC;
 
         protected override double GetMinDoubleValue(ConstraintWrapper wrapper)
         {

@@ -12,6 +12,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintLock1DPositionProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintLockOptions, () => prefix() + Type())
+        {
+        }
+
         /// <summary>
         /// Limited to the shared position interval, both for distances and for angles.
         /// </summary>
@@ -29,9 +34,9 @@ namespace SelsaTo.Extensibility
             // depending on the joint.
             switch (wrapper.CType)
             {
-                case ConstraintWrapper.Type.PointToLine:
+                case ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new DistanceMeasurementUnit(units);
-                case ConstraintWrapper.Type.Revolute:
+                case ConstraintWrapper.ConstraintType.HINGE:
                     return new AngleMeasurementUnit(units);
                 default:
                     return base.GetDoubleUnit(wrapper, units);

@@ -15,12 +15,17 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintLock1DTorqueProperty(System.Func<string> prefix, bool min)
+            : base(() => prefix() + Properties.Resources.ConstraintLockOptions, min)
+        {
+        }
+
         /// <summary>
         /// Shown only for revolute joints, so the same force fields appear once, either as force or
         /// as torque, never both.
         /// </summary>
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, 
-            DynamicsObjects dos) => wrapper.CType == ConstraintWrapper.Type.Revolute;
+            DynamicsObjects dos) => wrapper.CType == ConstraintWrapper.ConstraintType.HINGE;
 
         protected override double GetMinDoubleValue(ConstraintWrapper wrapper)
         {

@@ -1,5 +1,3 @@
-using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
-using SelsaTo.Constraints;
 using SelsaTo.Properties;
 using SpaceClaim.Api.V14;
 using SelsaTo.Wrappers.V1;

@@ -1,5 +1,3 @@
-using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
-using SelsaTo.Constraints;
 using SelsaTo.Properties;
 using SpaceClaim.Api.V14;
 
@@ -34,9 +32,9 @@ namespace SelsaTo.Extensibility
         {
             switch (ConstraintTool.GetDefaultConstraintType())
             {
-                case PhysicsUtils.ConstraintType.Hinge:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE:
                     return new AngularElasticityMeasurementUnit(units);
-                case PhysicsUtils.ConstraintType.Prismatic:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new LinearElasticityMeasurementUnit(units);
                 default:
                     return null;

@@ -1,6 +1,4 @@
-using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
 using System;
-using SelsaTo.Constraints;
 using SelsaTo.Properties;
 using SpaceClaim.Api.V14;
 
@@ -27,7 +25,7 @@ namespace SelsaTo.Extensibility
         {
             base.OnUpdating(sender, e);
             string propertyText = Resources.ForceText.ToLower();
-            if (ConstraintTool.GetDefaultConstraintType() == PhysicsUtils.ConstraintType.Hinge)
+            if (ConstraintTool.GetDefaultConstraintType() == Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE)
                 propertyText = Resources.TorqueText.ToLower();
             Command.Hint = string.Format(Resources.ConstraintMinForceTorqueHint, propertyText, Resources.SpringText.ToLower());
         }
@@ -39,9 +37,9 @@ namespace SelsaTo.Extensibility
         {
             switch (ConstraintTool.GetDefaultConstraintType())
             {
-                case PhysicsUtils.ConstraintType.Hinge:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE:
                     return new TorqueMeasurementUnit(units);
-                case PhysicsUtils.ConstraintType.Prismatic:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new ForceMeasurementUnit(units);
                 default:
                     return null;

@@ -1,5 +1,3 @@
-using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
-using SelsaTo.Constraints;
 using SelsaTo.Properties;
 using SpaceClaim.Api.V14;
 
@@ -25,7 +23,7 @@ namespace SelsaTo.Extensibility
         {
             base.OnUpdating(sender, e);
             string positionText = Resources.PositionPropertyText.ToLower();
-            if (ConstraintTool.GetDefaultConstraintType() == PhysicsUtils.ConstraintType.Hinge)
+            if (ConstraintTool.GetDefaultConstraintType() == Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE)
                 positionText = Resources.AnglePropertyText.ToLower();
             Command.Hint = string.Format(Resources.ConstraintPositionHint, positionText, Resources.SpringText.ToLower());
         }
@@ -38,9 +36,9 @@ namespace SelsaTo.Extensibility
         {
             switch (ConstraintTool.GetDefaultConstraintType())
             {
-                case PhysicsUtils.ConstraintType.Hinge:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE:
                     return new AngleMeasurementUnit(units);
-                case PhysicsUtils.ConstraintType.Prismatic:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new DistanceMeasurementUnit(units);
                 default:
                     return null;

@@ -12,6 +12,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintMotor1DCurrentForceProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + Type())
+        {
+        }
+
         /// <summary>
         /// Read by the condition below but never assigned in the code shown, so it keeps its
         /// default of false unless set elsewhere in the partial class.
@@ -57,6 +62,11 @@ namespace SelsaTo.Extensibility
     {
         public ConstraintMotor1DCurrentTorqueProperty()
             : this(PropertyUtils.EmptyString())
+        {
+        }
+
+        public ConstraintMotor1DCurrentTorqueProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + Type())
         {
         }
 

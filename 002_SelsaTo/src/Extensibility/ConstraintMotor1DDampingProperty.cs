@@ -12,6 +12,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintMotor1DDampingProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + Type())
+        {
+        }
+
         /// <summary>
         /// Entered values are limited to the shared damping interval, so the base and the linear
         /// and angular variants accept the same range.
@@ -30,9 +35,9 @@ namespace SelsaTo.Extensibility
             // base unit.
             switch (wrapper.CType)
             {
-                case ConstraintWrapper.Type.PointToLine:
+                case ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new LinearDampingMeasurementUnit(units);
-                case ConstraintWrapper.Type.Revolute:
+                case ConstraintWrapper.ConstraintType.HINGE:
                     return new AngularDampingMeasurementUnit(units);
                 default:
                     return base.GetDoubleUnit(wrapper, units);

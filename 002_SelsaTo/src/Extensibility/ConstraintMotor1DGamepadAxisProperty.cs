@@ -15,6 +15,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintMotor1DGamepadAxisProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + Type())
+        {
+        }
+
         protected override bool GetIntConditionValue(ConstraintWrapper wrapper)
         {
             return wrapper.HasMotor1D;

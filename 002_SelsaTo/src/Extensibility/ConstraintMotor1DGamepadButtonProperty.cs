@@ -13,6 +13,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintMotor1DGamepadButtonProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + Type())
+        {
+        }
+
         protected override bool GetIntConditionValue(ConstraintWrapper wrapper)
         {
             return wrapper.HasMotor1D;

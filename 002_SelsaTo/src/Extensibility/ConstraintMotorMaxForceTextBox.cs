@@ -1,5 +1,3 @@
-using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
-using SelsaTo.Constraints;
 using SelsaTo.Properties;
 using SpaceClaim.Api.V14;
 
@@ -26,7 +24,7 @@ namespace SelsaTo.Extensibility
         {
             base.OnUpdating(sender, e);
             string s = Resources.ForceText.ToLower();
-            if (ConstraintTool.GetDefaultConstraintType() == PhysicsUtils.ConstraintType.Hinge)
+            if (ConstraintTool.GetDefaultConstraintType() == Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE)
                 s = SelsaTo.Properties.Resources.TorqueText.ToLower();
             Command.Hint = string.Format(Resources.ConstraintMaxForceTorqueHint, s, Resources.MotorText.ToLower());
         }
@@ -38,9 +36,9 @@ namespace SelsaTo.Extensibility
         {
             switch (ConstraintTool.GetDefaultConstraintType())
             {
-                case PhysicsUtils.ConstraintType.Hinge:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE:
                     return new TorqueMeasurementUnit(units);
-                case PhysicsUtils.ConstraintType.Prismatic:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new ForceMeasurementUnit(units);
                 default:
                     return null;

@@ -202,6 +202,11 @@ namespace SelsaTo.Extensibility
 
         }
 
+        public ConstraintMotor1DEnableProperty(System.Func<string> prefix)
+            : base(() => prefix() + Properties.Resources.ConstraintMotorOptions)
+        {
+        }
+
         /// <summary>
         /// The toggle is offered only for joints with a single-axis motor. The linear and angular
         /// subclasses replace this test with their own.
@@ -225,6 +230,11 @@ namespace SelsaTo.Extensibility
         public ConstraintMotor1DLockAtZeroSpeedEnableProperty() : this(PropertyUtils.EmptyString())
         {
 
+        }
+
+        public ConstraintMotor1DLockAtZeroSpeedEnableProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + TextSetter())
+        {
         }
 
         /// <summary>
@@ -359,6 +369,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintMotor1DSpeedProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + TextSetter())
+        {
+        }
+
         static string TextSetter()
         {
             return Properties.Resources.SimulationSpeedPropertyText;
@@ -480,6 +495,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintMotor1DForceProperty(System.Func<string> prefix, bool min)
+            : base(() => prefix() + Properties.Resources.ConstraintMotorOptions, min)
+        {
+        }
+
 
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, DynamicsObjects dos)
         {
@@ -586,6 +606,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintMotor1DTorqueProperty(System.Func<string> prefix, bool min)
+            : base(() => prefix() + Properties.Resources.ConstraintMotorOptions, min)
+        {
+        }
+
 
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, DynamicsObjects dos)
         {
@@ -689,6 +714,11 @@ namespace SelsaTo.Extensibility
         public ConstraintMotor1DElasticityProperty() : this(PropertyUtils.EmptyString())
         {
 
+        }
+
+        public ConstraintMotor1DElasticityProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintMotorOptions, () => prefix() + TextSetter())
+        {
         }
 
         static string TextSetter()

@@ -16,6 +16,11 @@ namespace SelsaTo.Extensibility
         {
         }
 
+        public ConstraintRange1DDampingProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintRangeOptions, () => prefix() + ConstraintRange1DDampingGroup())
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.DampingInterval;
@@ -33,10 +38,10 @@ namespace SelsaTo.Extensibility
             // the base class.
             switch (wrapper.CType)
             {
-                case ConstraintWrapper.ConstraintType.Prismatic:
+                case ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new LinearDampingMeasurementUnit(units);
 
-                case ConstraintWrapper.ConstraintType.Revolute:
+                case ConstraintWrapper.ConstraintType.HINGE:
                     return new AngularDampingMeasurementUnit(units);
 
                 default:
@@ -138,6 +143,11 @@ namespace SelsaTo.Extensibility
 
         }
 
+        public ConstraintRange1DCurrentForceProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintRangeOptions, () => prefix() + CurrentConstraintForceText())
+        {
+        }
+
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper)
         {
             // A cylindrical joint has separate linear and angular ranges and is tested against its
@@ -174,6 +184,11 @@ namespace SelsaTo.Extensibility
         bool m_isCylindrical;
 
         public ConstraintRange1DCurrentTorqueProperty() : this(PropertyUtils.EmptyString())
+        {
+        }
+
+        public ConstraintRange1DCurrentTorqueProperty(System.Func<string> prefix)
+            : base(() => Properties.Resources.ConstraintRangeOptions, () => prefix() + CurrentConstraintTorqueText())
         {
         }
 
@@ -227,6 +242,11 @@ namespace SelsaTo.Extensibility
 
     internal abstract partial class ConstraintLockElasticityTranslationProperty : PropertyUtils.DoubleArraySimpleProperty<ConstraintWrapper>
     {
+        protected ConstraintLockElasticityTranslationProperty(PropertyUtils.CartesianIndex index)
+            : base(() => Resources.ConstraintLockOptions, index, () => ConstraintLockElasticityTranslationGroup() + " " + Resources.TranslationPropertyText + " " + index)
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.ElasticityInterval;
@@ -236,7 +256,7 @@ namespace SelsaTo.Extensibility
         {
             // Distance constraints are left out because they show their Z stiffness through the
             // spring entries instead.
-            return base.GetDoubleConditionValue(wrapper, dos) && wrapper.CType != ConstraintWrapper.ConstraintType.Distance;
+            return base.GetDoubleConditionValue(wrapper, dos) && wrapper.CType != ConstraintWrapper.ConstraintType.DISTANCE;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -318,7 +338,7 @@ namespace SelsaTo.Extensibility
         {
             // Prismatic and cylindrical joints slide along Z, so no Z translation lock applies to
             // them; the type test runs before the base condition.
-            return wrapper.CType != ConstraintWrapper.ConstraintType.Prismatic && wrapper.CType != ConstraintWrapper.ConstraintType.Cylindrical && base.GetDoubleConditionValue(wrapper, dos);
+            return wrapper.CType != ConstraintWrapper.ConstraintType.PRISMATIC && wrapper.CType != ConstraintWrapper.ConstraintType.CYLINDRICAL && base.GetDoubleConditionValue(wrapper, dos);
         }
     }
 
@@ -328,6 +348,11 @@ namespace SelsaTo.Extensibility
 
     internal abstract partial class ConstraintLockElasticityRotationProperty : PropertyUtils.DoubleArraySimpleProperty<ConstraintWrapper>
     {
+        protected ConstraintLockElasticityRotationProperty(PropertyUtils.CartesianIndex index)
+            : base(() => Resources.ConstraintLockOptions, index, () => ConstraintLockElasticityRotationGroup() + " " + Resources.RotationPropertyText + " " + index)
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.ElasticityInterval;
@@ -337,7 +362,7 @@ namespace SelsaTo.Extensibility
         {
             // This does not call the base condition, unlike the translation version. Spherical
             // joints lock no rotation, and distance constraints have no rotation lock.
-            return wrapper.CType != ConstraintWrapper.ConstraintType.Spherical && wrapper.CType != ConstraintWrapper.ConstraintType.Distance;
+            return wrapper.CType != ConstraintWrapper.ConstraintType.BALL && wrapper.CType != ConstraintWrapper.ConstraintType.DISTANCE;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -414,7 +439,7 @@ namespace SelsaTo.Extensibility
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, DynamicsObjects dos)
         {
             // Revolute and cylindrical joints turn about Z, so no Z rotation lock applies to them.
-            return wrapper.CType != ConstraintWrapper.ConstraintType.Revolute && wrapper.CType != ConstraintWrapper.ConstraintType.Cylindrical && base.GetDoubleConditionValue(wrapper, dos);
+            return wrapper.CType != ConstraintWrapper.ConstraintType.HINGE && wrapper.CType != ConstraintWrapper.ConstraintType.CYLINDRICAL && base.GetDoubleConditionValue(wrapper, dos);
         }
     }
 
@@ -424,6 +449,11 @@ namespace SelsaTo.Extensibility
 
     internal abstract partial class ConstraintLockDampingTranslationProperty : PropertyUtils.DoubleArraySimpleProperty<ConstraintWrapper>
     {
+        protected ConstraintLockDampingTranslationProperty(PropertyUtils.CartesianIndex index)
+            : base(() => Resources.ConstraintLockOptions, index, () => ConstraintLockDampingTranslationGroup() + " " + Resources.TranslationPropertyText + " " + index)
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.DampingInterval;
@@ -433,7 +463,7 @@ namespace SelsaTo.Extensibility
         {
             // The damping entries are hidden while the simulation computes damping itself, so a
             // user cannot edit a value that is not used.
-            return base.GetDoubleConditionValue(wrapper, dos) && wrapper.CType != ConstraintWrapper.ConstraintType.Distance && !dos.SimWrapper.CalculateDampingAutomatically;
+            return base.GetDoubleConditionValue(wrapper, dos) && wrapper.CType != ConstraintWrapper.ConstraintType.DISTANCE && !dos.SimWrapper.CalculateDampingAutomatically;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -509,7 +539,7 @@ namespace SelsaTo.Extensibility
         {
             // Z is the free sliding axis for prismatic and cylindrical joints, so it has no
             // damping entry.
-            return wrapper.CType != ConstraintWrapper.ConstraintType.Prismatic && wrapper.CType != ConstraintWrapper.ConstraintType.Cylindrical && base.GetDoubleConditionValue(wrapper, dos);
+            return wrapper.CType != ConstraintWrapper.ConstraintType.PRISMATIC && wrapper.CType != ConstraintWrapper.ConstraintType.CYLINDRICAL && base.GetDoubleConditionValue(wrapper, dos);
         }
     }
 
@@ -519,6 +549,11 @@ namespace SelsaTo.Extensibility
 
     internal abstract partial class ConstraintLockDampingRotationProperty : PropertyUtils.DoubleArraySimpleProperty<ConstraintWrapper>
     {
+        protected ConstraintLockDampingRotationProperty(PropertyUtils.CartesianIndex index)
+            : base(() => Resources.ConstraintLockOptions, index, () => ConstraintLockDampingRotationGroup() + " " + Resources.RotationPropertyText + " " + index)
+        {
+        }
+
         protected override PhysicsUtils.Interval GetInterval()
         {
             return PhysicsUtils.DampingInterval;
@@ -528,7 +563,7 @@ namespace SelsaTo.Extensibility
         {
             // As for translation, the entries are hidden when damping is computed automatically,
             // and spherical and distance constraints have no rotation lock.
-            return wrapper.CType != ConstraintWrapper.ConstraintType.Spherical && wrapper.CType != ConstraintWrapper.ConstraintType.Distance && !dos.SimWrapper.CalculateDampingAutomatically;
+            return wrapper.CType != ConstraintWrapper.ConstraintType.BALL && wrapper.CType != ConstraintWrapper.ConstraintType.DISTANCE && !dos.SimWrapper.CalculateDampingAutomatically;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -604,7 +639,7 @@ namespace SelsaTo.Extensibility
         {
             // Z is the free turning axis for revolute and cylindrical joints, so it has no damping
             // entry.
-            return wrapper.CType != ConstraintWrapper.ConstraintType.Revolute && wrapper.CType != ConstraintWrapper.ConstraintType.Cylindrical && base.GetDoubleConditionValue(wrapper, dos);
+            return wrapper.CType != ConstraintWrapper.ConstraintType.HINGE && wrapper.CType != ConstraintWrapper.ConstraintType.CYLINDRICAL && base.GetDoubleConditionValue(wrapper, dos);
         }
     }
 
@@ -625,7 +660,7 @@ namespace SelsaTo.Extensibility
 
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, DynamicsObjects dos)
         {
-            return wrapper.CType == ConstraintWrapper.ConstraintType.Distance;
+            return wrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -667,7 +702,7 @@ namespace SelsaTo.Extensibility
 
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, DynamicsObjects dos)
         {
-            return wrapper.CType == ConstraintWrapper.ConstraintType.Distance;
+            return wrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -704,7 +739,7 @@ namespace SelsaTo.Extensibility
 
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper, DynamicsObjects dos)
         {
-            return wrapper.CType == ConstraintWrapper.ConstraintType.Distance;
+            return wrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -732,7 +767,7 @@ namespace SelsaTo.Extensibility
 
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper)
         {
-            return wrapper.CType == ConstraintWrapper.ConstraintType.Distance;
+            return wrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -759,7 +794,7 @@ namespace SelsaTo.Extensibility
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper)
         {
             // Only joints with a sliding axis report a linear position.
-            return wrapper.CType == ConstraintWrapper.ConstraintType.Cylindrical ||  wrapper.CType == ConstraintWrapper.ConstraintType.Prismatic;
+            return wrapper.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL ||  wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
@@ -782,7 +817,7 @@ namespace SelsaTo.Extensibility
         protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper)
         {
             // Only joints with a turning axis report an angular position.
-            return wrapper.CType == ConstraintWrapper.ConstraintType.Cylindrical ||  wrapper.CType == ConstraintWrapper.ConstraintType.Revolute;
+            return wrapper.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL ||  wrapper.CType == ConstraintWrapper.ConstraintType.HINGE;
         }
 
         protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)

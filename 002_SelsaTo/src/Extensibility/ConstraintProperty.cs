@@ -1,7 +1,7 @@
 namespace SelsaTo.Extensibility
 {
   using System;
-  using Org.Dna.PhysicsUtils;
+  using static SelsaTo.PropertyUtils;
   using SelsaTo.Wrappers.V1;
   using SpaceClaim.Api.V14;
   using SpaceClaim.Api.V14.Extensibility;
@@ -21,7 +21,7 @@ namespace SelsaTo.Extensibility
     /// </summary>
     protected override bool GetDoubleConditionValue(ConstraintWrapper wrapper)
     {
-      return wrapper.CType == ConstraintType.eSPRING;
+      return wrapper.CType == ConstraintWrapper.ConstraintType.DISTANCE;
     }
     protected override INumericPresentation GetDoubleUnit(ConstraintWrapper wrapper, Units units)
       => new ForceMeasurementUnit(units);
@@ -108,7 +108,7 @@ namespace SelsaTo.Extensibility
     #region BooleanProperty Overrides
     protected override bool GetBooleanConditionValue(ConstraintWrapper wrapper)
     {
-      return wrapper.CType != ConstraintType.eSPRING;
+      return wrapper.CType != ConstraintWrapper.ConstraintType.DISTANCE;
     }
     protected override bool GetBooleanValue(ConstraintWrapper wrapper, DynamicsObjects dos)
     {

@@ -1,6 +1,4 @@
-using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
 using System;
-using SelsaTo.Constraints;
 using SelsaTo.Properties;
 using SpaceClaim.Api.V14;
 

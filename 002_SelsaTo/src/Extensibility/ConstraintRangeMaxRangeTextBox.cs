@@ -1,6 +1,4 @@
-using PhysicsUtils = SelsaTo.Constraints.PhysicsUtils;
 using System;
-using SelsaTo.Constraints;
 using SelsaTo.Properties;
 using SpaceClaim.Api.V14;
 
@@ -26,7 +24,7 @@ namespace SelsaTo.Extensibility
         protected override void OnUpdating(object sender, EventArgs e)
         {
             base.OnUpdating(sender, e);
-            if (ConstraintTool.GetDefaultConstraintType() == PhysicsUtils.ConstraintType.Hinge)
+            if (ConstraintTool.GetDefaultConstraintType() == Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE)
                 Command.Hint = Resources.ConstraintHingeRangeHint;
             else
                 Command.Hint = Resources.ConstraintPrismaticRangeHint;
@@ -40,9 +38,9 @@ namespace SelsaTo.Extensibility
         {
             switch (ConstraintTool.GetDefaultConstraintType())
             {
-                case PhysicsUtils.ConstraintType.Hinge:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE:
                     return new AngleMeasurementUnit(units);
-                case PhysicsUtils.ConstraintType.Prismatic:
+                case Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC:
                     return new DistanceMeasurementUnit(units);
                 default:
                     return null;

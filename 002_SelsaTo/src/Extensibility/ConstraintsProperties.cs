@@ -86,6 +86,11 @@ namespace SelsaTo.Extensibility
 		{
 		}
 
+		public ConstraintLock1DDampingProperty(System.Func<string> prefix)
+			: base(() => Properties.Resources.ConstraintLockOptions, () => prefix() + GetTypePrefix())
+		{
+		}
+
 		/// <summary>
 		/// Damping input is bounded by the shared damping interval rather than by a check in
 		/// SetDoubleValue, which accepts any value.
@@ -207,6 +212,11 @@ namespace SelsaTo.Extensibility
 		{
 		}
 
+		public ConstraintLock1DCurrentForceProperty(System.Func<string> prefix)
+			: base(() => Properties.Resources.ConstraintLockOptions, () => prefix() + GetTypePrefix())
+		{
+		}
+
 		/// <summary>
 		/// In the cylindrical case the force shows only while the linear lock exists and is
 		/// enabled; otherwise it needs a linear 1D lock that is enabled.
@@ -242,6 +252,11 @@ namespace SelsaTo.Extensibility
 		private readonly bool m_isCylindrical;
 
 		public ConstraintLock1DCurrentTorqueProperty() : this(PropertyUtils.EmptyString())
+		{
+		}
+
+		public ConstraintLock1DCurrentTorqueProperty(System.Func<string> prefix)
+			: base(() => Properties.Resources.ConstraintLockOptions, () => prefix() + GetTypePrefix())
 		{
 		}
 
@@ -294,6 +309,11 @@ namespace SelsaTo.Extensibility
 	internal partial class ConstraintRange1DEnableProperty : PropertyUtils.EnableBooleanSimpleProperty<ConstraintWrapper>
 	{
 		public ConstraintRange1DEnableProperty() : this(PropertyUtils.EmptyString())
+		{
+		}
+
+		public ConstraintRange1DEnableProperty(System.Func<string> prefix)
+			: base(() => prefix() + Properties.Resources.ConstraintRangeOptions)
 		{
 		}
 
@@ -373,6 +393,11 @@ namespace SelsaTo.Extensibility
 		/// bound.
 		/// </summary>
 		public ConstraintRange1DRangeProperty(bool min) : this(PropertyUtils.EmptyString(), min)
+		{
+		}
+
+		public ConstraintRange1DRangeProperty(System.Func<string> prefix, bool min)
+			: base(() => prefix() + Properties.Resources.ConstraintRangeOptions, min)
 		{
 		}
 
@@ -549,6 +574,11 @@ namespace SelsaTo.Extensibility
 		{
 		}
 
+		public ConstraintRange1DForceProperty(System.Func<string> prefix, bool min)
+			: base(() => prefix() + Properties.Resources.ConstraintRangeOptions, min)
+		{
+		}
+
 		/// <summary>
 		/// The generic force limit applies only to CType 1, the same code that selects linear units
 		/// elsewhere.
@@ -658,6 +688,11 @@ namespace SelsaTo.Extensibility
 	internal abstract partial class ConstraintRange1DTorqueProperty : RangeTorqueLimitProperty
 	{
 		public ConstraintRange1DTorqueProperty(bool min) : this(PropertyUtils.EmptyString(), min)
+		{
+		}
+
+		public ConstraintRange1DTorqueProperty(System.Func<string> prefix, bool min)
+			: base(() => prefix() + Properties.Resources.ConstraintRangeOptions, min)
 		{
 		}
 
@@ -781,6 +816,11 @@ namespace SelsaTo.Extensibility
 		}
 
 		public ConstraintRange1DElasticityProperty() : this(PropertyUtils.EmptyString())
+		{
+		}
+
+		public ConstraintRange1DElasticityProperty(System.Func<string> prefix)
+			: base(() => Properties.Resources.ConstraintRangeOptions, () => prefix() + GetTypePrefix())
 		{
 		}
 

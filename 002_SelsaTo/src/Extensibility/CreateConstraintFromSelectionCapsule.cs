@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using SpaceClaim.Api.V14;
 using SelsaTo;
-using SelsaTo.Api;
 using SelsaTo.Wrappers.V1;
 using SelsaTo.Gui;
 

@@ -134,7 +134,7 @@ namespace SelsaTo.Extensibility
       m_originalSelection = SpaceClaim.Api.V14.Window.ActiveWindow.ActiveContext.Selection;
 
       List<DetectConstraintsCapsule.AxisInformation> possAxis = null;
-      List<DesignBodyMeshFace> faces = new List<DesignBodyMeshFace>(EnumerableExtension.SelectByType<IDesignFace>(m_originalSelection).Select(f => f.ToDesignBodyMeshFace()));
+      List<DesignBodyMeshFace> faces = new List<DesignBodyMeshFace>(EnumerableExtension.SelectByType<IDesignFace, IDocObject>(m_originalSelection).Select(f => f.ToDesignBodyMeshFace()));
 
       // Selected faces are tried first. If they give no axis, the search widens to components
       // containing the selection, then the active simulation selection, then the whole document.

@@ -418,7 +418,7 @@ namespace SelsaTo.Extensibility
                 {
                     // Any exception from the Window getter is logged as a warning and treated as
                     // having no window, so no exception leaves this method.
-                    sim.Warning("DetectConstraintsTool.UpdateRendering: exception when retreiving window: {0}", ex);
+                    Logger.Warning(sim, "DetectConstraintsTool.UpdateRendering: exception when retreiving window: {0}", ex);
                     win = null;
                     doc = null;
                 }
@@ -481,7 +481,7 @@ namespace SelsaTo.Extensibility
                     {
                     // The marker is placed using the two points from the first face of SolidA, at
                     // parameter 0.5 between them, and scaled to 3 %.
-                    Matrix m = ConstraintWrapper.GetTransformationFromPoints(pairOfPoints.Key, pairOfPoints.Value, 0.5);
+                    Matrix m = ConstraintWrapper.GetTransformationFromPoints(pairOfPoints.Key, pairOfPoints.Value, 0.5, null);
                     Matrix m2 = m * Matrix.CreateScale(3.0E-2);
                     // Get color
                     Graphic g;

@@ -38,7 +38,9 @@ namespace SelsaTo
 		/// <summary>
 		/// Member name kept as spelled, since renaming it would break callers and any stored names.
 		/// </summary>
-		Errror
+		Errror,
+		None,
+		MAX_VALUE
 	}
 
 	public enum Result

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using SelsaTo.Gui;
 using SelsaTo.TimelineControlImp;
+using Point = System.Drawing.Point;
 
 namespace SelsaTo.Extensibility
 {

@@ -1,6 +1,6 @@
 namespace SelsaTo.Extensibility
 {
-  using Org.Dna.PhysicsUtils;
+  using static SelsaTo.PropertyUtils;
   using SelsaTo.Wrappers.V1;
   using SpaceClaim.Api.V14;
   using SpaceClaim.Api.V14.Extensibility;

@@ -9,7 +9,6 @@ using SelsaTo.Properties;
 using Window = SpaceClaim.Api.V14.Window;
 using System.Windows.Forms;
 using System.Drawing;
-using Composite = SpaceClaim.Api.V14.Composite;
 using SpaceClaim.Api.V14.Display.Primitives;
 using Line = SpaceClaim.Api.V14.Geometry.Line;
 

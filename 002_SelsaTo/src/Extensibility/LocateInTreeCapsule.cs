@@ -71,7 +71,7 @@ namespace SelsaTo.Extensibility
                     targets.Add(item.Subject);
                 foreach (var item in doss.GeometriesWithGeometriesFromDesignObjects)
                     targets.Add(item.Subject);
-                Wrappers.V1.StructureViewWrapper.GetStructureView().Locate(targets);
+                StructureViewWrapper.GetStructureView().Locate(targets);
             }
         }
 

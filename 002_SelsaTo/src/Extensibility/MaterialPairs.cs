@@ -7,6 +7,8 @@ using System.Drawing;
 using SelsaTo.Wrappers.V1;
 using System.Windows.Forms;
 using SelsaTo.Properties;
+using ExecutionContext = SpaceClaim.Api.V14.ExecutionContext;
+using Point = System.Drawing.Point;
 
 namespace SelsaTo.Extensibility
 {

@@ -1130,7 +1130,7 @@ namespace SelsaTo.Extensibility
 
                         // Objects are buffered before the sequence editor is filled from a fresh
                         // load of the dynamics objects.
-                        StructureUtils.BufferDynamicsObjects(document);
+                        StructureUtils.BufferDynamicsObjects(document, true);
 
                         var plotWrapper = StructureUtils.LoadDynamicsObjects(document);
                         // The sequence editor is updated once per reactivated document, whether or

@@ -149,7 +149,7 @@ namespace SelsaTo.Extensibility
 
       SpaceClaim.Api.V14.Display.GraphicStyle style = new SpaceClaim.Api.V14.Display.GraphicStyle() { LineColor = Color.Transparent, FillColor = Color.FromArgb(200, Color.Yellow) };
 
-      var comBody = SpaceClaim.Api.V14.Display.Graphic.Create(style, null, new SpaceClaim.Api.V14.Display.Graphic[] { Extensibility.SelsaToPlugin.CenterOfMassOrigoGraphic }, SpaceClaim.Api.V14.Geometry.Matrix.Identity, SpaceClaim.Api.V14.Display.MeshEdgeDisplay.None); 
+      var comBody = SpaceClaim.Api.V14.Display.Graphic.Create(style, null, new SpaceClaim.Api.V14.Display.Graphic[] { SelsaToPlugin.CenterOfMassOrigoGraphic }, SpaceClaim.Api.V14.Geometry.Matrix.Identity, SpaceClaim.Api.V14.Display.MeshEdgeDisplay.None); 
       
       var mat = SpaceClaim.Api.V14.Geometry.Matrix.CreateTranslation(p2.Vector);
       graphics.Add(SpaceClaim.Api.V14.Display.Graphic.Create(style1, null, new SpaceClaim.Api.V14.Display.Graphic[] { comBody }, mat, SpaceClaim.Api.V14.Display.MeshEdgeDisplay.None));
@@ -167,7 +167,7 @@ namespace SelsaTo.Extensibility
       }
 
       SpaceClaim.Api.V14.Display.GraphicStyle style3 = new SpaceClaim.Api.V14.Display.GraphicStyle() { LineColor = Color.Transparent, FillColor = Color.FromArgb(200, Color.Yellow) };
-      var comBody1 = SpaceClaim.Api.V14.Display.Graphic.Create(style3, null, new SpaceClaim.Api.V14.Display.Graphic[] { Extensibility.SelsaToPlugin.CenterOfMassOrigoGraphic }, SpaceClaim.Api.V14.Geometry.Matrix.Identity, SpaceClaim.Api.V14.Display.MeshEdgeDisplay.None);
+      var comBody1 = SpaceClaim.Api.V14.Display.Graphic.Create(style3, null, new SpaceClaim.Api.V14.Display.Graphic[] { SelsaToPlugin.CenterOfMassOrigoGraphic }, SpaceClaim.Api.V14.Geometry.Matrix.Identity, SpaceClaim.Api.V14.Display.MeshEdgeDisplay.None);
 
       var mat1 = SpaceClaim.Api.V14.Geometry.Matrix.CreateTranslation(p1.Vector);
       graphics.Add(SpaceClaim.Api.V14.Display.Graphic.Create(style1, null, new SpaceClaim.Api.V14.Display.Graphic[] { comBody1 }, mat1, SpaceClaim.Api.V14.Display.MeshEdgeDisplay.None));

@@ -206,9 +206,9 @@ namespace SelsaTo.Extensibility
             System.Drawing.Color col;
             if (!enabled)
                 col = MOTION_CONTROL_DISABLED_COLOR;
-            else if (motionControl == (int)ReserWrappers.RigidBodyWrapper.MotionControlType.DYNAMICS)
+            else if (motionControl == ReserWrappers.RigidBodyWrapper.MOTIONCONTROL_DYNAMICS)
                 col = MOTION_CONTROL_DYNAMICS_COLOR;
-            else if (motionControl == (int)ReserWrappers.RigidBodyWrapper.MotionControlType.KINEMATICS)
+            else if (motionControl == ReserWrappers.RigidBodyWrapper.MOTIONCONTROL_KINEMATICS)
                 col = MOTION_CONTROL_KINEMATICS_COLOR;
             else
                 col = MOTION_CONTROL_STATIC_COLOR;

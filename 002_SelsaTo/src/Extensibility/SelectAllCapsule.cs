@@ -14,6 +14,13 @@ namespace SelsaTo.Extensibility
         bool m_rigidBodies = false;
         bool m_groups = false;
 
+        protected SelectAllCapsule(string commandName, string text, string hint, bool addSelectableBodies, bool addSelectableGroups)
+            : base(commandName, () => text, () => hint)
+        {
+            m_rigidBodies = addSelectableBodies;
+            m_groups = addSelectableGroups;
+        }
+
         /// <summary>
         /// Implementations must record each rb.Subject in alreadyFound so that a body reached twice
         /// is added only once.

@@ -11,7 +11,7 @@ namespace SelsaTo.Extensibility
         public static string CommandName = "SelsaTo.SelectAllSimulatedObjects";
 
         public SelectAllSimulatedObjectsCapsule() : base(CommandName, 
-            text: () => Resources.SelectAllSimulatedObjectsText,
+            label: () => Resources.SelectAllSimulatedObjectsText,
             hint: () => Resources.SelectAllSimulatedObjectsHint)
         {
 

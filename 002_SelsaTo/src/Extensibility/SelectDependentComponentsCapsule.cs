@@ -12,7 +12,7 @@ namespace SelsaTo.Extensibility
 
         public SelectDependentComponentsCapsule() : base(
             CommandName,
-            text: () => Resources.SelectDependentComponentsText,
+            label: () => Resources.SelectDependentComponentsText,
             image: Resources.SelectDependentComponentsImage,
             hint: () => Resources.SelectDependentComponentsHint)
         {

@@ -6,7 +6,7 @@ using System.Linq;
 namespace SelsaTo.Extensibility
 {
 	using SelsaTo;
-	using SCApi;
+	using global::SpaceClaim.Api.V14;
 
 	/// <summary>
 	/// Creates a new body group. Where the group is placed depends on what is selected.

@@ -136,7 +136,7 @@ namespace SelsaTo.Extensibility
                 return;
             }
             // Recording starts only when the document check succeeds; otherwise nothing happens.
-            if (StructureUtils.CheckDocument() == CheckDocumentResult.Success)
+            if (StructureUtils.CheckDocument() == Result.Continue)
             {
                 simulationController.OnBeforePlay();
                 DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(simulationController.Document);

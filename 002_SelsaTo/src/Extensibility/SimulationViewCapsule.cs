@@ -1,6 +1,5 @@
 using agxOSG;
 using agxSDK;
-using agxUtil;
 using Microsoft.Win32;
 using System;
 using System.Linq;
@@ -63,7 +62,7 @@ namespace SelsaTo.Extensibility
             m_openglWindow = new GraphicsWindow();
             // The native window renders into the view's handle, so the view must exist before
             // init.
-            if (!m_openglWindow.init(m_view.Handle.ToInt64(), pickOnNoObject: 1))
+            if (!m_openglWindow.init(m_view.Handle.ToInt64(), 1))
             {
                 Logger.WarnUser(null, Properties.Resources.FailedToInitializeOpenGLWarning);
             }

@@ -1,7 +1,6 @@
 using System.Linq;
 using SpaceClaim.Api.V13;
 using SpaceClaim.Api.V13.Extensibility;
-using SelsaTo.GuiComponents;
 
 namespace SelsaTo.Extensibility
 {

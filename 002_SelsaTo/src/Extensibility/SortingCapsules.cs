@@ -12,8 +12,6 @@ using agx;
 using agxCollide;
 using agxOSG;
 using agxSDK;
-using agxUtil;
-using AGXInternal;
 using System.Drawing;
 using Org.Dna.Aurora.UIFramework.Wpf.Timeline;
 

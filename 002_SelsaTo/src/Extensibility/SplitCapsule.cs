@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using SelsaTo.Resources;
 using SelsaTo.Wrappers.V1;
 using Microsoft.Win32;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;
-using TemplateItem = SpaceClaim.Api.V14.TemplateItem;
 
 namespace SelsaTo.Extensibility
 {

@@ -1,14 +1,3 @@
-using DynamicsForSpaceClaim;
-using Org.DnaAurora.CodeCommon.AddinFramework;
-using Org.DnaAurora.CodeCommon.Ribbon;
-using Org.DnaAurora.CodeCommon.Ribbon.Base;
-using Org.DnaAurora.Design;
-using Org.DnaAurora.Design.TimelineFramework;
-using Org.DnaAurora.DevelopmentFramework;
-using Org.DnaAurora.UIFramework;
-using Org.DnaAurora.UIFramework.Wpf.Timeline;
-using SelsaTo.AGXUnityInterface.ScriptConversionUtil;
-using ScriptConverter.ScriptConversionUtil;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;
 using SpaceClaim.Api.V14.Miscellaneous;
@@ -79,7 +68,7 @@ namespace SelsaTo.Extensibility
             Logger.Info(null, "User clicked 'Step'");
             // The document check runs before the controller is fetched, because the controller may
             // be null here.
-            if (StructureUtils.CheckDocument(null) == false)  //Can't use ctrl.Document since it might be null
+            if (StructureUtils.CheckDocument(null) == Result.Abort)  //Can't use ctrl.Document since it might be null
             {
                 return;
             }

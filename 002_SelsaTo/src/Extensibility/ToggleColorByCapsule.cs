@@ -1,11 +1,3 @@
-using DynamicsForSpaceClaim;
-using Org.DnaAurora.CodeCommon.AddinFramework;
-using Org.DnaAurora.CodeCommon.Ribbon;
-using Org.DnaAurora.DevelopmentFramework;
-using Org.DnaAurora.UIFramework;
-using SelsaTo.Contract;
-using SelsaTo.Database;
-using SelsaTo.Database.ResourceIds;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;
 using System.Drawing;

@@ -1,7 +1,3 @@
-using DynamicsForSpaceClaim;
-using SelsaTo.Contract;
-using SelsaTo.Database;
-using SelsaTo.Database.ResourceIds;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;
 using System.Drawing;

@@ -1,10 +1,3 @@
-using DynamicsForSpaceClaim;
-using Org.DnaAurora.CodeCommon.AddinFramework;
-using Org.DnaAurora.CodeCommon.Timeline;
-using Org.DnaAurora.CodeCommon.Timeline.Base;
-using Org.DnaAurora.Design.TimelineFramework;
-using Org.DnaAurora.UIFramework;
-using Org.DnaAurora.UIFramework.Wpf.Timeline;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;
 using System.Drawing;

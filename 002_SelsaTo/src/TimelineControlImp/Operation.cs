@@ -81,7 +81,7 @@ namespace SelsaTo.TimelineControlImp
         {
             get
             {
-                Byte[] img = Properties.Resources.KeyframeImage;
+                Object img = Properties.Resources.KeyframeImage;
                 string path = "pack://application:,,,/" +
                     System.Reflection.Assembly.GetExecutingAssembly().GetName().Name +
                         ";component/Resources/images/common/Keyframe.png";

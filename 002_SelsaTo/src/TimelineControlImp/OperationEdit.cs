@@ -116,18 +116,18 @@ namespace SelsaTo.TimelineControlImp
                 // The same attribute is read in angular units for D07Gimbal and in linear units
                 // for D77Translational. For any other constraint type the value stays invalid and
                 // nothing is written.
-                if (wrapper.CType == ConstraintType.D07Gimbal)
+                if (wrapper.CType == ConstraintWrapper.ConstraintType.HINGE)
                     isValidValue = UnitHelper.TryParse(ValueTextBox.Text, new AngularElasticityMeasurementUnit(wrapper.Subject.Document.Units), out val, PhysicsUtils.ElasticityInterval);
-                else if (wrapper.CType == ConstraintType.D77Translational)
+                else if (wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                     isValidValue = UnitHelper.TryParse(ValueTextBox.Text, new LinearElasticityMeasurementUnit(wrapper.Subject.Document.Units), out val, PhysicsUtils.ElasticityInterval);
             }
             else if (currentOp.Attribute == 54 ||
                  currentOp.Attribute == 51 ||
                  currentOp.Attribute == 57)
             {
-                if (wrapper.CType == ConstraintType.D07Gimbal)
+                if (wrapper.CType == ConstraintWrapper.ConstraintType.HINGE)
                     isValidValue = UnitHelper.TryParse(ValueTextBox.Text, new AngularDampingMeasurementUnit(wrapper.Subject.Document.Units), out val, PhysicsUtils.DampingInterval);
-                else if (wrapper.CType == ConstraintType.D77Translational)
+                else if (wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                     isValidValue = UnitHelper.TryParse(ValueTextBox.Text, new LinearDampingMeasurementUnit(wrapper.Subject.Document.Units), out val, PhysicsUtils.DampingInterval);
             }
             else if (currentOp.Attribute == 17 ||
@@ -149,9 +149,9 @@ namespace SelsaTo.TimelineControlImp
             }
             else if (currentOp.Attribute == 2)
             {
-                if (wrapper.CType == ConstraintType.D07Gimbal)
+                if (wrapper.CType == ConstraintWrapper.ConstraintType.HINGE)
                     isValidValue = UnitHelper.TryParse(ValueTextBox.Text, new AngularSpeedMeasurementUnit(wrapper.Subject.Document.Units), out val, PhysicsUtils.VelocityInterval);
-                else if (wrapper.CType == ConstraintType.D77Translational)
+                else if (wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                     isValidValue = UnitHelper.TryParse(ValueTextBox.Text, new LinearSpeedMeasurementUnit(wrapper.Subject.Document.Units), out val, PhysicsUtils.VelocityInterval);
             }
             else if (currentOp.Attribute == 37 ||

@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SpaceClaim.Api.V14;
 using SelsaTo;
-using SelsaTo.UnitsSystem;
-using SelsaTo.Constraints;
 using SelsaTo.Wrappers.V1;
-using SelsaTo.Constraints.Motors;
 
 namespace SelsaTo.TimelineControlImp
 {
@@ -60,55 +57,55 @@ namespace SelsaTo.TimelineControlImp
         // The attribute and constraint type choose the unit and allowed interval. Motor operations
         // use torque or force, a hinge range uses angle, and a prismatic range uses length.
         // Unmatched combinations leave fParsed false, so nothing is written.
-        if (op.Attribute == (int)PostOperationTypes.MAX_TORQUE ||
-            op.Attribute == (int)PostOperationTypes.CLUTCH_TORQUE ||
-            op.Attribute == (int)PostOperationTypes.TORQUE)
+        if (op.Attribute == (int)ConstraintWrapper.SequenceAttributes.MOTOR_FORCE ||
+            op.Attribute == (int)ConstraintWrapper.SequenceAttributes.LOCK_FORCE ||
+            op.Attribute == (int)ConstraintWrapper.SequenceAttributes.RANGE_FORCE)
         {
-          if (wrapper.CType == (int)MotorWrapper.MotorTypes.AGX_TORQUE)
+          if (wrapper.CType == (int)ConstraintWrapper.ConstraintType.HINGE)
           {
             // Both boxes must parse. Min is checked against the ...Min interval and max against
             // the ...Max interval.
             fParsed = UnitHelper.TryParse(ValueTextBox1.Text, new TorqueMeasurementUnit(wrapper.Subject.Document.Units), out val1, PhysicsUtils.TorqueIntervalMin);
             fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, new TorqueMeasurementUnit(wrapper.Subject.Document.Units), out val2, PhysicsUtils.TorqueIntervalMax);
           }
-          else if (wrapper.CType == (int)MotorWrapper.MotorTypes.AGX_FORCE)
+          else if (wrapper.CType == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
           {
             fParsed = UnitHelper.TryParse(ValueTextBox1.Text, new ForceMeasurementUnit(wrapper.Subject.Document.Units), out val1, PhysicsUtils.ForceIntervalMin);
             fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, new ForceMeasurementUnit(wrapper.Subject.Document.Units), out val2, PhysicsUtils.ForceIntervalMax);
           }
         }
-        else if (op.Attribute == (int)PostOperationTypes.RANGE)
+        else if (op.Attribute == (int)ConstraintWrapper.SequenceAttributes.RANGE_RANGE)
         {
-          if (wrapper.CType == (int)TwoBodyTieWrapper.TwoBodyTieTypes.AGX_HINGE)
+          if (wrapper.CType == (int)ConstraintWrapper.ConstraintType.HINGE)
           {
             fParsed = UnitHelper.TryParse(ValueTextBox1.Text, wrapper.Subject.Document.Units.Angle, out val1, PhysicsUtils.RangeInterval);
             fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, wrapper.Subject.Document.Units.Angle, out val2, PhysicsUtils.RangeInterval);
           }
-          else if (wrapper.CType == (int)TwoBodyTieWrapper.TwoBodyTieTypes.AGX_PRISMATIC)
+          else if (wrapper.CType == (int)ConstraintWrapper.ConstraintType.PRISMATIC)
           {
             fParsed = UnitHelper.TryParse(ValueTextBox1.Text, wrapper.Subject.Document.Units.Length, out val1, PhysicsUtils.RangeInterval);
             fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, wrapper.Subject.Document.Units.Length, out val2, PhysicsUtils.RangeInterval);
           }
         }
-        else if (op.Attribute == (int)PostOperationTypes.LOCK_MAX || op.Attribute == (int)PostOperationTypes.ELASTICITY_MAX ||
-          op.Attribute == (int)PostOperationTypes.DAMPER_MAX)
+        else if (op.Attribute == (int)ConstraintWrapper.SequenceAttributes.LOCK_FORCE_LINEAR || op.Attribute == (int)ConstraintWrapper.SequenceAttributes.MOTOR_FORCE_LINEAR ||
+          op.Attribute == (int)ConstraintWrapper.SequenceAttributes.RANGE_FORCE_LINEAR)
         {
           fParsed = UnitHelper.TryParse(ValueTextBox1.Text, new ForceMeasurementUnit(wrapper.Subject.Document.Units), out val1, PhysicsUtils.ForceIntervalMin);
           fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, new ForceMeasurementUnit(wrapper.Subject.Document.Units), out val2, PhysicsUtils.ForceIntervalMax);
         }
-        else if (op.Attribute == (int)PostOperationTypes.LOCK_MAX_TORQUE ||
-          op.Attribute == (int)PostOperationTypes.ELASTICITY_MAX_TORQUE ||
-          op.Attribute == (int)PostOperationTypes.DAMPER_MAX_TORQUE)
+        else if (op.Attribute == (int)ConstraintWrapper.SequenceAttributes.LOCK_FORCE_ANGULAR ||
+          op.Attribute == (int)ConstraintWrapper.SequenceAttributes.MOTOR_FORCE_ANGULAR ||
+          op.Attribute == (int)ConstraintWrapper.SequenceAttributes.RANGE_FORCE_ANGULAR)
         {
           fParsed = UnitHelper.TryParse(ValueTextBox1.Text, new TorqueMeasurementUnit(wrapper.Subject.Document.Units), out val1, PhysicsUtils.TorqueIntervalMin);
           fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, new TorqueMeasurementUnit(wrapper.Subject.Document.Units), out val2, PhysicsUtils.TorqueIntervalMax);
         }
-        else if (op.Attribute == (int)PostOperationTypes.ENABLE_RANGE)
+        else if (op.Attribute == (int)ConstraintWrapper.SequenceAttributes.RANGE_RANGE_LINEAR)
         {
           fParsed = UnitHelper.TryParse(ValueTextBox1.Text, wrapper.Subject.Document.Units.Length, out val1, PhysicsUtils.RangeInterval);
           fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, wrapper.Subject.Document.Units.Length, out val2, PhysicsUtils.RangeInterval);
         }
-        else if (op.Attribute == (int)PostOperationTypes.ENABLE_RANGE_ANGLE)
+        else if (op.Attribute == (int)ConstraintWrapper.SequenceAttributes.RANGE_RANGE_ANGULAR)
         {
           fParsed = UnitHelper.TryParse(ValueTextBox1.Text, wrapper.Subject.Document.Units.Angle, out val1, PhysicsUtils.RangeInterval);
           fParsed &= UnitHelper.TryParse(ValueTextBox2.Text, wrapper.Subject.Document.Units.Angle, out val2, PhysicsUtils.RangeInterval);

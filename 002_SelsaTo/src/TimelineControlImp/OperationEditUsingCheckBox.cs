@@ -65,11 +65,11 @@ namespace SelsaTo.TimelineControlImp
                 {
                     // A position on any other constraint type leaves the conversion failed, so
                     // nothing is written.
-                    if(cWrapper.CType == Constraint.Type.Revolute)
+                    if(cWrapper.CType == SelsaTo.Wrappers.V1.ConstraintWrapper.ConstraintType.HINGE)
                     {
                         successfulConversion =  UnitHelper.TryParse(ValueTextBox.Text, cWrapper.Subject.Document.Units.Angle, out val, PhysicsUtils.PositionInterval);
                     }
-                    else if (cWrapper.CType == Constraint.Type.Prismatic)
+                    else if (cWrapper.CType == SelsaTo.Wrappers.V1.ConstraintWrapper.ConstraintType.PRISMATIC)
                     {
                         successfulConversion = UnitHelper.TryParse(ValueTextBox.Text, cWrapper.Subject.Document.Units.Length, out val, PhysicsUtils.PositionInterval);
                     }

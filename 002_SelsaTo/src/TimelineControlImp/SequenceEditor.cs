@@ -1,5 +1,4 @@
 using Org.Dna.Aurora.UIFramework.Wpf.Timeline;
-using SelsaTo.TimelineControlImp.Helpers;
 using SelsaTo.Wrappers.V1;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Display;
@@ -227,8 +226,8 @@ namespace SelsaTo.TimelineControlImp
                 ConstraintWrapper wrapper = ConstraintWrapper.GetWrapper(parent.Constraint.Master);
                 if (wrapper != null)
                 {
-                    isRotationalAxis = wrapper.CType == ConstraintWrapper.ConstraintType.Hinge;
-                    isLinearAxis = wrapper.CType == ConstraintWrapper.ConstraintType.Prismatic;
+                    isRotationalAxis = wrapper.CType == ConstraintWrapper.ConstraintType.HINGE;
+                    isLinearAxis = wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC;
                 }
                 string path = "";
                 if (m_fieldID == FieldType.GENERAL)

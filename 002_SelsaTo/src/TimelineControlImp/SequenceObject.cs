@@ -1,16 +1,15 @@
 namespace SelsaTo.TimelineControlImp
 {
     using agx;
-    using SelsaTo.Helpers;
     using SelsaTo.Wrappers.V1;
     using Org.Dna.Aurora.UIFramework.Wpf.Timeline;
-    using Org.Dna.Aurora.UIFramework.Wpf.Timeline.TypeAssist;
     using System;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Linq;
     using System.Reflection;
     using SpaceClaim.Api.V14;
+    using Task = SpaceClaim.Api.V14.Task;
 
     /// <summary>
     /// One timeline row per joint constraint. Its time span is the union of its fields' spans, and
@@ -70,9 +69,9 @@ namespace SelsaTo.TimelineControlImp
                     this.OnPropertyChanged("IsChildrenVisible");
                     // Each field is told separately because a field's collapsed state follows its
                     // parent row.
-                    foreach (Field field in this.fields)
+                    foreach (Field @field in this.fields)
                     {
-                        field.NotifyIsCollapsed();
+                        @field.NotifyIsCollapsed();
                     }
 
                     var simC = StructureUtils.TryGetSimulationController(this.m_constraint.Document);
@@ -189,27 +188,27 @@ namespace SelsaTo.TimelineControlImp
                 if (this.m_constraint != null)
                 {
                     ConstraintWrapper wrapper = CustomWrapper<ConstraintWrapper>.GetWrapper(this.m_constraint.Master);
-                    if (wrapper.CType == ConstraintWrapper.ConstraintType.Hinge)
+                    if (wrapper.CType == ConstraintWrapper.ConstraintType.HINGE)
                     {
                         Bitmap background = SelsaTo.Properties.Resources.Hinge16x16Image;
                         curImg = "pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/Resources/images/common/Hinge16x16.png";
                     }
-                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.Prismatic)
+                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC)
                     {
                         Bitmap background = SelsaTo.Properties.Resources.Prismatic16x16Image;
                         curImg = "pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/Resources/images/common/Prismatic16x16.png";
                     }
-                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.LockJoint)
+                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.LOCK)
                     {
                         Bitmap background = SelsaTo.Properties.Resources.Lock16x16Image;
                         curImg = "pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/Resources/images/common/Lock16x16.png";
                     }
-                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.Cylindrical)
+                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.CYLINDRICAL)
                     {
                         Bitmap background = SelsaTo.Properties.Resources.Cylindrical16x16Image;
                         curImg = "pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/Resources/images/common/Cylindrical16x16.png";
                     }
-                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.BallJoint)
+                    else if (wrapper.CType == ConstraintWrapper.ConstraintType.BALL)
                     {
                         Bitmap background = SelsaTo.Properties.Resources.Ball16x16Image;
                         curImg = "pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + ";component/Resources/images/common/Ball16x16.png";

@@ -1,7 +1,6 @@
 namespace SelsaTo.TimelineControlImp
 {
     using agx;
-    using SelsaTo.Helpers;
     using Org.Dna.Aurora.UIFramework.Wpf.Timeline;
     using System.Windows;
     using System.Windows.Controls;

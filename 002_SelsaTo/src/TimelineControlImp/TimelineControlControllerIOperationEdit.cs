@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Org.Dna.Aurora.UIFramework.Wpf.Timeline;
-using SelsaTo.Constraints;
 using SpaceClaim.Api.V14;
 using SelsaTo.Wrappers.V1;
 

@@ -19,10 +19,6 @@ using Org.Dna.Aurora.UIFramework.Wpf.Timeline.TreeListViewControl;
 
 using SelsaTo.Wrappers.V1;
 using SelsaTo.Extensibility;
-using SelsaTo.ManagedUtils;
-using SelsaTo.ManagedUtils.StructureUtils;
-using SelsaTo.ManagedUtils.V1;
-using SelsaTo.ManagedUtils.V1.StructureUtils;
 using SelsaTo.Properties;
 using Window = SpaceClaim.Api.V14.Window;
 
@@ -222,7 +218,7 @@ namespace SelsaTo.TimelineControlImp
                     // All removals run as one task. A selected operation removes its own index. A
                     // selected field removes every operation under its attributes. A selected
                     // joint clears all of its operations.
-                    SpaceClaimUtils.ExecuteTask(Resources.DeleteOperationsText,
+                    SpaceClaimUtils.ExecuteTask(Properties.Resources.DeleteOperationsText,
                         new Task(() =>
                         {
                             foreach (var data in operationsMap)
@@ -393,7 +389,7 @@ namespace SelsaTo.TimelineControlImp
             if (sequenceObjects.Count == 0)
             {
                 SequenceObject enableNoMore = new SequenceObject(TheGantt, null, m_parent);
-                enableNoMore.Name = Resources.SequenceEditorNoJointsEnabledText;
+                enableNoMore.Name = Properties.Resources.SequenceEditorNoJointsEnabledText;
                 enableNoMore.DisplayOrder = order;
                 sequenceObjects.Add(order, enableNoMore);
             }
@@ -526,144 +522,144 @@ namespace SelsaTo.TimelineControlImp
                 con.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
 
                 Field general = new Field(con, TheGantt, this.m_parent, 4);
-                general.Name = Resources.GeneralText;
+                general.Name = Properties.Resources.GeneralText;
                 general.DisplayOrder = order;
                 con.Fields.Add(general);
                 fields.Add(order, general);
                 order++;
                 general.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
 
-                order = AddAttribute(constraint, general, Resources.EnablePropertyText, 17, order);
+                order = AddAttribute(constraint, general, Properties.Resources.EnablePropertyText, 17, order);
 
 
                 // CType 0 labels its limits as torque and CType 1 as force. Both get motor, lock
                 // and range fields. CType 2 gets separate linear and angular fields. Other types
                 // get only the General field.
-                string limit = (constraint.CType == 0) ? Resources.TorqueLimitPropertyText : Resources.ForceLimitPropertyText;
+                string limit = (constraint.CType == 0) ? Properties.Resources.TorqueLimitPropertyText : Properties.Resources.ForceLimitPropertyText;
                 if (constraint.CType == 0 || constraint.CType == 1)
                 {
                     Field motor = new Field(con, TheGantt, this.m_parent, 1);
-                    motor.Name = Resources.MotorText;
+                    motor.Name = Properties.Resources.MotorText;
                     motor.DisplayOrder = order;
                     motor.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(motor);
                     fields.Add(order, motor);
                     order++;
-                    order = AddAttribute(constraint, motor, Resources.EnablePropertyText, 1, order);
-                    order = AddAttribute(constraint, motor, Resources.SimulationSpeedPropertyText, 2, order);
+                    order = AddAttribute(constraint, motor, Properties.Resources.EnablePropertyText, 1, order);
+                    order = AddAttribute(constraint, motor, Properties.Resources.SimulationSpeedPropertyText, 2, order);
                     order = AddAttribute(constraint, motor, limit, 3, order);
-                    order = AddAttribute(constraint, motor, Resources.ElasticityPropertyText, 5, order);
-                    order = AddAttribute(constraint, motor, Resources.DampingPropertyText, 51, order);
+                    order = AddAttribute(constraint, motor, Properties.Resources.ElasticityPropertyText, 5, order);
+                    order = AddAttribute(constraint, motor, Properties.Resources.DampingPropertyText, 51, order);
 
 
                     Field position = new Field(con, TheGantt, this.m_parent, 2);
-                    position.Name = Resources.ConstraintLockOptions;
+                    position.Name = Properties.Resources.ConstraintLockOptions;
                     position.DisplayOrder = order;
                     position.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(position);
                     fields.Add(order, position);
                     order++;
-                    order = AddAttribute(constraint, position, Resources.EnablePropertyText, 6, order);
-                    order = AddAttribute(constraint, position, Resources.PositionPropertyText, 7, order);
+                    order = AddAttribute(constraint, position, Properties.Resources.EnablePropertyText, 6, order);
+                    order = AddAttribute(constraint, position, Properties.Resources.PositionPropertyText, 7, order);
                     order = AddAttribute(constraint, position, limit, 8, order);
-                    order = AddAttribute(constraint, position, Resources.ElasticityPropertyText, 10, order);
-                    order = AddAttribute(constraint, position, Resources.DampingPropertyText, 54, order);
+                    order = AddAttribute(constraint, position, Properties.Resources.ElasticityPropertyText, 10, order);
+                    order = AddAttribute(constraint, position, Properties.Resources.DampingPropertyText, 54, order);
 
                     Field range = new Field(con, TheGantt, this.m_parent, 3);
-                    range.Name = Resources.RangeText;
+                    range.Name = Properties.Resources.RangeText;
                     range.DisplayOrder = order;
                     range.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(range);
                     fields.Add(order, range);
                     order++;
-                    order = AddAttribute(constraint, range, Resources.EnablePropertyText, 11, order);
-                    order = AddAttribute(constraint, range, Resources.RangePropertyText, 12, order);
+                    order = AddAttribute(constraint, range, Properties.Resources.EnablePropertyText, 11, order);
+                    order = AddAttribute(constraint, range, Properties.Resources.RangePropertyText, 12, order);
                     order = AddAttribute(constraint, range, limit, 14, order);
-                    order = AddAttribute(constraint, range, Resources.ElasticityPropertyText, 16, order);
-                    order = AddAttribute(constraint, range, Resources.DampingPropertyText, 57, order);
+                    order = AddAttribute(constraint, range, Properties.Resources.ElasticityPropertyText, 16, order);
+                    order = AddAttribute(constraint, range, Properties.Resources.DampingPropertyText, 57, order);
                 }
                 else if (constraint.CType == 2)
                 {
                     Field linMotor = new Field(con, TheGantt, this.m_parent, 5);
-                    linMotor.Name = Resources.LinearPropertyText + " " + Resources.MotorText;
+                    linMotor.Name = Properties.Resources.LinearPropertyText + " " + Properties.Resources.MotorText;
                     linMotor.DisplayOrder = order;
                     linMotor.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(linMotor);
                     fields.Add(order, linMotor);
                     order++;
-                    order = AddAttribute(constraint, linMotor, Resources.EnablePropertyText, 19, order);
-                    order = AddAttribute(constraint, linMotor, Resources.SimulationSpeedPropertyText, 21, order);
-                    order = AddAttribute(constraint, linMotor, Resources.ForceLimitPropertyText, 23, order);
-                    order = AddAttribute(constraint, linMotor, Resources.ElasticityPropertyText, 27, order);
-                    order = AddAttribute(constraint, linMotor, Resources.DampingPropertyText, 52, order);
+                    order = AddAttribute(constraint, linMotor, Properties.Resources.EnablePropertyText, 19, order);
+                    order = AddAttribute(constraint, linMotor, Properties.Resources.SimulationSpeedPropertyText, 21, order);
+                    order = AddAttribute(constraint, linMotor, Properties.Resources.ForceLimitPropertyText, 23, order);
+                    order = AddAttribute(constraint, linMotor, Properties.Resources.ElasticityPropertyText, 27, order);
+                    order = AddAttribute(constraint, linMotor, Properties.Resources.DampingPropertyText, 52, order);
 
 
                     Field angMotor = new Field(con, TheGantt, this.m_parent, 6);
-                    angMotor.Name = Resources.AngularPropertyText + " " + Resources.MotorText;
+                    angMotor.Name = Properties.Resources.AngularPropertyText + " " + Properties.Resources.MotorText;
                     angMotor.DisplayOrder = order;
                     angMotor.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(angMotor);
                     fields.Add(order, angMotor);
                     order++;
-                    order = AddAttribute(constraint, angMotor, Resources.EnablePropertyText, 20, order);
-                    order = AddAttribute(constraint, angMotor, Resources.SimulationSpeedPropertyText, 22, order);
-                    order = AddAttribute(constraint, angMotor, Resources.TorqueLimitPropertyText, 24, order);
-                    order = AddAttribute(constraint, angMotor, Resources.ElasticityPropertyText, 28, order);
-                    order = AddAttribute(constraint, angMotor, Resources.DampingPropertyText, 53, order);
+                    order = AddAttribute(constraint, angMotor, Properties.Resources.EnablePropertyText, 20, order);
+                    order = AddAttribute(constraint, angMotor, Properties.Resources.SimulationSpeedPropertyText, 22, order);
+                    order = AddAttribute(constraint, angMotor, Properties.Resources.TorqueLimitPropertyText, 24, order);
+                    order = AddAttribute(constraint, angMotor, Properties.Resources.ElasticityPropertyText, 28, order);
+                    order = AddAttribute(constraint, angMotor, Properties.Resources.DampingPropertyText, 53, order);
 
                     Field linSpring = new Field(con, TheGantt, this.m_parent, 7);
-                    linSpring.Name = Resources.LinearPropertyText + " " + Resources.SpringText;
+                    linSpring.Name = Properties.Resources.LinearPropertyText + " " + Properties.Resources.SpringText;
                     linSpring.DisplayOrder = order;
                     linSpring.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(linSpring);
                     fields.Add(order, linSpring);
                     order++;
-                    order = AddAttribute(constraint, linSpring, Resources.EnablePropertyText, 29, order);
-                    order = AddAttribute(constraint, linSpring, Resources.PositionPropertyText, 31, order);
-                    order = AddAttribute(constraint, linSpring, Resources.ForceLimitPropertyText, 33, order);
-                    order = AddAttribute(constraint, linSpring, Resources.ElasticityPropertyText, 37, order);
-                    order = AddAttribute(constraint, linSpring, Resources.DampingPropertyText, 55, order);
+                    order = AddAttribute(constraint, linSpring, Properties.Resources.EnablePropertyText, 29, order);
+                    order = AddAttribute(constraint, linSpring, Properties.Resources.PositionPropertyText, 31, order);
+                    order = AddAttribute(constraint, linSpring, Properties.Resources.ForceLimitPropertyText, 33, order);
+                    order = AddAttribute(constraint, linSpring, Properties.Resources.ElasticityPropertyText, 37, order);
+                    order = AddAttribute(constraint, linSpring, Properties.Resources.DampingPropertyText, 55, order);
 
 
                     Field angSpring = new Field(con, TheGantt, this.m_parent, 8);
-                    angSpring.Name = Resources.AngularPropertyText + " " + Resources.SpringText;
+                    angSpring.Name = Properties.Resources.AngularPropertyText + " " + Properties.Resources.SpringText;
                     angSpring.DisplayOrder = order;
                     angSpring.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(angSpring);
                     fields.Add(order, angSpring);
                     order++;
-                    order = AddAttribute(constraint, angSpring, Resources.EnablePropertyText, 30, order);
-                    order = AddAttribute(constraint, angSpring, Resources.PositionPropertyText, 32, order);
-                    order = AddAttribute(constraint, angSpring, Resources.TorqueLimitPropertyText, 34, order);
-                    order = AddAttribute(constraint, angSpring, Resources.ElasticityPropertyText, 38, order);
-                    order = AddAttribute(constraint, angSpring, Resources.DampingPropertyText, 56, order);
+                    order = AddAttribute(constraint, angSpring, Properties.Resources.EnablePropertyText, 30, order);
+                    order = AddAttribute(constraint, angSpring, Properties.Resources.PositionPropertyText, 32, order);
+                    order = AddAttribute(constraint, angSpring, Properties.Resources.TorqueLimitPropertyText, 34, order);
+                    order = AddAttribute(constraint, angSpring, Properties.Resources.ElasticityPropertyText, 38, order);
+                    order = AddAttribute(constraint, angSpring, Properties.Resources.DampingPropertyText, 56, order);
 
                     Field linRange = new Field(con, TheGantt, this.m_parent, 9);
-                    linRange.Name = Resources.LinearPropertyText + " " + Resources.RangeText;
+                    linRange.Name = Properties.Resources.LinearPropertyText + " " + Properties.Resources.RangeText;
                     linRange.DisplayOrder = order;
                     linRange.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(linRange);
                     fields.Add(order, linRange);
                     order++;
-                    order = AddAttribute(constraint, linRange, Resources.EnablePropertyText, 39, order);
-                    order = AddAttribute(constraint, linRange, Resources.RangePropertyText, 41, order);
-                    order = AddAttribute(constraint, linRange, Resources.ForceLimitPropertyText, 45, order);
-                    order = AddAttribute(constraint, linRange, Resources.ElasticityPropertyText, 49, order);
-                    order = AddAttribute(constraint, linRange, Resources.DampingPropertyText, 58, order);
+                    order = AddAttribute(constraint, linRange, Properties.Resources.EnablePropertyText, 39, order);
+                    order = AddAttribute(constraint, linRange, Properties.Resources.RangePropertyText, 41, order);
+                    order = AddAttribute(constraint, linRange, Properties.Resources.ForceLimitPropertyText, 45, order);
+                    order = AddAttribute(constraint, linRange, Properties.Resources.ElasticityPropertyText, 49, order);
+                    order = AddAttribute(constraint, linRange, Properties.Resources.DampingPropertyText, 58, order);
 
 
                     Field angRange = new Field(con, TheGantt, this.m_parent, 10);
-                    angRange.Name = Resources.AngularPropertyText + " " + Resources.RangeText;
+                    angRange.Name = Properties.Resources.AngularPropertyText + " " + Properties.Resources.RangeText;
                     angRange.DisplayOrder = order;
                     angRange.PropertyChanged += new PropertyChangedEventHandler(PropertyChanged);
                     con.Fields.Add(angRange);
                     fields.Add(order, angRange);
                     order++;
-                    order = AddAttribute(constraint, angRange, Resources.EnablePropertyText, 40, order);
-                    order = AddAttribute(constraint, angRange, Resources.RangePropertyText, 42, order);
-                    order = AddAttribute(constraint, angRange, Resources.TorqueLimitPropertyText, 46, order);
-                    order = AddAttribute(constraint, angRange, Resources.ElasticityPropertyText, 50, order);
-                    order = AddAttribute(constraint, angRange, Resources.DampingPropertyText, 59, order);
+                    order = AddAttribute(constraint, angRange, Properties.Resources.EnablePropertyText, 40, order);
+                    order = AddAttribute(constraint, angRange, Properties.Resources.RangePropertyText, 42, order);
+                    order = AddAttribute(constraint, angRange, Properties.Resources.TorqueLimitPropertyText, 46, order);
+                    order = AddAttribute(constraint, angRange, Properties.Resources.ElasticityPropertyText, 50, order);
+                    order = AddAttribute(constraint, angRange, Properties.Resources.DampingPropertyText, 59, order);
                 }
             }
             return order;
@@ -761,7 +757,7 @@ namespace SelsaTo.TimelineControlImp
                 }
                 if (relevantAttribute != null)
                 {
-                    string title = Resources.AddNewOperationToSequenceEditorText;
+                    string title = Properties.Resources.AddNewOperationToSequenceEditorText;
                     if (task == null)
                     {
 
@@ -1056,7 +1052,7 @@ namespace SelsaTo.TimelineControlImp
             ConstraintWrapper wrapper = ConstraintWrapper.TryGetWrapper(dataContext.Constraint, false);
             if (wrapper != null && !SpaceClaimUtils.CheckAndJumpBackIfLocked(wrapper.Subject.Document))
             {
-                string title = Resources.RemoveFromSequenceEditorText;
+                string title = Properties.Resources.RemoveFromSequenceEditorText;
                 if (task == null)
                 {
                     task = new Task(

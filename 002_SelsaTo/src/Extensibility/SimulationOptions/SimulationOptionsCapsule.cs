@@ -50,10 +50,10 @@ namespace SelsaTo.Extensibility.SimulationOptions
 
         public RenderContactsCapsule() : base (
             CommandName, 
-            text: () => Resources.RenderContactsText,
+            label: () => Resources.RenderContactsText,
             hint: () => Resources.RenderContactsHint,
-            tab: "Ribbon Simulation", 
-            group: "Settings")
+            helpFile: "Ribbon Simulation", 
+            helpTopic: "Settings")
         {
 
         }
@@ -100,10 +100,10 @@ namespace SelsaTo.Extensibility.SimulationOptions
 
         public RenderConstraintsCapsule() : base (
             CommandName, 
-            text: () => Resources.RenderConstraintsText,
+            label: () => Resources.RenderConstraintsText,
             hint: () => Resources.RenderConstraintsHint,
-            tab: "Ribbon Simulation", 
-            group: "Settings")
+            helpFile: "Ribbon Simulation", 
+            helpTopic: "Settings")
         {
         }
 
@@ -147,10 +147,10 @@ namespace SelsaTo.Extensibility.SimulationOptions
 
         public RealTimeCapsule() : base (
             CommandName,
-            text: () => Resources.RealTimeText,
+            label: () => Resources.RealTimeText,
             hint: () => Resources.RealTimeHint, 
-            tab: "Ribbon Simulation", 
-            group: "Settings")
+            helpFile: "Ribbon Simulation", 
+            helpTopic: "Settings")
         {
         }
 
@@ -200,7 +200,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
         public const string CommandName = "SelsaTo.SimulationOptions.CheckBoxes.CalculateDampingAutomatically";
         public CalculateDampingAutomaticallyCapsule() : base (
             CommandName, 
-            text: () => Resources.CalculateDampingAutomaticallyText, 
+            label: () => Resources.CalculateDampingAutomaticallyText, 
             hint: () => Resources.CalculateDampingAutomaticallyHint)
         {
         }
@@ -256,7 +256,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
 
         public UseRigidConditionsCapsule() : base (
             CommandName, 
-            text: () => Resources.UseRigidConditionsText, 
+            label: () => Resources.UseRigidConditionsText, 
             hint: () => Resources.UseRigidConditionsHint)
         {
 

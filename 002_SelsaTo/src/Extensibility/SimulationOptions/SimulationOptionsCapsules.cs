@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using agxCollide;
-using AGXInternal;
 using Microsoft.Win32;
 using SelsaTo.Wrappers.V1;
 using SpaceClaim.Api.V14;
@@ -66,7 +65,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
     {
         public const string CommandName = "SelsaTo.SimulationOptions.TextBoxes.Duration";
 
-        public DurationCapsule() : base(CommandName, factory3: () => Properties.Resources.DurationHint, tabName: "Ribbon Simulation", groupName: "Settings")
+        public DurationCapsule() : base(CommandName, label: null, hint: () => Properties.Resources.DurationHint, helpFile: "Ribbon Simulation", helpTopic: "Settings")
         { }
 
         protected override void OnInitialize(Command command)
@@ -105,7 +104,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
 
             base.Command.Text.Split(' ');
 
-            TimeMeasurementUnit numeric = new TimeMeasurementUnit(controller.Document.Units, displayInMilliseconds: false);
+            TimeMeasurementUnit numeric = new TimeMeasurementUnit(controller.Document.Units);
             // TryParse limits the value to PhysicsUtils.TimeInterval, so an out-of-range entry
             // fails here instead of reaching the wrapper.
             if (UnitHelper.TryParse(base.Command.Text, numeric, out duration, PhysicsUtils.TimeInterval))
@@ -123,7 +122,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
 
         private void SetText(Command command, Document doc, SimulationWrapper wrapper)
         {
-            TimeMeasurementUnit numeric = new TimeMeasurementUnit(doc.Units, displayInMilliseconds: false);
+            TimeMeasurementUnit numeric = new TimeMeasurementUnit(doc.Units);
             command.Text = numeric.Format(wrapper.Duration);
         }
     }
@@ -136,7 +135,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
     {
         public const string CommandName = "SelsaTo.SimulationOptions.TextBoxes.SpeedController";
 
-        public SpeedControllerCapsule() : base(CommandName, factory3: () => Properties.Resources.OfRealTimeHint, tabName: "Ribbon Simulation", groupName: "Settings")
+        public SpeedControllerCapsule() : base(CommandName, label: null, hint: () => Properties.Resources.OfRealTimeHint, helpFile: "Ribbon Simulation", helpTopic: "Settings")
         { }
 
         protected override void OnInitialize(Command command)
@@ -171,7 +170,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
             if (controller != null)
             {
                 SimulationWrapper wrapper = StructureUtils.LoadSimulationWrapper(controller.Document);
-                PercentMeasurementUnit numeric = new PercentMeasurementUnit(controller.Document.Units, displayInMilliseconds: false);
+                PercentMeasurementUnit numeric = new PercentMeasurementUnit(controller.Document.Units);
                 // Accepted values are limited to PhysicsUtils.SpeedFactorInterval.
                 if (UnitHelper.TryParse(base.Command.Text, numeric, out speedFactor, PhysicsUtils.SpeedFactorInterval))
                 {
@@ -199,7 +198,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
             SimulationController controller = SimulationController.ActiveSimulationOrNull;
             if (controller != null)
             {
-                PercentMeasurementUnit numeric = new PercentMeasurementUnit(controller.Document.Units, displayInMilliseconds: false);
+                PercentMeasurementUnit numeric = new PercentMeasurementUnit(controller.Document.Units);
                 command.Text = numeric.Format(wrapper.SpeedFactor);
             }
         }
@@ -293,7 +292,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
     {
         public const string CommandName = "SelsaTo.SimulationOptions.TextBoxes.Frequency";
 
-        public FrequencyCapsule() : base(CommandName, factory3: () => Properties.Resources.FrequencyHint, tabName: "Ribbon Simulation", groupName: "Settings")
+        public FrequencyCapsule() : base(CommandName, label: null, hint: () => Properties.Resources.FrequencyHint, helpFile: "Ribbon Simulation", helpTopic: "Settings")
         { }
 
         protected override void OnInitialize(Command command)
@@ -334,7 +333,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
 
             double frequency;
             // Input is read as a time step with milliseconds display, not as a frequency.
-            TimeMeasurementUnit numeric = new TimeMeasurementUnit(doc.Units, displayInMilliseconds: true);
+            TimeMeasurementUnit numeric = new TimeMeasurementUnit(doc.Units);
             if (UnitHelper.TryParse(base.Command.Text, numeric, out frequency, PhysicsUtils.TimeStepInterval))
             {
                 SpaceClaimUtils.ExecuteTask(Properties.Resources.ChangeFrequency, delegate

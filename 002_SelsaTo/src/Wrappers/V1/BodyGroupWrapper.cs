@@ -4,7 +4,6 @@ using System.Linq;
 using SpaceClaim.Api.V14;
 using SCG = SpaceClaim.Api.V14.Geometry;
 
-using SelsaTo.Forms;
 
 namespace SelsaTo.Wrappers.V1
 {

@@ -1,6 +1,5 @@
 using agxModel;
 
-using SelsaTo.Forms;
 using SelsaTo.Properties;
 
 namespace SelsaTo.Wrappers.V1
@@ -53,27 +52,27 @@ namespace SelsaTo.Wrappers.V1
 		}
 
 		/// <summary>
-		/// Directions without a match map to NO_DIRECTION.
+		/// Directions without a match map to ALL_DIRECTIONS.
 		/// </summary>
 		public static Deformable1DBulkProperties.Direction ToAgXEnum(this CableDirection direction)
 		{
 			switch (direction)
 			{
 				case CableDirection.Lateral:
-					return Deformable1DBulkProperties.Direction.BENDING;
+					return Deformable1DBulkProperties.Direction.LATERAL;
 				case CableDirection.Vertical:
-					return Deformable1DBulkProperties.Direction.BENDING_TWIST;
+					return Deformable1DBulkProperties.Direction.VERTICAL;
 				case CableDirection.Torsional:
-					return Deformable1DBulkProperties.Direction.TWIST;
+					return Deformable1DBulkProperties.Direction.TORSIONAL;
 				case CableDirection.Tensile:
-					return Deformable1DBulkProperties.Direction.STRETCH;
+					return Deformable1DBulkProperties.Direction.TENSILE;
 				case CableDirection.ShearX:
-					return Deformable1DBulkProperties.Direction.SHEAR0;
+					return Deformable1DBulkProperties.Direction.SHEAR_X;
 				case CableDirection.ShearY:
-					return Deformable1DBulkProperties.Direction.SHEAR1;
+					return Deformable1DBulkProperties.Direction.SHEAR_Y;
 			}
 
-			return Deformable1DBulkProperties.Direction.NO_DIRECTION;
+			return Deformable1DBulkProperties.Direction.ALL_DIRECTIONS;
 		}
 
 		#endregion

@@ -11,6 +11,8 @@ using SelsaTo.Extensibility;
 using System.Linq;
 using agxModel;
 using ralnoBex;
+using Point = SpaceClaim.Api.V14.Geometry.Point;
+using Vector = SpaceClaim.Api.V14.Geometry.Vector;
 
 namespace SelsaTo.Wrappers.V1
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Extensibility;
-using SelsaTo.SpaceClaim;
 using SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14.Modeler;
 using SpaceClaim.Api.V14.Geometry.Print;
@@ -240,16 +239,16 @@ namespace SelsaTo.Wrappers.V1
         {
             using (new ScopeDocumentUnlocker(Controller))
             {
-                if (((IDeletable)base.DesignToFollow).IsDeleted == false)
+                if (((IDeletable)this.DesignToFollow).IsDeleted == false)
                 {
                     // The joint is rebuilt only when the followed design's master has changed
                     // since the last stored state, or when the caller forces it. The state is
                     // stored after committing so that the commit cannot count as a change.
-                    if (m_attachmentUpdateState != base.DesignToFollow.Master.UpdateState || forceUpdate)
+                    if (m_attachmentUpdateState != this.DesignToFollow.Master.UpdateState || forceUpdate)
                     {
                         UpdateRendering(dos, false, false);
                         Commit();
-                        m_attachmentUpdateState = base.DesignToFollow.Master.UpdateState;
+                        m_attachmentUpdateState = this.DesignToFollow.Master.UpdateState;
                     }
                 }
             }
@@ -638,7 +637,7 @@ namespace SelsaTo.Wrappers.V1
                 // For the rotational one-DOF type, the angle is stored as the angular position.
                 // The winding number of attachment angle 0 is kept so that whole turns are not
                 // lost.
-                if (CType == Constraint1DOF)
+                if (CType == ConstraintType.HINGE)
                 {
                     AngularPosition = constraint1DOF.getAngle();
                     int n = agx.RotationalAngle.safeCast(constraint.getAttachmentPair().getAngle(0)).getWindingNumber();
@@ -647,7 +646,7 @@ namespace SelsaTo.Wrappers.V1
                     CurrentLockTorque = bool2Double(constraint1DOF.getLock1D().getEnable()) * constraint1DOF.getLock1D().getCurrentForce();
                     CurrentRangeTorque = bool2Double(constraint1DOF.getRange1D().getEnable()) * constraint1DOF.getRange1D().getCurrentForce();
                 }
-                else if (CType == Constraint1DOFX)
+                else if (CType == ConstraintType.PRISMATIC)
                 {
                     // For the translational one-DOF type, the solver's getAngle value is a
                     // distance, so it is stored as the linear position.
@@ -674,7 +673,7 @@ namespace SelsaTo.Wrappers.V1
             else if (constraint is agx.Constraint2DOF)
             {
                 agx.Constraint2DOF constraint2DOF = constraint as agx.Constraint2DOF;
-                if (CType == Cylindrical)
+                if (CType == ConstraintType.CYLINDRICAL)
                 {
                     // For the cylindrical type, the FIRST DOF is the translation and the SECOND is
                     // the rotation. The winding number is therefore read from attachment angle 1.
@@ -765,7 +764,7 @@ namespace SelsaTo.Wrappers.V1
             }
             else
             {
-                Component comp = Base;                
+                IComponent comp = Base;                
                 Matrix placementMatrix = ConversionUtils.GetCompositePlacementMatrix(comp);
                 Matrix transformMatrix = placementMatrix * m_origTransform.Inverse;
                 TempTransform(transformMatrix);
@@ -950,14 +949,14 @@ namespace SelsaTo.Wrappers.V1
 
         public SubRigidBodyWrapper GetBaseNode(DynamicsObjects dos)
         {
-            return dos.GetSubRigidBodyFromComponent(base.Base);
+            return dos.GetSubRigidBodyFromComponent(this.Base);
         }
 
         public SubRigidBodyWrapper GetAttachmentNode(DynamicsObjects dos)
         {
             if (Attachment != null)
             {
-                return dos.GetSubRigidBodyFromComponent(base.Attachment);
+                return dos.GetSubRigidBodyFromComponent(this.Attachment);
             }
             return null;
         }
@@ -967,7 +966,7 @@ namespace SelsaTo.Wrappers.V1
         /// </summary>
         private bool IsDesignToFollowDeleted()
         {
-            IDocObject current = base.DesignToFollow;
+            IDocObject current = this.DesignToFollow;
             while (current != null)
             {
                 if (current.IsDeleted) return true;
@@ -987,8 +986,8 @@ namespace SelsaTo.Wrappers.V1
             bool alive = m_isAlive;
             if (m_isInvalid
                 || HasSameRigidParentRigidBody(dos)
-                || !SpaceClaimUtils.IsValid(base.Base)
-                || !SpaceClaimUtils.IsValid(base.Base.Parent))
+                || !SpaceClaimUtils.IsValid(this.Base)
+                || !SpaceClaimUtils.IsValid(this.Base.Parent))
             {
                 alive = false;
             }
@@ -1003,7 +1002,7 @@ namespace SelsaTo.Wrappers.V1
             {
                 alive = false;
             }
-            else if (base.DesignToFollow != null
+            else if (this.DesignToFollow != null
                 && IsDesignToFollowDeleted())
             {
                 alive = false;

@@ -294,7 +294,7 @@ namespace SelsaTo.Wrappers.V1
 							var baseHook = DynamicsCustomWrapper<HookWrapper>.TryGetWrapper(GetBaseHook(true), false);
 							if (baseHook != null)
 							{
-								baseHook.SetTransform(GetTransformation(dos), recurse: true, keepFollowerCurrent: true);
+								baseHook.SetTransform(GetTransformation(dos), true, true);
 							}
 
 							// For CType 5 only the base hook is moved; the attach hook is left
@@ -304,7 +304,7 @@ namespace SelsaTo.Wrappers.V1
 								var attachHook = DynamicsCustomWrapper<HookWrapper>.TryGetWrapper(GetAttachHook(true), false);
 								if (attachHook != null)
 								{
-									attachHook.SetTransform(GetTransformation(dos), recurse: true, keepFollowerCurrent:true);
+									attachHook.SetTransform(GetTransformation(dos), true, true);
 								}
 								// both hooks have been moved to the new location along with 
 								// the constraint so there is nothing to do.
@@ -397,7 +397,7 @@ namespace SelsaTo.Wrappers.V1
 			return false;
 		}
 
-		public Matrix GetTransformation(DynamicsObjects dos)
+		public Matrix GetTransformation(DynamicsObjects dos = null)
 		{
 			var rigidBody = dos == null ? null : GetRigidBodyBase(dos);
 
@@ -416,7 +416,7 @@ namespace SelsaTo.Wrappers.V1
 		public void UpdateHooks()
 		{
 			var dos = StructureUtils.LoadDynamicsObjects(Subject.Document);
-			UpdateRendering(dos, forceUpdate: true);
+			UpdateRendering(dos);
 		}
 
 		public double GetViolation(SimulationData data)

@@ -13,7 +13,7 @@ namespace SelsaTo.Wrappers.V1
     /// Display wrapper for a constraint. It chooses the colours and assembles the layered graphic
     /// shown for it.
     /// </summary>
-    public class ConstraintWrapper : DynamicsCustomWrapper<ConstraintWrapper>
+    public partial class ConstraintWrapper : DynamicsCustomWrapper<ConstraintWrapper>
     {
         /// <summary>
         /// Rebuilds the constraint symbol and hook tints. onlyHooks stops after the hooks, and
@@ -61,12 +61,12 @@ namespace SelsaTo.Wrappers.V1
                 // hasWorld is also set when either end is not dynamics-controlled, so a driven
                 // body is coloured like a world link. motionControlCount reaches 2 only when both
                 // ends are driven.
-                if (rbAttach != null && rbAttach.MotionControl != MotionControlMode.Dynamics)
+                if (rbAttach != null && rbAttach.MotionControl != RigidBodyWrapper.MOTIONCONTROL_DYNAMICS)
                 {
                     hasWorld = true;
                     motionControlCount++;
                 }
-                if (rbBase != null && rbBase.MotionControl != MotionControlMode.Dynamics)
+                if (rbBase != null && rbBase.MotionControl != RigidBodyWrapper.MOTIONCONTROL_DYNAMICS)
                 {
                     motionControlCount++;
                     if (!hasWorld)
@@ -150,7 +150,7 @@ namespace SelsaTo.Wrappers.V1
             List<Graphic> hookToToHookGraphs = new List<Graphic>();
             // Only Osd constraints tint their hooks with the chosen colours. Every other type
             // clears the hook renderings, so no stale tint remains after a type change.
-            if (CType == ConstraintType.Osd)
+            if (CType == ConstraintType.DISTANCE)
             {
                 // Updates hook rendering, so the color is changed if needed
                 HookWrapper hook;
@@ -196,7 +196,7 @@ namespace SelsaTo.Wrappers.V1
             Point locEnd = rbBaseWrap.InitialToCurrent * end;
 
             // Line rendering
-            if (m_type != ConstraintTypes.Spring && m_type != ConstraintTypes.Lock && m_type != ConstraintTypes.BallJoint)
+            if (m_type != ConstraintType.DISTANCE && m_type != ConstraintType.LOCK && m_type != ConstraintType.BALL)
             {
                 IList<Primitive> lineGeometry = new List<Primitive>();
                 lineGeometry.Add(CreateLinePrimitive(locStart, locEnd));
@@ -218,17 +218,17 @@ namespace SelsaTo.Wrappers.V1
                 IsPixelSpace = true,
             };
 
-            if (m_type != ConstraintTypes.Spring && m_type != ConstraintTypes.Lock && m_type != ConstraintTypes.BallJoint)
+            if (m_type != ConstraintType.DISTANCE && m_type != ConstraintType.LOCK && m_type != ConstraintType.BALL)
             {
                 // Angular constraints omit the rotation symbol, and plane constraints omit the
                 // arrow. All other line types get both.
-                if (m_type != ConstraintTypes.Angular)
+                if (m_type != ConstraintType.PRISMATIC)
                 {
                     Graphic ag = Graphic.Create(s2, null, new[] { SelsaToPlugin.RotateGraphic }, ms, MeshEdgeDisplay.None);
                     graphs.Add(ag);
                 }
 
-                if (m_type != ConstraintTypes.Plane)
+                if (m_type != ConstraintType.HINGE)
                 {
                     Graphic og = Graphic.Create(s2, null, new[] { SelsaToPlugin.ArrowGraphic }, ms, MeshEdgeDisplay.None);
                     graphs.Add(og);
@@ -236,7 +236,7 @@ namespace SelsaTo.Wrappers.V1
             }
             else
             {
-                if (m_type == ConstraintTypes.Lock)
+                if (m_type == ConstraintType.LOCK)
                 {
                     Graphic lg = Graphic.Create(null, null, new[] { SelsaToPlugin.LockGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
                     Graphic gz = Graphic.Create(new GraphicStyle() { FillColor = m_zAxisColor }, null, new[] { SelsaToPlugin.XGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
@@ -248,7 +248,7 @@ namespace SelsaTo.Wrappers.V1
                     graphs.Add(glock0);
                 }
 
-                if (m_type == ConstraintTypes.BallJoint)
+                if (m_type == ConstraintType.BALL)
                 {
                     Graphic bea = Graphic.Create(s2, null, new[] { SelsaToPlugin.BallJointGraphic }, ms, MeshEdgeDisplay.None);
                     graphs.Add(bea);
@@ -256,7 +256,7 @@ namespace SelsaTo.Wrappers.V1
 
                 // Spring graphics go into a separate list so they can be added to the layers only
                 // after g5 is built.
-                if (m_type == ConstraintTypes.Spring)
+                if (m_type == ConstraintType.DISTANCE)
                 {
                     HookWrapper hook1 = HookWrapper.GetWrapper(GetAttachHook(true).Master);
                     Vector v2 = (orientationHook.Location - hook1.Location);
@@ -345,7 +345,7 @@ namespace SelsaTo.Wrappers.V1
 
             // For Osd, the markers are translated to the hook locations without rotation. Other
             // types use the constraint's own transformation.
-            if (CType == ConstraintType.Osd)
+            if (CType == ConstraintType.DISTANCE)
             {
                 GraphicStyle scale = new GraphicStyle()
                 {

@@ -123,9 +123,9 @@ namespace SelsaTo.Wrappers.V1
             {
                 // Only Prismatic and Hinge joints map to a range. Every other type reads as
                 // disabled.
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return LinearRangeEnabled;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return AngularRangeEnabled;
                 else
                     return false;
@@ -134,9 +134,9 @@ namespace SelsaTo.Wrappers.V1
             {
                 // For types other than Prismatic and Hinge the value is dropped, but Commit still
                 // runs.
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     m_lineRangeEnabled = value;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     m_angularRangeEnabled = value;
                 
                 Commit();
@@ -151,9 +151,9 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return EnableWithAttribute(LinearRangeEnabled, AttributeNames.RangeEnabled);
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return EnableWithAttribute(AngularRangeEnabled, AttributeNames.RangeEnabled);
                 else
                     return false;
@@ -169,18 +169,18 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return m_lineRangeMin;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return m_angularRangeMin;
                 else
                     return 0;
             }
             set
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     m_lineRangeMin = value;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     m_angularRangeMin = value;
                 
                 Commit();
@@ -191,18 +191,18 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return m_lineRangeMax;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return m_angularRangeMax;
                 else
                     return 0;
             }
             set
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     m_lineRangeMax = value;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     m_angularRangeMax = value;
                 
                 Commit();
@@ -213,18 +213,18 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return m_lineRangeMinForce;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return m_angularRangeMinForce;
                 else
                     return 0;
             }
             set
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     m_lineRangeMinForce = value;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     m_angularRangeMinForce = value;
                 
                 Commit();
@@ -235,18 +235,18 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return m_lineRangeMaxForce;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return m_angularRangeMaxForce;
                 else
                     return 0;
             }
             set
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     m_lineRangeMaxForce = value;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     m_angularRangeMaxForce = value;
                 
                 Commit();
@@ -261,18 +261,18 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return ComplianceToElasticity(m_lineRangeCompliance);
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return ComplianceToElasticity(m_angularRangeCompliance);
                 else
                     return 0;
             }
             set
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     m_lineRangeCompliance = ElasticityToCompliance(value);
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     m_angularRangeCompliance = ElasticityToCompliance(value);
                 
                 Commit();
@@ -299,9 +299,9 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return m_lineRangeCompliance;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return m_angularRangeCompliance;
                 else
                     return 0;
@@ -312,18 +312,18 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     return m_lineRangeDamping;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     return m_angularRangeDamping;
                 else
                     return 0;
             }
             set
             {
-                if (m_type == ConstraintTypes.Prismatic)
+                if (m_type == ConstraintType.PRISMATIC)
                     m_lineRangeDamping = value;
-                else if (m_type == ConstraintTypes.Hinge)
+                else if (m_type == ConstraintType.HINGE)
                     m_angularRangeDamping = value;
                 
                 Commit();
@@ -350,7 +350,7 @@ namespace SelsaTo.Wrappers.V1
                 // The motor counts as active only on Cylindrical or Prismatic joints, whatever the
                 // stored flag says.
                 return EnableWithAttribute(m_lineMotorEnabled, AttributeNames.LinearMotorEnabled) &&
-                    (CType == ConstraintTypes.Cylindrical || CType == ConstraintTypes.Prismatic);
+                    (CType == ConstraintType.CYLINDRICAL || CType == ConstraintType.PRISMATIC);
             }
         }
 
@@ -640,7 +640,7 @@ namespace SelsaTo.Wrappers.V1
                 // The angular motor counts as active only on Cylindrical or Hinge joints, whatever
                 // the stored flag says.
                 return EnableWithAttribute(m_angularMotorEnabled, AttributeNames.AngularMotorEnabled) &&
-                    (CType == ConstraintTypes.Cylindrical || CType == ConstraintTypes.Hinge);
+                    (CType == ConstraintType.CYLINDRICAL || CType == ConstraintType.HINGE);
             }
         }
 
@@ -1334,7 +1334,7 @@ namespace SelsaTo.Wrappers.V1
             {
                 // The stored flag is kept even for Lock and Ball joints, but the editor always
                 // reports disabled for those types.
-                return m_usingControls && (this.CType != ConstraintTypes.Lock && this.CType != ConstraintTypes.Ball);
+                return m_usingControls && (this.CType != ConstraintType.LOCK && this.CType != ConstraintType.BALL);
             }
             set
             {
@@ -1401,17 +1401,17 @@ namespace SelsaTo.Wrappers.V1
                 // Joint types without an icon entry here, such as Spring, give a null image.
                 switch (CType)
                 {
-                    case ConstraintTypes.Ball:
+                    case ConstraintType.BALL:
                         return SpaceClaimUtils.GetResourceImage("Ball16x16.png", @"common/");
-                    case ConstraintTypes.Cylindrical:
+                    case ConstraintType.CYLINDRICAL:
                         return SpaceClaimUtils.GetResourceImage("Cylindrical16x16.png", @"common/");
-                    case ConstraintTypes.HingeSpring:
+                    case ConstraintType.DISTANCE:
                         return SpaceClaimUtils.GetResourceImage("LinearSpring16x16.png", @"common/");
-                    case ConstraintTypes.Hinge:
+                    case ConstraintType.HINGE:
                         return SpaceClaimUtils.GetResourceImage("Hinge16x16.png", @"common/");
-                    case ConstraintTypes.Lock:
+                    case ConstraintType.LOCK:
                         return SpaceClaimUtils.GetResourceImage("Lock16x16.png", @"common/");
-                    case ConstraintTypes.Prismatic:
+                    case ConstraintType.PRISMATIC:
                         return SpaceClaimUtils.GetResourceImage("Prismatic16x16.png", @"common/");
                     default:
                         return null;

@@ -1,28 +1,16 @@
 using System;
-using SelsaTo.AgXToolbar;
 using SpaceClaim.Api.V14;
 using Point = SpaceClaim.Api.V14.Geometry.Point;
-using ViewHelper = SpaceClaim.Api.V14.ViewHelper;
-using Direction = SelsaTo.DirectionAndLength.Direction;
-using Constraint = SpaceClaim.Api.V14.Constraint;
 using System.Windows;
 using System.Linq;
-using SelsaTo.DisplayManager;
-using SelsaTo.GeometryManager;
 using System.Windows.Controls;
-using SelsaTo.ControlWindow;
-using Interaction = SpaceClaim.Api.V14.Interaction;
 using System.Collections.Generic;
 using SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14.Extensibility;
-using Selection = SpaceClaim.Api.V14.Selection;
 using System.Security.Policy;
-using SelsaTo.FormReader;
-using VersionUtils;
 using System.Drawing;
 using System.IO;
 using SpaceClaim.Api.V14.Display;
-using SelsaTo.NIBSDialog;
 using SpaceClaimPoint = SpaceClaim.Api.V14.Geometry.Point;
 
 
@@ -768,6 +756,78 @@ namespace SelsaTo.Wrappers.V1
             public const int DIRECT = 0;
             public const int ITERATIVE = 1;
             public const int DIRECT_AND_ITERATIVE = 2;
+        }
+
+        /// <summary>
+        /// The names the sequence methods use for the SequenceAttributes codes. The textbox kinds
+        /// are the joint types whose units they take: angular for hinges, linear for prismatic.
+        /// </summary>
+        public const int ATTRIBUTE_ENABLED = SequenceAttributes.GENERAL_ENABLED;
+        public const int ATTRIBUTE_MOTOR_ENABLED = SequenceAttributes.MOTOR_ENABLED;
+        public const int ATTRIBUTE_MOTOR_LINEAR_ENABLED = SequenceAttributes.MOTOR_ENABLED_LINEAR;
+        public const int ATTRIBUTE_MOTOR_ANGULAR_ENABLED = SequenceAttributes.MOTOR_ENABLED_ANGULAR;
+        public const int ATTRIBUTE_MOTOR_SPEED = SequenceAttributes.MOTOR_VELOCITY;
+        public const int ATTRIBUTE_MOTOR_LINEAR_SPEED = SequenceAttributes.MOTOR_VELOCITY_LINEAR;
+        public const int ATTRIBUTE_MOTOR_ANGULAR_SPEED = SequenceAttributes.MOTOR_VELOCITY_ANGULAR;
+        public const int ATTRIBUTE_MOTOR_FORCE = SequenceAttributes.MOTOR_FORCE;
+        public const int ATTRIBUTE_MOTOR_MIN_LINEAR_FORCE = SequenceAttributes.MOTOR_FORCE_LINEAR;
+        public const int ATTRIBUTE_MOTOR_MIN_ANGULAR_FORCE = SequenceAttributes.MOTOR_FORCE_ANGULAR;
+        public const int ATTRIBUTE_MOTOR_ELASTICITY = SequenceAttributes.MOTOR_ELASTICITY;
+        public const int ATTRIBUTE_MOTOR_LINEAR_ELASTICITY = SequenceAttributes.MOTOR_ELASTICITY_LINEAR;
+        public const int ATTRIBUTE_MOTOR_ANGULAR_ELASTICITY = SequenceAttributes.MOTOR_ELASTICITY_ANGULAR;
+        public const int ATTRIBUTE_MOTOR_DAMPING = SequenceAttributes.MOTOR_DAMPING;
+        public const int ATTRIBUTE_MOTOR_LINEAR_DAMPING = SequenceAttributes.MOTOR_DAMPING_LINEAR;
+        public const int ATTRIBUTE_MOTOR_ANGULAR_DAMPING = SequenceAttributes.MOTOR_DAMPING_ANGULAR;
+        public const int ATTRIBUTE_LOCK_ENABLED = SequenceAttributes.LOCK_ENABLED;
+        public const int ATTRIBUTE_LOCK_LINEAR_ENABLED = SequenceAttributes.LOCK_ENABLED_LINEAR;
+        public const int ATTRIBUTE_LOCK_ANGULAR_ENABLED = SequenceAttributes.LOCK_ENABLED_ANGULAR;
+        public const int ATTRIBUTE_LOCK_POSITION = SequenceAttributes.LOCK_POSITION;
+        public const int ATTRIBUTE_LOCK_LINEAR_POSITION = SequenceAttributes.LOCK_POSITION_LINEAR;
+        public const int ATTRIBUTE_LOCK_ANGULAR_POSITION = SequenceAttributes.LOCK_POSITION_ANGULAR;
+        public const int ATTRIBUTE_LOCK_FORCE = SequenceAttributes.LOCK_FORCE;
+        public const int ATTRIBUTE_LOCK_MIN_LINEAR_FORCE = SequenceAttributes.LOCK_FORCE_LINEAR;
+        public const int ATTRIBUTE_LOCK_MIN_ANGULAR_FORCE = SequenceAttributes.LOCK_FORCE_ANGULAR;
+        public const int ATTRIBUTE_LOCK_ELASTICITY = SequenceAttributes.LOCK_ELASTICITY;
+        public const int ATTRIBUTE_LOCK_LINEAR_ELASTICITY = SequenceAttributes.LOCK_ELASTICITY_LINEAR;
+        public const int ATTRIBUTE_LOCK_ANGULAR_ELASTICITY = SequenceAttributes.LOCK_ELASTICITY_ANGULAR;
+        public const int ATTRIBUTE_LOCK_DAMPING = SequenceAttributes.LOCK_DAMPING;
+        public const int ATTRIBUTE_LOCK_LINEAR_DAMPING = SequenceAttributes.LOCK_DAMPING_LINEAR;
+        public const int ATTRIBUTE_LOCK_ANGULAR_DAMPING = SequenceAttributes.LOCK_DAMPING_ANGULAR;
+        public const int ATTRIBUTE_RANGE_ENABLED = SequenceAttributes.RANGE_ENABLED;
+        public const int ATTRIBUTE_RANGE_LINEAR_ENABLED = SequenceAttributes.RANGE_ENABLED_LINEAR;
+        public const int ATTRIBUTE_RANGE_ANGULAR_ENABLED = SequenceAttributes.RANGE_ENABLED_ANGULAR;
+        public const int ATTRIBUTE_RANGE_MIN = SequenceAttributes.RANGE_RANGE;
+        public const int ATTRIBUTE_RANGE_LINEAR_MIN = SequenceAttributes.RANGE_RANGE_LINEAR;
+        public const int ATTRIBUTE_RANGE_ANGULAR_MIN = SequenceAttributes.RANGE_RANGE_ANGULAR;
+        public const int ATTRIBUTE_RANGE_FORCE = SequenceAttributes.RANGE_FORCE;
+        public const int ATTRIBUTE_RANGE_MIN_LINEAR_FORCE = SequenceAttributes.RANGE_FORCE_LINEAR;
+        public const int ATTRIBUTE_RANGE_MIN_ANGULAR_FORCE = SequenceAttributes.RANGE_FORCE_ANGULAR;
+        public const int ATTRIBUTE_RANGE_ELASTICITY = SequenceAttributes.RANGE_ELASTICITY;
+        public const int ATTRIBUTE_RANGE_LINEAR_ELASTICITY = SequenceAttributes.RANGE_ELASTICITY_LINEAR;
+        public const int ATTRIBUTE_RANGE_ANGULAR_ELASTICITY = SequenceAttributes.RANGE_ELASTICITY_ANGULAR;
+        public const int ATTRIBUTE_RANGE_DAMPING = SequenceAttributes.RANGE_DAMPING;
+        public const int ATTRIBUTE_RANGE_LINEAR_DAMPING = SequenceAttributes.RANGE_DAMPING_LINEAR;
+        public const int ATTRIBUTE_RANGE_ANGULAR_DAMPING = SequenceAttributes.RANGE_DAMPING_ANGULAR;
+
+        public const int TEXTBOX_ANGULAR = ConstraintType.HINGE;
+        public const int TEXTBOX_LINEAR = ConstraintType.PRISMATIC;
+
+        public static class AttributeNames
+        {
+            public const int RangeEnabled = SequenceAttributes.RANGE_ENABLED;
+            public const int LinearMotorEnabled = SequenceAttributes.MOTOR_ENABLED_LINEAR;
+            public const int AngularMotorEnabled = SequenceAttributes.MOTOR_ENABLED_ANGULAR;
+            public const int LinearLockEnabled = SequenceAttributes.LOCK_ENABLED_LINEAR;
+            public const int AngularLockEnabled = SequenceAttributes.LOCK_ENABLED_ANGULAR;
+            public const int LinearRangeEnabled = SequenceAttributes.RANGE_ENABLED_LINEAR;
+            public const int AngularRangeEnabled = SequenceAttributes.RANGE_ENABLED_ANGULAR;
+            public const int LinearMotorElasticitySequence = SequenceAttributes.MOTOR_ELASTICITY_LINEAR;
+            public const int AngularMotorElasticitySequence = SequenceAttributes.MOTOR_ELASTICITY_ANGULAR;
+            public const int LinearLockElasticitySequence = SequenceAttributes.LOCK_ELASTICITY_LINEAR;
+            public const int AngularLockElasticitySequence = SequenceAttributes.LOCK_ELASTICITY_ANGULAR;
+            public const int RangeElasticitySequence = SequenceAttributes.RANGE_ELASTICITY;
+            public const int LinearRangeElasticitySequence = SequenceAttributes.RANGE_ELASTICITY_LINEAR;
+            public const int AngularRangeElasticitySequence = SequenceAttributes.RANGE_ELASTICITY_ANGULAR;
         }
 
         #endregion

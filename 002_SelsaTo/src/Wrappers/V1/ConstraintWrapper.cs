@@ -10,11 +10,7 @@ using SpaceClaim.Api.V14.Extensibility;
 using SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14.Modeler;
 using SelsaTo.Extensibility;
-using SelsaTo.Structures;
-using SelsaTo.PropertyLists;
-using SelsaTo.Tools;
-using SelsaTo.Controls;
-using SelsaTo.Controls.Controls.TimeLine;
+using IComponent = SpaceClaim.Api.V14.IComponent;
 
 
 namespace SelsaTo.Wrappers.V1 {
@@ -946,7 +942,7 @@ namespace SelsaTo.Wrappers.V1 {
 
                 // Only spring constraints with an attachment get an attach hook on the attached
                 // body. All other cases reuse the base hook transformation.
-                if( Attachment != null && CType == (int)Capsule.ConstraintType.Spring )
+                if( Attachment != null && CType == (int)ConstraintType.DISTANCE )
                 {
                     SubRigidBodyWrapper attachmentNode  = GetAttachmentNode( dos );
                     RigidBodyWrapper    wrapper         = dos.GetRigidBodyWrapperFromSubRigidBody( attachmentNode );
@@ -1171,7 +1167,7 @@ namespace SelsaTo.Wrappers.V1 {
             AngularRangeElasticity = ConstraintTool.AngularRangeElasticity;
             AngularRangeDamping = ConstraintTool.AngularRangeDamping;
 
-            if ( CType == (int)Capsule.ConstraintType.Spring )
+            if ( CType == (int)ConstraintType.DISTANCE )
             {
                 // With an attachment, the spring is scaled by the mean mass of the two bodies.
                 // Without one, it uses the base body's mass alone.

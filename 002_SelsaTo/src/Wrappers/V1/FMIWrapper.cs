@@ -287,7 +287,7 @@ namespace SelsaTo.Wrappers.V1
 
 						ICustomObject obj =
 							ConversionUtils.ConvertMoniker<ICustomObject>(LoadString(m_fmiWrapper.m_variableObjectMonikers[Index]),
-								                                          m_fmiWrapper.Subject.Document, hookToConstraint: true);
+								                                          m_fmiWrapper.Subject.Document, true);
 						m_fmiWrapper.m_variableObjects[Index] = obj;
 					}
 

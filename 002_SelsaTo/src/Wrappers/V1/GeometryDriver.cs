@@ -1,4 +1,3 @@
-using Melnevex.DFSpaceClaim.SpaceClaim.GeometryExtensions;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Display;
 using SpaceClaim.Api.V14.Geometry;

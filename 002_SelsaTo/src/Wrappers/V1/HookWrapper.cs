@@ -1,5 +1,3 @@
-using SelsaTo.Manipulation;
-using SelsaTo.SettingsLight;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Display;
 using SpaceClaim.Api.V14.Extensibility;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SpaceClaim.Api.V14;
 using agx;
 using SCG = SpaceClaim.Api.V14.Geometry;
+using Task = SpaceClaim.Api.V14.Task;
 
 namespace SelsaTo.Wrappers.V1
 {

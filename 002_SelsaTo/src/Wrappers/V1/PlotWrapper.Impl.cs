@@ -1,7 +1,4 @@
 using agxPlot;
-using Org.Dna.AuroraCore;
-using SelsaTo.Core;
-using SelsaTo.Core.CallTree;
 using SelsaTo.Extensibility;
 using SelsaTo.Properties;
 using SelsaTo.Util;
@@ -410,7 +407,7 @@ namespace SelsaTo.Wrappers.V1
         {
             return callstring.Substring(callstring.IndexOf('.') + 1);
         }
-        public IPlotCurve AddCurve(IPlotFigure figure, Color color, IPlotAxis xAxis, IPlotAxis yAxis)
+        public IPlotCurve AddCurve(IPlotFigure figure, Color color, IPlotAxis xAxis = null, IPlotAxis yAxis = null)
         {
             int xAxisIndex, yAxisIndex;
             xAxisIndex = xAxis == null ? -1 : xAxis.Index;

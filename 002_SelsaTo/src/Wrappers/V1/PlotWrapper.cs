@@ -1,16 +1,10 @@
-using Org.Dna.AuroraCore;
 using SelsaTo.Extensibility;
-using SelsaTo.UI.Core.Controls.WPF.CefControl;
-using SelsaTo.Util.Broadcasting;
-using SelsaTo.Core.IO;
-using SelsaTo.Core;
 using agxPlot;
 using SpaceClaim.Api.V14;
 using System;
 using System.Collections.Generic;
 using SpaceClaim.Api.V14.Display;
 using System.Windows.Forms;
-using ColorPalette;
 using System.Drawing;
 
 namespace SelsaTo.Wrappers.V1

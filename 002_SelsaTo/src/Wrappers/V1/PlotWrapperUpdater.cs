@@ -11,7 +11,7 @@ namespace SelsaTo.Wrappers.V1
         #region Update From Input Classes
 
 
-        public class Updater : SelsaTo.Util.VersionUtils.Updater<PlotWrapper>
+        public class Updater : VersionUtils.Updater<PlotWrapper>
         {
             /// <summary>
             /// Documents from before version 8 get a false flag for every existing curve, so their

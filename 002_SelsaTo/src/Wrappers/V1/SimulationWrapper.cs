@@ -14,12 +14,10 @@ using agxSDK;
 using ralnoBex;
 using agxCollide;
 using agxModel;
-using agxCable;
 using cylaRia;
 using agxWire;
-using agxUtil;
 using SelsaTo.Wrappers;
-using SelsaTo.Views;
+using Vector = SpaceClaim.Api.V14.Geometry.Vector;
 
 namespace SelsaTo.Wrappers.V1
 {
@@ -983,11 +981,11 @@ namespace SelsaTo.Wrappers.V1
 
         #region Tessellation
 
-        public Views.TessellationSettings TessellationSettings
+        public SelsaTo.TessellationSettings TessellationSettings
         {
             get
             {
-                return new Views.TessellationSettings(m_useGraphicsTessellation, new SpaceClaim.Api.V14.Modeler.TessellationOptions(m_surfaceDeviation, m_angleDeviation, m_maxAspectRatio, m_maxEdgeLength), m_maxVertices, m_maxFaces);
+                return new SelsaTo.TessellationSettings(m_useGraphicsTessellation, new SpaceClaim.Api.V14.Modeler.TessellationOptions(m_surfaceDeviation, m_angleDeviation, m_maxAspectRatio, m_maxEdgeLength), m_maxVertices, m_maxFaces);
             }
             set
             {

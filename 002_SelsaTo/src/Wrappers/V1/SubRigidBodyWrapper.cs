@@ -1,6 +1,4 @@
 using SelsaTo;
-using SelsaTo.Manipulation;
-using SelsaTo.SettingsLight;
 using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Geometry;
 using System;
