@@ -10,6 +10,7 @@ using SpaceClaim.Api.V14.Geometry;
 using SpaceClaim.Api.V14.Modeler;
 
 [assembly: InternalsVisibleTo("SpaceClaim")]
+[assembly: InternalsVisibleTo("SelsaTo.Tests")]
 
 namespace SpaceClaim.Api.V14
 {
