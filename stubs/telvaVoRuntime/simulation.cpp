@@ -1,0 +1,404 @@
+// Stand-in for the native runtime telvaVoRuntime.dll (no physics): simulation time and stepping,
+// step event listeners and controller callbacks, frames and rigid body placement, and the licence
+// runtime, which refuses every key. Nothing moves: a step only advances the time and calls, with
+// the pointers the program registered, the listeners (before and after the step) and the
+// controller's step callbacks (after it).
+#include <algorithm>
+#include <chrono>
+#include <cmath>
+#include <condition_variable>
+#include <cstring>
+#include <mutex>
+#include <string>
+#include <thread>
+#include <unordered_map>
+
+#include "exports.gen.h"
+
+namespace {
+
+double* D(void* p) { return (double*)p; }
+
+// ---- simulation --------------------------------------------------------------------------------
+double time_step(void* sim) {
+  Val v;
+  return rt_lookup(sim, "timeStep", v) ? v.d : 1.0 / 60.0;
+}
+double time_stamp(void* sim) {
+  Val v;
+  return rt_lookup(sim, "timeStamp", v) ? v.d : 0.0;
+}
+void set_time_stamp(void* sim, double t) { rt_set(sim, "timeStamp", 0, {VD(t)}); }
+
+typedef void (*TimeFn)(double);
+enum { PRE_COLLIDE = 1, PRE_STEP = 2, POST_STEP = 4, LAST_STEP = 8, DEFAULT_MASK = PRE_STEP | POST_STEP };
+
+void step(void* sim) {
+  struct L { int mask; std::vector<void*> fns; };
+  std::vector<L> ls;
+  for (void* l : rt_children(sim, "StepEventListener")) {
+    Val v;
+    if (rt_lookup(l, "enable", v) && !v.i) continue;
+    std::vector<void*> fns = rt_director_fns(l, "StepEventListener");
+    if (fns.size() >= 13) ls.push_back({rt_lookup(l, "mask", v) ? (int)v.i : DEFAULT_MASK, fns});
+  }
+  auto call = [&](int bit, int slot, double t) {
+    for (const L& l : ls)
+      if ((l.mask & bit) && l.fns[slot]) ((TimeFn)l.fns[slot])(t);
+  };
+  double t = time_stamp(sim);
+  call(PRE_COLLIDE, 9, t);
+  call(PRE_STEP, 10, t);
+  t += time_step(sim);
+  set_time_stamp(sim, t);
+  call(POST_STEP, 11, t);
+  call(LAST_STEP, 12, t);
+}
+
+// ---- simulation controller -----------------------------------------------------------------------
+struct Ctl {
+  std::mutex m;
+  std::condition_variable cv;
+  bool running = false;
+  int pending = 0;
+  bool started = false;  // startRunLoopThread was called
+  int threads = 0, loops = 0;
+  unsigned gen = 0, frame = 0;
+  std::vector<double> times{0.0};
+  std::unordered_map<std::string, std::vector<void*>> signals;
+};
+std::mutex& ctls_mu = *new std::mutex;
+std::unordered_map<void*, Ctl*>& ctls = *new std::unordered_map<void*, Ctl*>;
+
+Ctl& ctl(void* c) {
+  std::lock_guard<std::mutex> l(ctls_mu);
+  Ctl*& k = ctls[c];
+  if (!k) k = new Ctl;
+  return *k;
+}
+void* ctl_sim(void* c) { return rt_get(c, "simulation", {}, 'p', "Simulation").p; }
+
+std::vector<void*> signal_list(Ctl& k, const char* name) {
+  std::lock_guard<std::mutex> l(k.m);
+  return k.signals[name];
+}
+void fire(void* c, const char* name, const char* wrapper, double value) {
+  for (void* cb : signal_list(ctl(c), name)) {
+    std::vector<void*> fns = rt_director_fns(cb, wrapper);
+    if (fns.empty() || !fns[0]) continue;
+    if (!strcmp(wrapper, "CallbackWrapper_Real")) ((void (*)(void*, double))fns[0])(c, value);
+    else if (!strcmp(wrapper, "CallbackWrapper_Bool")) ((void (*)(void*, int))fns[0])(c, value != 0);
+    else ((void (*)(void*))fns[0])(c);
+  }
+}
+void do_register(void* c, const char* name, void* cb, bool add) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  auto& v = k.signals[name];
+  auto it = std::find(v.begin(), v.end(), cb);
+  if (add && it == v.end()) v.push_back(cb);
+  if (!add && it != v.end()) v.erase(it);
+}
+
+void ctl_step(void* c) {
+  void* sim = ctl_sim(c);
+  step(sim);
+  Ctl& k = ctl(c);
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    k.times.resize(++k.frame);
+    k.times.push_back(time_stamp(sim));
+  }
+  fire(c, "step", "CallbackWrapper_Real", time_stamp(sim));
+}
+
+// The run loop steps while playing or while single steps are pending. A started loop (the thread
+// variant) ends its thread whenever it has nothing to do and starts a new one on play or step, so
+// that no thread that has called into managed code stays blocked in native code.
+void run_loop(void* c, unsigned gen, bool blocking) {
+  Ctl& k = ctl(c);
+  for (;;) {
+    {
+      std::unique_lock<std::mutex> l(k.m);
+      if (blocking) k.cv.wait(l, [&] { return k.gen != gen || k.running || k.pending > 0; });
+      if (k.gen != gen || (!k.running && k.pending == 0)) {
+        if (!blocking && k.gen == gen) k.threads--;
+        return;
+      }
+      if (k.pending > 0) --k.pending;
+    }
+    ctl_step(c);
+    Val rts;
+    bool real_time = rt_lookup(c, "realTimeSync", rts) && rts.i;
+    std::this_thread::sleep_for(std::chrono::duration<double>(real_time ? time_step(ctl_sim(c)) : 0.001));
+  }
+}
+// Called with k.m held: starts a loop thread if the loop runs as a thread and none is active.
+void wake(void* c, Ctl& k) {
+  k.cv.notify_all();
+  if (k.started && !k.threads) {
+    k.threads++;
+    std::thread(run_loop, c, k.gen, false).detach();
+  }
+}
+void stop_loops(void* c) {
+  Ctl& k = ctl(c);
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    ++k.gen;
+    k.threads = 0;
+    k.started = false;
+    k.running = false;
+  }
+  k.cv.notify_all();
+}
+
+// ---- frames and bodies ---------------------------------------------------------------------------
+double* fmat(void* frame) { return D(rt_kept(frame, "#matrix", "AffineMatrix4x4")); }
+void* new_frame(const double* m) {
+  void* f = rt_new("Frame", {});
+  if (m) memcpy(fmat(f), m, 16 * sizeof(double));
+  return f;
+}
+void* body_frame(void* body) { return rt_get(body, "frame", {}, 'p', "Frame").p; }
+void* vec3(const double* v) {
+  void* p = rt_alloc("Vec3");
+  memcpy(p, v, 3 * sizeof(double));
+  return p;
+}
+void* quat_of(void* frame) {
+  void* q = rt_alloc("Quat");
+  mat_get_rotate(fmat(frame), D(q));
+  return q;
+}
+void set_translate(void* frame, double x, double y, double z) {
+  double* m = fmat(frame);
+  m[12] = x, m[13] = y, m[14] = z;
+}
+void set_quat(void* frame, const double* q) { mat_set_rotate(fmat(frame), q); }
+void set_euler(void* frame, void* e) {
+  double q[4];
+  euler_to_quat(D(e), q);
+  set_quat(frame, q);
+}
+void set_ortho(void* frame, void* o) {
+  double q[4];
+  ortho_to_quat(D(o), q);
+  set_quat(frame, q);
+}
+void* transform(void* frame, const double* v, double w, bool to_local, void* out) {
+  double inv[16], r[3];
+  const double* m = fmat(frame);
+  if (to_local) mat_inverse(m, inv), m = inv;
+  mat_point(m, v, w, r);
+  void* o = out ? out : rt_alloc("Vec3");
+  memcpy(o, r, sizeof r);
+  return o;
+}
+
+}  // namespace
+
+// Simulation and listeners.
+EXPORT double CSharp_Simulation_getTimeStep(void* sim) { return time_step(sim); }
+EXPORT void CSharp_Simulation_stepForward(void* sim) { step(sim); }
+EXPORT double CSharp_Simulation_stepTo(void* sim, double t) {
+  while (time_step(sim) > 0 && time_stamp(sim) + 1e-9 < t) step(sim);
+  return time_stamp(sim);
+}
+EXPORT void* CSharp_new_StepEventListener__SWIG_0(int mask) {
+  void* l = rt_new("StepEventListener", {});
+  rt_set(l, "mask", 0, {VI(mask)});
+  return l;
+}
+EXPORT void* CSharp_new_StepEventListener__SWIG_1() { return CSharp_new_StepEventListener__SWIG_0(DEFAULT_MASK); }
+
+// Simulation controller: a run-loop thread steps while playing; step callbacks get the controller.
+EXPORT void CSharp_SimulationController_registerStepSignalCallback(void* c, void* cb) { do_register(c, "step", cb, true); }
+EXPORT void CSharp_SimulationController_unregisterStepSignalCallback(void* c, void* cb) { do_register(c, "step", cb, false); }
+EXPORT void CSharp_SimulationController_registerPlaySignalCallback(void* c, void* cb) { do_register(c, "play", cb, true); }
+EXPORT void CSharp_SimulationController_registerPauseSignalCallback(void* c, void* cb) { do_register(c, "pause", cb, true); }
+EXPORT void CSharp_SimulationController_registerJumpSignalCallback(void* c, void* cb) { do_register(c, "jump", cb, true); }
+EXPORT void CSharp_SimulationController_registerRealTimeSignalCallback(void* c, void* cb) { do_register(c, "realTime", cb, true); }
+EXPORT void CSharp_SimulationController_registerErrorSignalCallback(void* c, void* cb) { do_register(c, "error", cb, true); }
+EXPORT void CSharp_SimulationController_startRunLoopThread(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  k.started = true;
+  if (k.running || k.pending) wake(c, k);
+}
+EXPORT void CSharp_SimulationController_runLoop(void* c) {
+  Ctl& k = ctl(c);
+  unsigned gen;
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    k.loops++;
+    gen = k.gen;
+  }
+  run_loop(c, gen, true);
+  std::lock_guard<std::mutex> l(k.m);
+  k.loops--;
+}
+EXPORT void CSharp_SimulationController_stopRunLoop(void* c) { stop_loops(c); }
+EXPORT void CSharp_delete_SimulationController(void* c) { stop_loops(c); }
+EXPORT void CSharp_SimulationController_play(void* c) {
+  Ctl& k = ctl(c);
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    k.running = true;
+    wake(c, k);
+  }
+  fire(c, "play", "CallbackWrapper", 0);
+}
+EXPORT void CSharp_SimulationController_pause(void* c) {
+  Ctl& k = ctl(c);
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    k.running = false;
+  }
+  fire(c, "pause", "CallbackWrapper", 0);
+}
+EXPORT int CSharp_SimulationController_isRunning(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.running;
+}
+EXPORT void CSharp_SimulationController_singleStep__SWIG_0(void* c, int) {
+  Ctl& k = ctl(c);
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    if (k.started || k.loops) {
+      ++k.pending;
+      wake(c, k);
+      return;
+    }
+  }
+  ctl_step(c);
+}
+EXPORT void CSharp_SimulationController_singleStep__SWIG_1(void* c) { CSharp_SimulationController_singleStep__SWIG_0(c, 0); }
+EXPORT void CSharp_SimulationController_setRealTimeSync(void* c, int on) {
+  rt_set(c, "realTimeSync", 0, {VI(on)});
+  fire(c, "realTime", "CallbackWrapper_Bool", on);
+}
+EXPORT double CSharp_SimulationController_getTime(void* c) { return time_stamp(ctl_sim(c)); }
+EXPORT unsigned int CSharp_SimulationController_getCurrentFrameIndex(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.frame;
+}
+EXPORT unsigned int CSharp_SimulationController_getFirstFrameIndex(void*) { return 0; }
+EXPORT unsigned int CSharp_SimulationController_getLastFrameIndex(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return (unsigned)k.times.size() - 1;
+}
+EXPORT unsigned int CSharp_SimulationController_getNumFrames(void* c) { return CSharp_SimulationController_getLastFrameIndex(c) + 1; }
+EXPORT double CSharp_SimulationController_getFirstFrameTimeStamp(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.times.front();
+}
+EXPORT double CSharp_SimulationController_getLastFrameTimeStamp(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.times.back();
+}
+EXPORT int CSharp_SimulationController_jumpToFrame(void* c, unsigned int i) {
+  Ctl& k = ctl(c);
+  double t;
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    if (i >= k.times.size()) return 0;
+    k.frame = i;
+    t = k.times[i];
+  }
+  set_time_stamp(ctl_sim(c), t);
+  fire(c, "jump", "CallbackWrapper_Real", t);
+  return 1;
+}
+EXPORT int CSharp_SimulationController_jumpToTime(void* c, double t) {
+  Ctl& k = ctl(c);
+  unsigned i = 0;
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    while (i + 1 < k.times.size() && k.times[i + 1] <= t + 1e-9) ++i;
+  }
+  return CSharp_SimulationController_jumpToFrame(c, i);
+}
+EXPORT void CSharp_SimulationController_clearSimulation(void* c) {
+  void* sim = ctl_sim(c);
+  for (void* ch : rt_children(sim, "")) rt_remove(sim, ch);
+  set_time_stamp(sim, 0);
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  k.frame = 0;
+  k.times.assign(1, 0.0);
+}
+
+// Frames: one matrix each, world and local alike (no parents).
+EXPORT void* CSharp_new_Frame__SWIG_0() { return new_frame(nullptr); }
+EXPORT void* CSharp_new_Frame__SWIG_1(void* m) { return new_frame(D(m)); }
+EXPORT void* CSharp_new_Frame__SWIG_2(void* f) { return new_frame(fmat(f)); }
+EXPORT void* CSharp_Frame_Assign(void* f, void* o) { memcpy(fmat(f), fmat(o), 16 * sizeof(double)); return f; }
+EXPORT void* CSharp_Frame_getMatrix(void* f) { return fmat(f); }
+EXPORT void* CSharp_Frame_getLocalMatrix(void* f) { return fmat(f); }
+EXPORT void CSharp_Frame_setMatrix(void* f, void* m) { memcpy(fmat(f), m, 16 * sizeof(double)); }
+EXPORT void CSharp_Frame_setLocalMatrix(void* f, void* m) { CSharp_Frame_setMatrix(f, m); }
+EXPORT void* CSharp_Frame_getTranslate(void* f) { return vec3(fmat(f) + 12); }
+EXPORT void* CSharp_Frame_getLocalTranslate(void* f) { return vec3(fmat(f) + 12); }
+EXPORT void* CSharp_Frame_getRotate(void* f) { return quat_of(f); }
+EXPORT void* CSharp_Frame_getLocalRotate(void* f) { return quat_of(f); }
+EXPORT void CSharp_Frame_setTranslate__SWIG_0(void* f, void* v) { set_translate(f, D(v)[0], D(v)[1], D(v)[2]); }
+EXPORT void CSharp_Frame_setTranslate__SWIG_1(void* f, double x, double y, double z) { set_translate(f, x, y, z); }
+EXPORT void CSharp_Frame_setLocalTranslate__SWIG_0(void* f, void* v) { set_translate(f, D(v)[0], D(v)[1], D(v)[2]); }
+EXPORT void CSharp_Frame_setLocalTranslate__SWIG_1(void* f, double x, double y, double z) { set_translate(f, x, y, z); }
+EXPORT void CSharp_Frame_setRotate__SWIG_0(void* f, void* q) { set_quat(f, D(q)); }
+EXPORT void CSharp_Frame_setRotate__SWIG_1(void* f, void* o) { set_ortho(f, o); }
+EXPORT void CSharp_Frame_setRotate__SWIG_2(void* f, void* e) { set_euler(f, e); }
+EXPORT void CSharp_Frame_setLocalRotate__SWIG_0(void* f, void* q) { set_quat(f, D(q)); }
+EXPORT void CSharp_Frame_setLocalRotate__SWIG_1(void* f, void* e) { set_euler(f, e); }
+EXPORT int CSharp_Frame_isFinite(void* f) {
+  const double* m = fmat(f);
+  return std::all_of(m, m + 16, [](double v) { return std::isfinite(v); });
+}
+EXPORT void* CSharp_Frame_transformPointToWorld__SWIG_0(void* f, void* p) { return transform(f, D(p), 1, false, nullptr); }
+EXPORT void* CSharp_Frame_transformPointToWorld__SWIG_1(void* f, double x, double y, double z) { double p[3] = {x, y, z}; return transform(f, p, 1, false, nullptr); }
+EXPORT void* CSharp_Frame_transformPointToWorld__SWIG_2(void* f, void* p, void* out) { return transform(f, D(p), 1, false, out); }
+EXPORT void* CSharp_Frame_transformPointToLocal__SWIG_0(void* f, void* p) { return transform(f, D(p), 1, true, nullptr); }
+EXPORT void* CSharp_Frame_transformPointToLocal__SWIG_1(void* f, double x, double y, double z) { double p[3] = {x, y, z}; return transform(f, p, 1, true, nullptr); }
+EXPORT void* CSharp_Frame_transformPointToLocal__SWIG_2(void* f, void* p, void* out) { return transform(f, D(p), 1, true, out); }
+EXPORT void* CSharp_Frame_transformVectorToWorld__SWIG_0(void* f, void* v) { return transform(f, D(v), 0, false, nullptr); }
+EXPORT void* CSharp_Frame_transformVectorToWorld__SWIG_1(void* f, double x, double y, double z) { double v[3] = {x, y, z}; return transform(f, v, 0, false, nullptr); }
+EXPORT void* CSharp_Frame_transformVectorToWorld__SWIG_2(void* f, void* v, void* out) { return transform(f, D(v), 0, false, out); }
+EXPORT void* CSharp_Frame_transformVectorToLocal__SWIG_0(void* f, void* v) { return transform(f, D(v), 0, true, nullptr); }
+EXPORT void* CSharp_Frame_transformVectorToLocal__SWIG_1(void* f, double x, double y, double z) { double v[3] = {x, y, z}; return transform(f, v, 0, true, nullptr); }
+EXPORT void* CSharp_Frame_transformVectorToLocal__SWIG_2(void* f, void* v, void* out) { return transform(f, D(v), 0, true, out); }
+
+// Rigid bodies: placed by their frame; velocities and the rest are plain stored values.
+EXPORT void* CSharp_new_RigidBody__SWIG_2(void* geometry) {
+  void* b = rt_new("RigidBody", {});
+  rt_add(b, geometry);
+  return b;
+}
+EXPORT void* CSharp_RigidBody_getPosition(void* b) { return CSharp_Frame_getTranslate(body_frame(b)); }
+EXPORT void* CSharp_RigidBody_getLocalPosition(void* b) { return CSharp_Frame_getTranslate(body_frame(b)); }
+EXPORT void CSharp_RigidBody_setPosition__SWIG_0(void* b, double x, double y, double z) { set_translate(body_frame(b), x, y, z); }
+EXPORT void CSharp_RigidBody_setPosition__SWIG_1(void* b, void* v) { CSharp_Frame_setTranslate__SWIG_0(body_frame(b), v); }
+EXPORT void CSharp_RigidBody_setLocalPosition__SWIG_0(void* b, void* v) { CSharp_Frame_setTranslate__SWIG_0(body_frame(b), v); }
+EXPORT void CSharp_RigidBody_setLocalPosition__SWIG_1(void* b, double x, double y, double z) { set_translate(body_frame(b), x, y, z); }
+EXPORT void* CSharp_RigidBody_getRotation(void* b) { return quat_of(body_frame(b)); }
+EXPORT void* CSharp_RigidBody_getLocalRotation(void* b) { return quat_of(body_frame(b)); }
+EXPORT void CSharp_RigidBody_setRotation__SWIG_0(void* b, void* q) { set_quat(body_frame(b), D(q)); }
+EXPORT void CSharp_RigidBody_setRotation__SWIG_1(void* b, void* e) { set_euler(body_frame(b), e); }
+EXPORT void CSharp_RigidBody_setRotation__SWIG_2(void* b, void* o) { set_ortho(body_frame(b), o); }
+EXPORT void CSharp_RigidBody_setLocalRotation__SWIG_0(void* b, void* q) { set_quat(body_frame(b), D(q)); }
+EXPORT void CSharp_RigidBody_setLocalRotation__SWIG_1(void* b, void* e) { set_euler(body_frame(b), e); }
+EXPORT void* CSharp_RigidBody_getTransform(void* b) { return fmat(body_frame(b)); }
+EXPORT void* CSharp_RigidBody_getLocalTransform(void* b) { return fmat(body_frame(b)); }
+EXPORT void CSharp_RigidBody_setTransform(void* b, void* m) { CSharp_Frame_setMatrix(body_frame(b), m); }
+EXPORT void CSharp_RigidBody_setLocalTransform(void* b, void* m) { CSharp_Frame_setMatrix(body_frame(b), m); }
+
+// Licence: no key unlocks the runtime and no module is ever enabled.
+EXPORT int CSharp_Runtime_unlock__SWIG_0(void*, const char*) { return 0; }
+EXPORT int CSharp_Runtime_isModuleEnabled(void*, const char*) { return 0; }
+EXPORT int CSharp_Runtime_isValid(void*) { return 0; }
+EXPORT void* CSharp_Runtime_getStatus(void*) { return (void*)rt_intern("No valid license"); }
