@@ -66,11 +66,11 @@ namespace SpaceClaim.Api.V14
 
         public static void ExecuteTask(string text, Task task) => ExecuteTask(text, new Action(task));
 
-        /// <summary>Runs the task in a write block now, or after the write block that is open.</summary>
+        /// <summary>Runs the task now: in the write block that is open, or in a new one.</summary>
         public static void AppendTask(Task task)
         {
             if (IsActive)
-                pending.Add(task);
+                task();
             else
                 ExecuteTask("Task", task);
         }
@@ -93,7 +93,7 @@ namespace SpaceClaim.Api.V14
         static readonly List<OptionsPage> optionsPages = new List<OptionsPage>();
         static readonly List<string> undoSteps = new List<string>();
 
-        public static IWin32Window MainWindow => null;
+        public static IWin32Window MainWindow { get; internal set; }
         public static IList<string> UndoSteps => undoSteps;
 
         public static event EventHandler<SessionChangedEventArgs> SessionChanged;
@@ -364,25 +364,25 @@ namespace SpaceClaim.Api.V14
         protected virtual bool OnKeyUp(Keys modifiers, Keys code) => false;
         protected virtual bool OnEscape() => false;
 
-        /// <summary>A click on the object at the point, as the host gives it: preselection,
-        /// selection through AdjustSelection, then mouse down and the click event.</summary>
+        /// <summary>A click on the object at the point, as the host gives it: the preselection that
+        /// AdjustSelection makes of it, mouse down, the click event, then that selection.</summary>
         internal bool Click(IDocObject target, Geometry.Point point, Line ray)
         {
             InteractionContext context = Window.ActiveContext;
             context.PreselectionPoint = point;
-            context.Preselection = target;
+            IDocObject selected = target == null ? null : AdjustSelection(target);
+            context.Preselection = selected;
             var screen = System.Drawing.Point.Empty;
             bool handled = OnMouseDown(screen, ray, MouseButtons.Left);
             handled |= OnClickEvent(screen, ray);
             if (!handled && target != null)
-            {
-                IDocObject selected = AdjustSelection(target);
                 context.SingleSelection = selected;
-            }
             return handled;
         }
 
         internal bool KeyDown(Keys code) => OnKeyDown(Keys.None, code);
+        internal bool KeyDown(Keys modifiers, Keys code) => OnKeyDown(modifiers, code);
+        internal bool KeyUp(Keys modifiers, Keys code) => OnKeyUp(modifiers, code);
         internal bool Escape() => OnEscape();
     }
 

@@ -122,7 +122,17 @@ namespace SpaceClaim.Api.V14
     public abstract class Tab : IDeletable
     {
         internal static Tab Active { get; set; }
-        protected Tab(Command command, Control control) { Command = command; Control = control; }
+        protected Tab(Command command, Control control)
+        {
+            Command = command;
+            Control = control;
+            // The host places the control in its panel or window, which becomes its parent, and shows it.
+            if (control != null && control.Parent == null)
+            {
+                new ContainerControl().Controls.Add(control);
+                control.CreateControl();
+            }
+        }
         public Command Command { get; }
         public Control Control { get; }
         public bool IsDeleted { get; private set; }

@@ -58,7 +58,15 @@ namespace SpaceClaim.Api.V14.Extensibility
             Command.Image = image;
             Command.Updating += (sender, e) => OnUpdate(Command);
             Command.Executing += (sender, e) => OnExecute(Command, e.Context, e.ButtonRect);
-            OnInitialize(Command);
+            // A failing add-in command is reported and left as it is; the host goes on with the others.
+            try
+            {
+                OnInitialize(Command);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("[Error] {0}: {1}: {2}", name, ex.GetType().Name, ex.Message);
+            }
             return Command;
         }
 

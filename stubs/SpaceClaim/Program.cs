@@ -1,0 +1,383 @@
+// Stand-in for the CAD host program: the start. It loads an add-in, calls Connect, Initialize and
+// GetCustomUI as the host does, prints the ribbon's commands, opens a model file (Model.cs) as the
+// active window's document and runs the steps given on the command line, printing after each step
+// the status lines, the document's dynamics objects and any tool, panel or form the step opened.
+//   mono SpaceClaim.exe <add-in dll> <model file> [step...]
+// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH".
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Xml.Linq;
+using SpaceClaim.Api.V14;
+using SpaceClaim.Api.V14.Extensibility;
+using SpaceClaim.Api.V14.Geometry;
+using Forms = System.Windows.Forms;
+
+namespace SpaceClaim
+{
+    static class Program
+    {
+        static IExtensibility addIn;
+
+        [STAThread]
+        static int Main(string[] args)
+        {
+            if (args.Length < 2)
+            {
+                Console.Error.WriteLine("usage: SpaceClaim.exe <add-in dll> <model file> [step...]");
+                return 2;
+            }
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+            int rc = Run(args[0], args[1], args.Skip(2).ToList());
+            Console.Out.Flush();
+            Environment.Exit(rc);
+            return rc;
+        }
+
+        static int Run(string addInPath, string modelPath, IList<string> steps)
+        {
+            addInPath = Path.GetFullPath(addInPath);
+            string addInFolder = Path.GetDirectoryName(addInPath);
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+            {
+                string file = Path.Combine(addInFolder, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
+
+            // The host's main window is up before any add-in loads; add-ins own their dialogs to it.
+            var mainWindow = new Forms.Form { Text = "SpaceClaim" };
+            mainWindow.CreateControl();
+            Forms.TextRenderer.MeasureText(mainWindow.Text, mainWindow.Font);
+            Application.MainWindow = mainWindow;
+            dialogWatch = new Timer(AnswerDialogs, null, 200, 200);
+
+            Assembly assembly = Assembly.LoadFrom(addInPath);
+            Type type = LoadableTypes(assembly).First(t => t.GetInterface(typeof(IExtensibility).FullName) != null && !t.IsAbstract);
+            Console.WriteLine("== add-in {0} ({1})", type.FullName, assembly.Location);
+            Call(() => addIn = (IExtensibility)Activator.CreateInstance(type));
+            if (addIn == null)
+            {
+                Console.WriteLine("the add-in's class does not load: the add-in is not loaded");
+                return 1;
+            }
+
+            Console.WriteLine("== Connect");
+            if (!addIn.Connect())
+            {
+                Console.WriteLine("Connect returned false: the add-in is not loaded");
+                return 1;
+            }
+
+            var before = new Snapshot();
+            if (addIn is ICommandExtensibility commands)
+            {
+                Console.WriteLine("== Initialize");
+                Call(commands.Initialize);
+            }
+            PrintRegistered();
+            before.PrintOpened();
+
+            if (addIn is IRibbonExtensibility ribbon)
+            {
+                Console.WriteLine("== GetCustomUI");
+                string xml = null;
+                Call(() => xml = ribbon.GetCustomUI());
+                PrintRibbon(xml);
+            }
+
+            Console.WriteLine("== open {0}", modelPath);
+            Document document = Model.Open(modelPath);
+            Model.Print(document);
+            PrintDynamicsObjects(document);
+
+            foreach (string step in steps)
+            {
+                Console.WriteLine("== step: {0}", step);
+                var snapshot = new Snapshot();
+                Call(() => RunStep(step));
+                Forms.Application.DoEvents();
+                snapshot.PrintOpened();
+                PrintDynamicsObjects(Window.ActiveWindow.Document);
+            }
+
+            Console.WriteLine("== Disconnect");
+            Call(addIn.Disconnect);
+            return 0;
+        }
+
+        /// <summary>The add-in's types that load here (under Mono those that need WPF do not).</summary>
+        static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(t => t != null);
+            }
+        }
+
+        /// <summary>Runs add-in code as the host does: an exception is reported, not fatal.</summary>
+        static Timer dialogWatch;
+        static readonly HashSet<Forms.Form> answered = new HashSet<Forms.Form>();
+
+        // The host runs unattended: a modal dialog that the add-in opens is printed and answered with its default button.
+        static void AnswerDialogs(object state)
+        {
+            List<Forms.Form> forms;
+            try { forms = Forms.Application.OpenForms.Cast<Forms.Form>().ToList(); }
+            catch (InvalidOperationException) { return; }
+            foreach (Forms.Form form in forms)
+            {
+                if (!form.Modal || !form.IsHandleCreated || !answered.Add(form))
+                    continue;
+                form.BeginInvoke((Action)(() =>
+                {
+                    string text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as string
+                        ?? string.Join(" ", form.Controls.Cast<Forms.Control>().Select(c => c.Text).Where(t => t != ""));
+                    Console.WriteLine("dialog: \"{0}\" {1}", form.Text, text);
+                    if (form.AcceptButton != null)
+                        form.AcceptButton.PerformClick();
+                    else
+                        form.Close();
+                }));
+            }
+        }
+
+        static void Call(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                if (e is TargetInvocationException && e.InnerException != null)
+                    e = e.InnerException;
+                Console.WriteLine("exception: {0}", e);
+            }
+        }
+
+        static void RunStep(string step)
+        {
+            string verb = step.Split(' ')[0];
+            string rest = step.Length > verb.Length ? step.Substring(verb.Length + 1).Trim() : "";
+            Window window = Window.ActiveWindow;
+            switch (verb)
+            {
+                case "select":
+                    window.ActiveContext.Selection = rest.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
+                        .Select(n => Model.Find(window.Document, n.Trim())).ToList();
+                    Console.WriteLine("selection: {0}", string.Join(", ", window.ActiveContext.Selection.Select(Model.Describe)));
+                    break;
+                case "click":
+                    Click(window, rest);
+                    break;
+                case "property":
+                    Property(window, rest);
+                    break;
+                case "save":
+                    Save(window, rest);
+                    break;
+                default:
+                    Execute(verb, rest.Length > 0 ? rest : null);
+                    break;
+            }
+        }
+
+        static void Execute(string name, string data)
+        {
+            Command command = Command.GetCommand(name);
+            if (command == null)
+            {
+                Console.WriteLine("no command {0}", name);
+                return;
+            }
+            command.Update();
+            if (!command.IsEnabled)
+            {
+                Console.WriteLine("command {0} is disabled: {1}", name, command.DisabledHint);
+                return;
+            }
+            if (data != null)
+                command.ExecuteWithData(data);
+            else
+                command.Execute();
+        }
+
+        /// <summary>A click on the named object: where the active tool only takes some types of
+        /// object, the first part of the object of such a type is hit (a face of a body, say).</summary>
+        static void Click(Window window, string name)
+        {
+            Tool tool = window.ActiveTool;
+            if (tool == null)
+            {
+                Console.WriteLine("no active tool");
+                return;
+            }
+            IDocObject target = Model.Find(window.Document, name);
+            IList<Type> types = tool.SelectionTypes?.ToList();
+            if (types != null && types.Count > 0 && !types.Any(t => t.IsInstanceOfType(target)))
+                target = target.GetDescendants<IDocObject>().FirstOrDefault(o => types.Any(t => t.IsInstanceOfType(o))) ?? target;
+            Point point = Model.PointOn(target);
+            Console.WriteLine("click {0} at {1}", Model.Describe(target), point);
+            tool.Click(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ));
+        }
+
+        static void Property(Window window, string text)
+        {
+            ICollection<IDocObject> selection = window.ActiveContext.Selection;
+            IDocObject first = selection.FirstOrDefault();
+            if (first == null)
+            {
+                Console.WriteLine("nothing selected");
+                return;
+            }
+            // The name may hold spaces: the longest display name that the text starts with wins.
+            PropertyDisplay[] displays = Application.PropertyDisplays.ToArray();
+            string name = displays.Select(DisplayName).Distinct()
+                .Where(n => text == n || text.StartsWith(n + " ", StringComparison.Ordinal))
+                .OrderByDescending(n => n.Length).FirstOrDefault();
+            if (name == null)
+            {
+                Console.WriteLine("no property display {0}", text);
+                return;
+            }
+            string value = text.Length > name.Length ? text.Substring(name.Length + 1) : null;
+            // The host shows a display for the selection when it gives a value for it.
+            var shown = displays.Where(d => DisplayName(d) == name && d.GetValue(first) != null).ToList();
+            if (shown.Count == 0)
+                Console.WriteLine("property {0} is not shown for {1}", name, Model.Describe(first));
+            foreach (PropertyDisplay display in shown)
+            {
+                if (value != null)
+                    WriteBlock.ExecuteTask(name, () =>
+                    {
+                        foreach (IDocObject o in selection)
+                        {
+                            bool set = display is SimplePropertyDisplay simple ? simple.SetValue(o, value)
+                                : display is AdvancedPropertyDisplay advanced && advanced.SetValue(o, value);
+                            Console.WriteLine("set {0}/{1} on {2} = {3}: {4}", display.Category, name, Model.Describe(o), value, set ? "done" : "refused");
+                        }
+                    });
+                Console.WriteLine("property {0}/{1} = {2}", display.Category, name, display.GetValue(first));
+            }
+        }
+
+        static string DisplayName(PropertyDisplay display) => (display.Name ?? "").Trim('\u200b');
+
+        static void Save(Window window, string path)
+        {
+            FileSaveHandler handler = Application.FileHandlers.OfType<FileSaveHandler>()
+                .FirstOrDefault(h => string.Equals(h.Extension, Path.GetExtension(path), StringComparison.OrdinalIgnoreCase));
+            if (handler == null)
+            {
+                Console.WriteLine("no save handler for {0}", Path.GetExtension(path));
+                return;
+            }
+            Console.WriteLine("save {0} with {1} ({2})", path, handler.FormatName, handler.GetType().Name);
+            handler.SaveFile(Path.GetFullPath(path));
+        }
+
+        static void PrintRegistered()
+        {
+            Console.WriteLine("commands: {0}", Command.AllCommands.Count());
+            foreach (FileHandler handler in Application.FileHandlers)
+                Console.WriteLine("file handler: {0} {1} ({2})", handler.Extension, handler.FormatName, handler.GetType().Name);
+            Console.WriteLine("property displays: {0}", Application.PropertyDisplays.Count);
+            foreach (OptionsPage page in Application.OptionsPages)
+                Console.WriteLine("options page: {0} ({1})", page.Command?.Name, page.GetType().Name);
+        }
+
+        static void PrintRibbon(string xml)
+        {
+            if (string.IsNullOrEmpty(xml))
+            {
+                Console.WriteLine("no custom UI");
+                return;
+            }
+            XElement root = XElement.Parse(xml);
+            var elements = root.DescendantsAndSelf().Where(e => e.Attribute("command") != null).ToList();
+            Console.WriteLine("ribbon commands: {0}", elements.Count);
+            foreach (XElement e in elements)
+            {
+                int depth = e.Ancestors().Count(a => a.Attribute("command") != null);
+                string name = (string)e.Attribute("command");
+                Command command = Command.GetCommand(name);
+                Console.WriteLine("{0}{1} {2}{3}", new string(' ', 2 * depth), e.Name.LocalName, name,
+                    command == null ? "  (not registered)" : command.Text == null ? "" : "  \"" + command.Text + "\"");
+            }
+        }
+
+        static string lastDynamicsObjects;
+
+        /// <summary>Prints the custom objects with their stored values, or that they are unchanged.</summary>
+        static void PrintDynamicsObjects(Document document)
+        {
+            var objects = Host.CustomObjects(document).ToList();
+            var text = new System.Text.StringBuilder();
+            foreach (CustomObject o in objects)
+            {
+                text.AppendFormat("  {0} \"{1}\"", o.Type, o.Name).AppendLine();
+                foreach (KeyValuePair<string, object> value in o.Values)
+                    text.AppendFormat("    {0} = {1}", value.Key, Format(value.Value)).AppendLine();
+            }
+            bool unchanged = text.ToString() == lastDynamicsObjects;
+            Console.WriteLine("dynamics objects: {0}{1}", objects.Count, unchanged ? " (unchanged)" : "");
+            if (!unchanged)
+                Console.Write(text);
+            lastDynamicsObjects = text.ToString();
+        }
+
+        static string Format(object value)
+        {
+            switch (value)
+            {
+                case null:
+                    return "null";
+                case string s:
+                    return "\"" + s + "\"";
+                case byte[] bytes:
+                    return "<" + bytes.Length + " bytes>";
+                case IFormattable f:
+                    return f.ToString(null, CultureInfo.InvariantCulture);
+                case IDictionary dictionary:
+                    return "{" + string.Join(", ", dictionary.Keys.Cast<object>().Take(10).Select(k => Format(k) + ": " + Format(dictionary[k])))
+                        + (dictionary.Count > 10 ? ", ... " + dictionary.Count + " entries" : "") + "}";
+                case IEnumerable list:
+                    var items = list.Cast<object>().ToList();
+                    return "[" + string.Join(", ", items.Take(10).Select(Format)) + (items.Count > 10 ? ", ... " + items.Count + " items" : "") + "]";
+                default:
+                    return value.ToString();
+            }
+        }
+
+        /// <summary>What is open before a step, to print what the step opened.</summary>
+        class Snapshot
+        {
+            readonly Tool tool = Window.ActiveWindow?.ActiveTool;
+            readonly List<Tab> tabs = PanelTab.AllTabs.Cast<Tab>().Concat(WindowTab.AllTabs).ToList();
+            readonly List<Forms.Form> forms = Forms.Application.OpenForms.Cast<Forms.Form>().ToList();
+
+            public void PrintOpened()
+            {
+                Tool now = Window.ActiveWindow?.ActiveTool;
+                if (now != null && now != tool)
+                    Console.WriteLine("tool: {0} \"{1}\"", now.GetType().FullName, now.StatusText);
+                foreach (PanelTab tab in PanelTab.AllTabs.Except(tabs))
+                    Console.WriteLine("panel: {0} {1} ({2})", tab.Panel, tab.Command?.Name, tab.Control?.GetType().FullName);
+                foreach (WindowTab tab in WindowTab.AllTabs.Except(tabs))
+                    Console.WriteLine("window tab: {0} ({1})", tab.Command?.Name, tab.Control?.GetType().FullName);
+                foreach (Forms.Form form in Forms.Application.OpenForms.Cast<Forms.Form>().Except(forms))
+                    Console.WriteLine("form: {0} \"{1}\"", form.GetType().FullName, form.Text);
+            }
+        }
+    }
+}
