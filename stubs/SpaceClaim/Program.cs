@@ -3,7 +3,8 @@
 // active window's document and runs the steps given on the command line, printing after each step
 // the status lines, the document's dynamics objects and any tool, panel or form the step opened.
 //   mono SpaceClaim.exe <add-in dll> <model file> [step...]
-// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH".
+// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH" (a save
+// handler's extension, or .scdoc for the document itself).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -52,7 +53,7 @@ namespace SpaceClaim
 
             // The host's main window is up before any add-in loads; add-ins own their dialogs to it.
             var mainWindow = new Forms.Form { Text = "SpaceClaim" };
-            mainWindow.CreateControl();
+            mainWindow.Show();
             Forms.TextRenderer.MeasureText(mainWindow.Text, mainWindow.Font);
             Application.MainWindow = mainWindow;
             dialogWatch = new Timer(AnswerDialogs, null, 200, 200);
@@ -124,7 +125,6 @@ namespace SpaceClaim
             }
         }
 
-        /// <summary>Runs add-in code as the host does: an exception is reported, not fatal.</summary>
         static Timer dialogWatch;
         static readonly HashSet<Forms.Form> answered = new HashSet<Forms.Form>();
 
@@ -151,6 +151,7 @@ namespace SpaceClaim
             }
         }
 
+        /// <summary>Runs add-in code as the host does: an exception is reported, not fatal.</summary>
         static void Call(Action action)
         {
             try
@@ -277,6 +278,12 @@ namespace SpaceClaim
         {
             FileSaveHandler handler = Application.FileHandlers.OfType<FileSaveHandler>()
                 .FirstOrDefault(h => string.Equals(h.Extension, Path.GetExtension(path), StringComparison.OrdinalIgnoreCase));
+            if (handler == null && string.Equals(Path.GetExtension(path), ".scdoc", StringComparison.OrdinalIgnoreCase))
+            {
+                Console.WriteLine("save document {0}", path);
+                window.Document.Save(Path.GetFullPath(path));
+                return;
+            }
             if (handler == null)
             {
                 Console.WriteLine("no save handler for {0}", Path.GetExtension(path));
