@@ -551,7 +551,7 @@ namespace SelsaTo
                 // The path file shares the directory and base name of the saved file. For example,
                 // "C:\a\sim.agx" gives "C:\a\sim.path". A write failure is reported but does not
                 // undo the saved simulation.
-                using (var sw = new StreamWriter(Path.GetDirectoryName(path) + "\\" + Path.GetFileNameWithoutExtension(path) + ".path"))
+                using (var sw = new StreamWriter(Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path) + ".path")))
                 {
                     foreach (var p in polyLine)
                     {
@@ -594,7 +594,7 @@ namespace SelsaTo
             {
                 try
                 {
-                    using (var sw = new StreamWriter(Path.GetDirectoryName(path) + "\\" + Path.GetFileNameWithoutExtension(path) + ".agxLua"))
+                    using (var sw = new StreamWriter(Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(path) + ".agxLua")))
                     {
                         sw.Write(simWrapper.LuaScript);
                     }

@@ -266,5 +266,11 @@ namespace SelsaTo
                 settings.Save ();
             }
         }
+
+        public static string UpdaterUrl
+        {
+            get { SelsaTo.Properties.Settings settings = SelsaTo.Properties.Settings.Default; return settings.UpdaterUrl; }
+            set { SelsaTo.Properties.Settings settings = SelsaTo.Properties.Settings.Default; settings.UpdaterUrl = value; settings.Save (); }
+        }
     }
 }

@@ -583,6 +583,13 @@ namespace SelsaTo
                     // Load early so properties etc. are set.
                     StructureViewWrapper.GetStructureView();
 
+                    Document.DocumentCompleted += ModificationManager.OnDocumentCompleted;
+                    Document.DocumentSaved += ModificationManager.OnDocumentSaved;
+                    Document.DocumentSaving += ModificationManager.OnDocumentSaving;
+                    Application.ContextMenuOpening += ModificationManager.OnContextOpen;
+                    Window.WindowSelectionChanged += ModificationManager.OnSelectionChanged;
+                    Options.CultureChanged += OnCultureChanged;
+
                     PlaybackControllerView controllerView = new PlaybackControllerView();
                     s_playbackControlHost = new ElementHost();
                     s_playbackControlHost.Child = controllerView;
@@ -591,13 +598,6 @@ namespace SelsaTo
                         ModificationManager.PlaybackControllerViewCapsule.Command, s_playbackControlHost, Panel.NavigationPanel);
                     
                     controllerView.RegisterMouseWheel();
-
-                    Document.DocumentCompleted += ModificationManager.OnDocumentCompleted;
-                    Document.DocumentSaved += ModificationManager.OnDocumentSaved;
-                    Document.DocumentSaving += ModificationManager.OnDocumentSaving;
-                    Application.ContextMenuOpening += ModificationManager.OnContextOpen;
-                    Window.WindowSelectionChanged += ModificationManager.OnSelectionChanged;
-                    Options.CultureChanged += OnCultureChanged;
                 }
                 catch (Exception e)
                 {
@@ -709,7 +709,7 @@ namespace SelsaTo
 
         public static String TempJournalPath
         {
-            get { return DocumentPath + "\\Journals"; }
+            get { return Path.Combine(DocumentPath, "Journals"); }
         }
 
         private static ElementHost s_playbackControlHost;

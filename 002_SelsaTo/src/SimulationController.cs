@@ -1016,7 +1016,7 @@ namespace SelsaTo
             // numbers.
             this.OnStrideChanged(dynamicsObjects.SimWrapper.Stride);
             this.StartRecording(dynamicsObjects, false);
-            SequenceEditor.GetSequenceEditor().SetFromData(this, dynamicsObjects);
+            this.WithWpfView(() => SequenceEditor.GetSequenceEditor().SetFromData(this, dynamicsObjects));
             this.m_hasStructureSynced = false;
           }
           MaterialPairWrapper.GetOrCreate(this.Document.MainPart, null, null);
@@ -1076,7 +1076,7 @@ namespace SelsaTo
       }
       else
       {
-        ModificationManager.PlotSetupCapsule.PlotSetup.Update();
+        this.WithWpfView(() => ModificationManager.PlotSetupCapsule.PlotSetup.Update());
         // Keeps the simulation object visible. It is queued because visibility cannot be changed
         // during this callback.
         if (!dos.SimWrapper.Subject.IsVisible((IAppearanceContext) null))
@@ -1142,10 +1142,13 @@ namespace SelsaTo
             }
           }
         }
-        if (ModificationManager.FMISetupCapsule.IsActive)
-          ModificationManager.FMISetupCapsule.FMISetup.UpdateAllComponents();
-        ModificationManager.PlotSetupCapsule.PlotSetup.UpdateAllComponents();
-        SequenceEditor.GetSequenceEditor().SetFromData(this, dos);
+        this.WithWpfView(() =>
+        {
+          if (ModificationManager.FMISetupCapsule.IsActive)
+            ModificationManager.FMISetupCapsule.FMISetup.UpdateAllComponents();
+          ModificationManager.PlotSetupCapsule.PlotSetup.UpdateAllComponents();
+          SequenceEditor.GetSequenceEditor().SetFromData(this, dos);
+        });
         this.m_structuralChange = false;
       }
     }
@@ -1155,7 +1158,7 @@ namespace SelsaTo
       if (Window.ActiveWindow == null || Window.ActiveWindow.Document != this.Document)
         return;
       this.SimulationData.SimulationController.setupRemoteCommandServer((ushort) 5656, true);
-      SequenceEditor.GetSequenceEditor().SetFromData(this, StructureUtils.LoadDynamicsObjects(this.Document));
+      this.WithWpfView(() => SequenceEditor.GetSequenceEditor().SetFromData(this, StructureUtils.LoadDynamicsObjects(this.Document)));
     }
 
     /// <summary>
@@ -1280,6 +1283,22 @@ namespace SelsaTo
 
     public void SetDirty()
     {
+    }
+
+    /// <summary>
+    /// Runs an update of a WPF view (sequence editor, plot or FMI setup). WPF does not run under
+    /// Mono: there the failure is logged and the caller's work goes on.
+    /// </summary>
+    private void WithWpfView(Action update)
+    {
+      try
+      {
+        update();
+      }
+      catch (Exception ex) when (Type.GetType("Mono.Runtime") != null)
+      {
+        Logger.Warning((object) this, "WPF view not updated: " + ex.Message);
+      }
     }
 
     public void UpdateSimulationView()
@@ -2079,7 +2098,7 @@ namespace SelsaTo
       using (new ScopeLogger((object) this, LogLevel.Spam, "SimulationController.UpdateViewAndPush"))
       {
         this.UpdateSimulationView();
-        SequenceEditor.GetSequenceEditor().TimeChanged();
+        this.WithWpfView(() => SequenceEditor.GetSequenceEditor().TimeChanged());
         using (new TimedLog((object) this, LogLevel.Spam, "requestExclusiveAccess"))
           this.m_simulationData.SimulationController.requestExclusiveAccess();
         if (!fromApply)
@@ -2412,7 +2431,7 @@ namespace SelsaTo
     /// </summary>
     private string GetUniqueJournalPath()
     {
-      return SelsaToPlugin.TempJournalPath + "\\" + SimulationController.GetCurrentDateTime() + ".agxJournal";
+      return Path.Combine(SelsaToPlugin.TempJournalPath, SimulationController.GetCurrentDateTime() + ".agxJournal");
     }
 
     public void SetMotionControl(DynamicsObjectsSelection doss, int motionControl)
@@ -2509,7 +2528,7 @@ namespace SelsaTo
       this.FindNewPlots(dos);
       dos.Plot.StoreOldCurves(dos.SimWrapper.SimulationID);
       this.SimulationData.ReloadPlot(dos);
-      ModificationManager.PlotSetupCapsule.PlotSetup.UpdateAllComponents();
+      this.WithWpfView(() => ModificationManager.PlotSetupCapsule.PlotSetup.UpdateAllComponents());
     }
 
     /// <summary>

@@ -83,7 +83,6 @@ namespace SelsaTo
       return ignore;
     }
 
-    const string UPDATER_URL             = @"https://updates.example/updater/DynamicsForSpaceClaim/check.php";
     const string UPDATER_REGISTRY_SUBKEY = @"Updater\";
     const string UPDATER_LASTCHECK_KEY   = @"LastCheck";
     
@@ -112,7 +111,7 @@ namespace SelsaTo
             if ( Environment.Is64BitProcess ) {
               platformString = "win64";
             }
-            String urlString = string.Format( UPDATER_URL + "?version={0}&serialization={1}&lang={2}&platform={3}&osversion={4}&lastcheck={5}&license={6}",
+            String urlString = string.Format( ApplicationValues.UpdaterUrl + "?version={0}&serialization={1}&lang={2}&platform={3}&osversion={4}&lastcheck={5}&license={6}",
                                               VersionUtils.CURRENT_VERSION,
                                               VersionUtils.CURRENT_SERIALIZATION,
                                               System.Globalization.CultureInfo.CurrentCulture.Name,

@@ -274,10 +274,32 @@ namespace SpaceClaim.Api.V14
                 tool.Activate(this);
         }
 
+        bool raisingSelection, selectionChangedAgain;
+
+        /// <summary>The application-wide event first, so that a window's own handlers find what it updated. A
+        /// change that a handler makes is announced once the handlers have run, not from inside them.</summary>
         internal void RaiseSelectionChanged()
         {
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
-            WindowSelectionChanged?.Invoke(null, new SubjectEventArgs<Window>(this));
+            if (raisingSelection)
+            {
+                selectionChangedAgain = true;
+                return;
+            }
+            raisingSelection = true;
+            try
+            {
+                do
+                {
+                    selectionChangedAgain = false;
+                    WindowSelectionChanged?.Invoke(null, new SubjectEventArgs<Window>(this));
+                    SelectionChanged?.Invoke(this, EventArgs.Empty);
+                }
+                while (selectionChangedAgain);
+            }
+            finally
+            {
+                raisingSelection = false;
+            }
         }
 
         internal void RaisePreselectionChanged()

@@ -129,9 +129,18 @@ namespace SpaceClaim.Api.V14
             // The host places the control in its panel or window, which becomes its parent, and shows it.
             if (control != null && control.Parent == null)
             {
-                new ContainerControl().Controls.Add(control);
-                control.CreateControl();
+                new System.Windows.Forms.Panel { Size = new Size(300, 600) }.Controls.Add(control);
+                Show(control);
+                control.ControlAdded += (sender, e) => Show(e.Control);
             }
+        }
+
+        /// <summary>A shown control has its window, and so have the controls in it.</summary>
+        static void Show(Control control)
+        {
+            IntPtr window = control.Handle;
+            foreach (Control child in control.Controls)
+                Show(child);
         }
         public Command Command { get; }
         public Control Control { get; }

@@ -57,6 +57,10 @@ namespace SpaceClaim.Api.V14
         public abstract CustomObject Subject { get; }
         public void Delete() => Subject.Delete();
         public bool IsDeleted => Subject == null || Subject.IsDeleted;
+
+        /// <summary>Wrappers of the same custom object are equal, however often GetWrapper made one.</summary>
+        public override bool Equals(object obj) => obj is CustomWrapper other && other.GetType() == GetType() && Equals(other.Subject, Subject);
+        public override int GetHashCode() => Subject?.GetHashCode() ?? 0;
     }
 
     public abstract class CustomWrapper<T> : CustomWrapper where T : CustomWrapper<T>

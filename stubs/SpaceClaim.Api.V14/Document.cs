@@ -179,7 +179,9 @@ namespace SpaceClaim.Api.V14
         public Units Units { get; } = new Units();
         public IDictionary<string, CustomProperty> CustomProperties { get; } = new Dictionary<string, CustomProperty>();
         public DocumentMaterialDictionary Materials { get; } = new DocumentMaterialDictionary();
-        public ICollection<Document> GetReferencedDocuments(bool recursive) => new List<Document>();
+        /// <summary>The documents whose main parts this document's components hold (an inserted document).</summary>
+        public ICollection<Document> GetReferencedDocuments(bool recursive) =>
+            (recursive ? MainPart.GetDescendants<Component>() : MainPart.Components).Select(c => c.Template.Document).Where(d => d != this).Distinct().ToList();
 
         public static event EventHandler<SubjectEventArgs<Document>> DocumentClosed;
         public static event EventHandler<SubjectEventArgs<Document>> DocumentCompleted;

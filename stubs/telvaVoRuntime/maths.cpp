@@ -256,6 +256,27 @@ EXPORT void CSharp_Vec4f_set__SWIG_3(void* a, float v, uint i) { if (i < 4) ((fl
 EXPORT void CSharp_Vec4f_set__SWIG_4(void* a, float v, int i) { if (i >= 0 && i < 4) ((float*)a)[i] = v; }
 EXPORT void* CSharp_Vec4f_asVec3(void* a) { float* f = (float*)a; return CSharp_new_Vec3f__SWIG_4(f[0], f[1], f[2]); }
 
+// A colour is a Vec4f (r, g, b, a); the runtime's colour table is a few plain colours.
+static const float palette[][4] = {{1, 0, 0, 1}, {0, 1, 0, 1}, {0, 0, 1, 1}, {1, 1, 0, 1}, {0, 1, 1, 1}, {1, 0, 1, 1}, {1, 0.5f, 0, 1}, {0.5f, 0.5f, 0.5f, 1}};
+static void* colour(const float* c) { void* r = rt_alloc("Color"); std::memcpy(r, c, 4 * sizeof(float)); return r; }
+EXPORT void* CSharp_new_Color__SWIG_0() { const float c[4] = {0, 0, 0, 1}; return colour(c); }
+EXPORT void* CSharp_new_Color__SWIG_1(float r, float g, float b, float a) { const float c[4] = {r, g, b, a}; return colour(c); }
+EXPORT void* CSharp_new_Color__SWIG_2(float r, float g, float b) { return CSharp_new_Color__SWIG_1(r, g, b, 1); }
+EXPORT float CSharp_Color_r__SWIG_0(void* a) { return ((float*)a)[0]; }
+EXPORT float CSharp_Color_g__SWIG_0(void* a) { return ((float*)a)[1]; }
+EXPORT float CSharp_Color_b__SWIG_0(void* a) { return ((float*)a)[2]; }
+EXPORT float CSharp_Color_a__SWIG_0(void* a) { return ((float*)a)[3]; }
+EXPORT unsigned int CSharp_Color_getNumColors() { return sizeof palette / sizeof palette[0]; }
+EXPORT void* CSharp_Color_getColor(unsigned int i) { return colour(palette[i % CSharp_Color_getNumColors()]); }
+// Hue in degrees, saturation and value in 0..1, alpha kept.
+EXPORT void* CSharp_Color_asHSV(void* a) {
+  const float* c = (const float*)a;
+  float mx = std::fmax(c[0], std::fmax(c[1], c[2])), d = mx - std::fmin(c[0], std::fmin(c[1], c[2])), h = 0;
+  if (d > 0) h = mx == c[0] ? std::fmod((c[1] - c[2]) / d + 6, 6.f) : mx == c[1] ? (c[2] - c[0]) / d + 2 : (c[0] - c[1]) / d + 4;
+  const float hsv[4] = {h * 60, mx > 0 ? d / mx : 0, mx, c[3]};
+  return colour(hsv);
+}
+
 EXPORT void* CSharp_new_Vec4__SWIG_0(double x, double y, double z, double w) { void* r = rt_alloc("Vec4"); D(r)[0] = x, D(r)[1] = y, D(r)[2] = z, D(r)[3] = w; return r; }
 EXPORT double CSharp_Vec4_get(void* a, int i) { return i >= 0 && i < 4 ? D(a)[i] : 0; }
 EXPORT void CSharp_Vec4_set(void* a, int i, double v) { if (i >= 0 && i < 4) D(a)[i] = v; }

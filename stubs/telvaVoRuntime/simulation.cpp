@@ -1,5 +1,5 @@
 // Stand-in for the native runtime telvaVoRuntime.dll (no physics): simulation time and stepping,
-// step event listeners and controller callbacks, frames and rigid body placement, and the licence
+// step event listeners and controller callbacks, the recording journal, frames and rigid body placement, and the licence
 // runtime, which refuses every key. Nothing moves: a step only advances the time and calls, with
 // the pointers the program registered, the listeners (before and after the step) and the
 // controller's step callbacks (after it).
@@ -8,6 +8,9 @@
 #include <cmath>
 #include <condition_variable>
 #include <cstring>
+#include <fstream>
+#include <map>
+#include <sstream>
 #include <mutex>
 #include <string>
 #include <thread>
@@ -66,6 +69,9 @@ struct Ctl {
   unsigned gen = 0, frame = 0;
   std::vector<double> times{0.0};
   std::unordered_map<std::string, std::vector<void*>> signals;
+  bool recording = false, journal_open = false;
+  std::string journal, session;  // the journal file and its session
+  std::map<std::string, std::string> extra;
 };
 std::mutex& ctls_mu = *new std::mutex;
 std::unordered_map<void*, Ctl*>& ctls = *new std::unordered_map<void*, Ctl*>;
@@ -102,8 +108,19 @@ void do_register(void* c, const char* name, void* cb, bool add) {
 
 void ctl_step(void* c) {
   void* sim = ctl_sim(c);
-  step(sim);
   Ctl& k = ctl(c);
+  double t = -1;
+  {
+    // A journal that is open and not recording plays back: a step goes to the next recorded frame.
+    std::lock_guard<std::mutex> l(k.m);
+    if (k.journal_open && !k.recording) t = k.times[k.frame = std::min<size_t>(k.frame + 1, k.times.size() - 1)];
+  }
+  if (t >= 0) {
+    set_time_stamp(sim, t);
+    fire(c, "step", "CallbackWrapper_Real", t);
+    return;
+  }
+  step(sim);
   {
     std::lock_guard<std::mutex> l(k.m);
     k.times.resize(++k.frame);
@@ -332,6 +349,112 @@ EXPORT void CSharp_SimulationController_clearSimulation(void* c) {
   std::lock_guard<std::mutex> l(k.m);
   k.frame = 0;
   k.times.assign(1, 0.0);
+}
+
+// Journal: a text file of the recorded frames' time stamps and the extra data, one per line
+// ("frame T", "extra KEY VALUE"), written whenever a recording is started, stopped or given data.
+namespace {
+bool write_journal(Ctl& k) {
+  std::ofstream f(k.journal, std::ios::trunc);
+  f.precision(17);
+  f << "session " << k.session << "\n";
+  for (double t : k.times) f << "frame " << t << "\n";
+  for (auto& e : k.extra) f << "extra " << e.first << " " << e.second << "\n";
+  return (bool)f;
+}
+}  // namespace
+EXPORT int CSharp_SimulationController_startRecording__SWIG_0(void* c, const char*, const char* path, const char* session) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  k.journal = path, k.session = session, k.extra.clear();
+  k.recording = k.journal_open = write_journal(k);
+  return k.recording;
+}
+EXPORT int CSharp_SimulationController_resumeRecording(void* c, const char* session, const char*) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  if (!k.journal_open) return 0;
+  k.session = session;
+  return k.recording = true;
+}
+EXPORT int CSharp_SimulationController_stopRecording__SWIG_0(void* c, int) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  if (!k.recording) return 0;
+  k.recording = false;
+  return write_journal(k);
+}
+EXPORT int CSharp_SimulationController_isRecording(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.recording;
+}
+EXPORT int CSharp_SimulationController_stopTrack(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.journal_open && write_journal(k);
+}
+EXPORT int CSharp_SimulationController_startTrack(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.journal_open;
+}
+EXPORT int CSharp_SimulationController_truncate(void* c, unsigned int n) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  if (n == 0 || n > k.times.size()) return 0;
+  k.times.resize(n);
+  k.frame = std::min(k.frame, n - 1);
+  return true;
+}
+EXPORT int CSharp_SimulationController_recordExtraData(void* c, const char* key, const char* value) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  k.extra[key] = value;
+  return k.journal_open && write_journal(k);
+}
+EXPORT void* CSharp_SimulationController_retrieveExtraData(void* c, const char* key) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  auto it = k.extra.find(key);
+  return rt_strret(it == k.extra.end() ? "" : it->second.c_str());
+}
+EXPORT void* CSharp_SimulationController_getCurrentSessionName(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return rt_strret(k.session.c_str());
+}
+// Opens a journal written as above at its first frame; the session name is taken as given.
+EXPORT int CSharp_SimulationController_openJournal__SWIG_0(void* c, const char* path, const char* session, int, int) {
+  std::ifstream f(path);
+  if (!f) return 0;
+  std::vector<double> times;
+  std::map<std::string, std::string> extra;
+  for (std::string line, word; std::getline(f, line);) {
+    std::istringstream in(line);
+    in >> word;
+    if (word == "frame") times.push_back(0), in >> times.back();
+    else if (word == "extra" && in >> word) std::getline(in >> std::ws, extra[word]);
+  }
+  if (times.empty()) return 0;
+  Ctl& k = ctl(c);
+  {
+    std::lock_guard<std::mutex> l(k.m);
+    k.journal = path, k.session = session, k.extra = extra, k.times = times;
+    k.frame = 0, k.recording = false, k.journal_open = true;
+  }
+  set_time_stamp(ctl_sim(c), times[0]);
+  return 1;
+}
+// The journal takes every frequency asked for, and gives back the one it takes.
+EXPORT double CSharp_SimulationController_setJournalFrequency(void* c, double f) {
+  rt_set(c, "journalFrequency", 0, {VD(f)});
+  return f;
+}
+EXPORT int CSharp_SimulationController_sanityCheck(void* c) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  return k.journal_open;
 }
 
 // Frames: one matrix each, world and local alike (no parents).

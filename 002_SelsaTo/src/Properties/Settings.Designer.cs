@@ -247,6 +247,19 @@ namespace SelsaTo.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/updater/DynamicsForSpaceClaim/check.php")]
+        [global::System.Configuration.SettingsDescriptionAttribute("Specifies the address that the update check asks.")]
+        public string UpdaterUrl {
+            get {
+                return ((string)(this["UpdaterUrl"]));
+            }
+            set {
+                this["UpdaterUrl"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("300")]
         [global::System.Configuration.NoSettingsVersionUpgradeAttribute()]
         [global::System.Obsolete("Please use DefaultFrequency instead")]

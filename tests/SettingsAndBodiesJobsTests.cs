@@ -1,0 +1,421 @@
+using System;
+using System.Linq;
+using SelsaTo;
+using SelsaTo.Extensibility;
+using SelsaTo.Wrappers.V1;
+using SpaceClaim.Api.V14;
+using SpaceClaim.Api.V14.Geometry;
+using Xunit;
+using Resources = SelsaTo.Properties.Resources;
+
+/// <summary>Jobs 8-18 of JOBS.md: settings, gravity, options page, units, material pairs and the bodies' jobs.</summary>
+public class SettingsAndBodiesJobsTests
+{
+  private const string Model = "Floor box 0 0 0 0.4 0.4 0.02\nCube box 0 0 0.1 0.1 0.1 0.1\nPin cylinder 0.1 0 0.2 0.02 0.1\n";
+
+  private static Command Run(string name, string data = null)
+  {
+    Command command = Command.GetCommand(name);
+    command.Update();
+    Assert.True(command.IsEnabled, name + " is disabled: " + command.DisabledHint);
+    command.ExecuteWithData(data);
+    return command;
+  }
+
+  private static void Type(string name, string text)
+  {
+    Command command = Command.GetCommand(name);
+    command.Update();
+    command.Text = text;
+  }
+
+  private static IComponent Component(Document document, string name) =>
+    document.MainPart.Components.Cast<IComponent>().First(c => c.Master.Name == name);
+
+  private static RigidBodyWrapper Body(Document document, string name)
+  {
+    DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
+    return dos.GetRigidBodyWrapperFromSubRigidBody(dos.GetSubRigidBodyFromComponent(Component(document, name)));
+  }
+
+  /// <summary>The simulation object as the add-in loads it now (each change re-buffers the dynamics objects).</summary>
+  private static SimulationWrapper Sim(Document document) => StructureUtils.LoadSimulationWrapper(document);
+
+  /// <summary>Activation puts the new components into one rigid body; the Split command gives each its own.</summary>
+  private static Document OpenActivateAndSplit()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    Select(document.MainPart.Components.Cast<IDocObject>().ToArray());
+    Run("SelsaTo.Split");
+    Select();
+    return document;
+  }
+
+  private static void Select(params IDocObject[] objects) => Window.ActiveWindow.ActiveContext.Selection = objects.ToList();
+
+  /// <summary>The "Add to group" sub-menu of the viewport's context menu.</summary>
+  private static Command[] AddToGroupMenu()
+  {
+    var menu = new ContextMenu(ContextMenuId.View);
+    Application.RaiseContextMenuOpening(menu);
+    return menu.Items.OfType<Tuple<Command, ContextSubMenu>>().Single(i => i.Item1.Name == "SelsaTo.AddToGroupSubMenu").Item2.Commands.ToArray();
+  }
+
+  private static PropertyDisplay Display(string typeName) =>
+    Application.PropertyDisplays.First(d => d.GetType().Name == typeName);
+
+  // Job 8
+  [Fact]
+  public void SimulationSettingsFromTheRibbonAreStoredOnTheSimulation()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    bool contacts = Sim(document).RenderContacts, constraints = Sim(document).RenderConstraints, realTime = Sim(document).RealTime;
+
+    Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "2.5 s");
+    Type("SelsaTo.SimulationOptions.TextBoxes.Frequency", "10 ms");
+    Run("SelsaTo.SimulationOptions.CheckBoxes.RenderContacts");
+    Run("SelsaTo.SimulationOptions.CheckBoxes.RenderConstraints");
+    Run("SelsaTo.SimulationOptions.CheckBoxes.RealTime");
+
+    Assert.Equal(2.5, Sim(document).Duration, 9);
+    Assert.Equal(100, Sim(document).Frequency, 9);
+    Assert.Equal("100 Hz", Command.GetCommand("SelsaTo.SimulationOptions.TextBoxes.Frequency").Text);
+    Assert.Equal(!contacts, Sim(document).RenderContacts);
+    Assert.Equal(!constraints, Sim(document).RenderConstraints);
+    Assert.Equal(!realTime, Sim(document).RealTime);
+  }
+
+  [Fact]
+  public void SettingsTextThatDoesNotParseOrIsOutOfRangeKeepsTheValueAndShowsItAgain()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "3 s");
+
+    Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "-1 s");
+    Assert.Equal(3, Sim(document).Duration, 9);
+    Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "soon");
+    Assert.Equal(3, Sim(document).Duration, 9);
+    Assert.Equal(Command.GetCommand("SelsaTo.SimulationOptions.TextBoxes.Duration").Text, new TimeMeasurementUnit(document.Units).Format(3));
+  }
+
+  [Fact]
+  public void SpeedFactorIsOnlyEditableInRealTimeAndVideoCaptureTurnsRealTimeOff()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    Command speed = Command.GetCommand("SelsaTo.SimulationOptions.TextBoxes.SpeedController");
+    Command realTime = Command.GetCommand("SelsaTo.SimulationOptions.CheckBoxes.RealTime");
+
+    Sim(document).RealTime = false;
+    speed.Update();
+    Assert.False(speed.IsEnabled);
+    Sim(document).RealTime = true;
+    Type("SelsaTo.SimulationOptions.TextBoxes.SpeedController", "50 %");
+    Assert.Equal(0.5, Sim(document).SpeedFactor, 9);
+
+    Run("SelsaTo.SimulationOptions.CheckBoxes.VideoCapture");
+    Assert.True(Sim(document).VideoCapture);
+    realTime.Update();
+    Assert.False(realTime.IsEnabled);
+    Assert.False(realTime.IsChecked);
+  }
+
+  [Fact]
+  public void DeveloperSettingsAreHiddenAndTheirDefaultsHoldWithoutTheDeveloperLicence()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    foreach (string name in new[] { "SelsaTo.SimulationOptions.CheckBoxes.CalculateDampingAutomatically", "SelsaTo.SimulationOptions.CheckBoxes.UseRigidConditions", "SelsaTo.ShowInitialVelocity" })
+    {
+      Command command = Command.GetCommand(name);
+      command.Update();
+      Assert.False(command.IsVisible || command.IsEnabled, name);
+    }
+
+    Sim(document).CalculateDampingAutomatically = false;
+    Sim(document).UseRigidConditions = true;
+    Assert.True(Sim(document).CalculateDampingAutomatically);
+    Assert.False(Sim(document).UseRigidConditions);
+  }
+
+  // Job 9
+  [Fact]
+  public void GravityDirectionKeepsTheStrengthAndStrengthKeepsTheDirection()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    double strength = Sim(document).GravityStrength;
+    Assert.True(strength > 0);
+
+    Run("SelsaTo.SetGravityDir_PosX");
+    Assert.Equal(new[] { strength, 0, 0 }, Sim(document).Gravity);
+    Command posX = Command.GetCommand("SelsaTo.SetGravityDir_PosX");
+    posX.Update();
+    Assert.True(posX.IsChecked);
+
+    Type("SelsaTo.Gravity.Strength", new AccelerationMeasurementUnit(document.Units).Format(5));
+    Assert.Equal(5, Sim(document).Gravity[0], 9);
+    Assert.Equal(0, Sim(document).Gravity[1], 9);
+    Assert.Equal(0, Sim(document).Gravity[2], 9);
+  }
+
+  [Fact]
+  public void GravityStrengthOfZeroGravityPointsDownZ()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    Sim(document).Gravity = new double[] { 0, 0, 0 };
+    Run("SelsaTo.SetGravityDir_NegY");
+    Assert.Equal(new double[] { 0, 0, 0 }, Sim(document).Gravity.Select(Math.Abs));
+
+    Type("SelsaTo.Gravity.Strength", new AccelerationMeasurementUnit(document.Units).Format(2));
+    Assert.Equal(new double[] { 0, 0, -2 }, Sim(document).Gravity);
+  }
+
+  // Job 10
+  [Fact]
+  public void OptionsPageSavesDefaultsForTheApplicationAndTessellationForTheDocument()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    SimulationOptionsPage page = Application.OptionsPages.OfType<SimulationOptionsPage>().Single();
+    Assert.Same(Command.GetCommand("SelsaTo.SimulationOptionsPage"), page.Command);
+
+    var control = (SimulationOptionsControl)page.CreateControl();
+    page.OnLoad(control);
+    double duration = control.DefaultDuration;
+    Assert.False(control.ApplicationWideMeshSettings);
+    try
+    {
+      control.Controls.Find("DefaultDurationTextBox", true).Single().Text = "12 s";
+      control.Controls.Find("MaxVerticesTextBox", true).Single().Text = "1234";
+      page.OnSave(control);
+
+      Assert.Equal(1234u, Sim(document).TessellationSettings.MaxVertices);
+      var again = (SimulationOptionsControl)page.CreateControl();
+      page.OnLoad(again);
+      Assert.Equal(12, again.DefaultDuration, 9);
+    }
+    finally
+    {
+      control.DefaultDuration = duration;
+      page.OnSave(control);
+    }
+  }
+
+  // Job 11
+  [Fact]
+  public void JointToolUnitsFollowTheDefaultJointType()
+  {
+    TestHost.OpenAndActivate(Model);
+    string[] units = { "Position", "Speed", "Force", "Elasticity" };
+    Func<string[]> texts = () => units.Select(u => Command.GetCommand("SelsaTo.ConstraintTool." + u + "Unit").Text).ToArray();
+
+    Run("SelsaTo.SetDefaultToolType.Prismatic");
+    Assert.Equal(new[] { "m", "m/s", "N", "N/m" }, texts());
+    Run("SelsaTo.SetDefaultToolType.Hinge");
+    Assert.Equal(new[] { "rad", "rad/s", "Nm", "Nm/rad" }, texts());
+    Run("SelsaTo.SetDefaultToolType.Ball");
+    Assert.Equal(new[] { "", "", "", "" }, texts());
+    Window.ActiveWindow.SetTool(null);
+  }
+
+  // Job 12
+  [Fact]
+  public void MaterialPairsDialogEditsTheSelectedPairAndAutoColourIsStored()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    bool autoColor = Sim(document).AutoColorMaterialPairs;
+
+    Run("SelsaTo.AutoColorByMaterialPairs");
+    Assert.Equal(!autoColor, Sim(document).AutoColorMaterialPairs);
+
+    Run("SelsaTo.MaterialPairs");
+    try
+    {
+      Command.GetCommand("SelsaTo.MaterialPairs").Update();
+      Assert.True(Command.GetCommand("SelsaTo.MaterialPairs").IsChecked);
+      MaterialPairWrapper pair = MaterialPairWrapper.SelectedMaterialPairWrapper;
+      Assert.NotNull(pair);
+      Command.GetCommand("SelsaTo.MaterialPairs.Friction").ExecuteWithData("0.6");
+      Command.GetCommand("SelsaTo.MaterialPairs.Restitution").ExecuteWithData("7");
+      Assert.Equal(0.6, pair.Friction, 9);
+      Assert.NotEqual(7, pair.Restitution);
+    }
+    finally
+    {
+      Run("SelsaTo.MaterialPairs");
+    }
+    Command.GetCommand("SelsaTo.MaterialPairs").Update();
+    Assert.False(Command.GetCommand("SelsaTo.MaterialPairs").IsChecked);
+  }
+
+  // Job 13
+  [Fact]
+  public void MotionControlCommandsSetTheSelectedBodies()
+  {
+    Document document = OpenActivateAndSplit();
+    Select(Component(document, "Floor"), Component(document, "Cube"));
+
+    Run("SelsaTo.MakeStatic");
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_STATIC, Body(document, "Floor").MotionControl);
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_STATIC, Body(document, "Cube").MotionControl);
+    Assert.True(Run("SelsaTo.SelectMotionControl").IsVisible);
+    Command makeStatic = Command.GetCommand("SelsaTo.MakeStatic");
+    makeStatic.Update();
+    Assert.True(makeStatic.IsChecked);
+
+    Run("SelsaTo.MakeKinematics");
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_KINEMATICS, Body(document, "Cube").MotionControl);
+    Run("SelsaTo.MakeDynamics");
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_DYNAMICS, Body(document, "Cube").MotionControl);
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_DYNAMICS, Body(document, "Pin").MotionControl);
+  }
+
+  [Fact]
+  public void BodyCommandsAreDisabledWithoutBodiesInTheSelection()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    Select(document.MainPart.GetDescendants<IDesignCurve>().ToArray());
+    foreach (string name in new[] { "SelsaTo.MakeStatic", "SelsaTo.SelectMotionControl", "SelsaTo.Merge", "SelsaTo.Split", "SelsaTo.AddToGroup", "SelsaTo.DeleteSelection" })
+    {
+      Command command = Command.GetCommand(name);
+      command.Update();
+      Assert.False(command.IsEnabled, name);
+    }
+  }
+
+  // Job 14
+  [Fact]
+  public void SplitGivesEachSelectedComponentABodyAndMergeJoinsThem()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    Select(Component(document, "Cube"), Component(document, "Pin"));
+
+    Assert.Equal(Body(document, "Floor"), Body(document, "Pin"));
+    Run("SelsaTo.Split");
+    Assert.NotEqual(Body(document, "Cube"), Body(document, "Pin"));
+    Assert.NotEqual(Body(document, "Floor"), Body(document, "Pin"));
+    Assert.Equal(3, StructureUtils.LoadDynamicsObjects(document).RigidBodies.Count);
+
+    Select(Component(document, "Cube"), Component(document, "Pin"));
+    Run("SelsaTo.Merge");
+    Assert.Equal(Body(document, "Cube"), Body(document, "Pin"));
+    Assert.Equal(2, Body(document, "Pin").SubRigidBodyWrappers.Count);
+    Assert.Equal(2, StructureUtils.LoadDynamicsObjects(document).RigidBodies.Count);
+  }
+
+  [Fact]
+  public void SplitIsRefusedForABodyOfOneComponentAndTheMergeToolToggles()
+  {
+    Document document = OpenActivateAndSplit();
+    Select(Component(document, "Cube"));
+    Command split = Command.GetCommand("SelsaTo.Split");
+    split.Update();
+    Assert.False(split.IsEnabled);
+    Assert.Equal(Resources.InvalidSelectionNeedTwoComponentsDisabledHint, split.DisabledHint);
+
+    Run("SelsaTo.MergeTool");
+    Assert.Equal("MergeTool", Window.ActiveWindow.ActiveTool?.GetType().Name);
+    Run("SelsaTo.MergeTool");
+    Assert.Null(Window.ActiveWindow.ActiveTool);
+  }
+
+  // Job 15
+  [Fact]
+  public void GroupsAreCreatedAndTheSelectionIsAddedToThem()
+  {
+    Document document = OpenActivateAndSplit();
+    Select(StructureUtils.LoadSimulationWrapper(document).Subject);
+    Run("SelsaTo.CreateGroup");
+
+    Select(Component(document, "Cube"));
+    Command[] items = AddToGroupMenu();
+    Assert.Equal(2, items.Length);
+    Assert.Equal(Resources.NewGroupText, items[1].Text);
+    items[0].Execute();
+    Assert.Equal(new[] { Body(document, "Cube") }, StructureUtils.LoadDynamicsObjects(document).BodyGroups.Single().GetRigidBodies());
+
+    Select(Component(document, "Pin"));
+    AddToGroupMenu().Last().Execute();
+    var groups = StructureUtils.LoadDynamicsObjects(document).BodyGroups;
+    Assert.Equal(2, groups.Count);
+    Assert.Equal(new[] { Body(document, "Pin") }, groups.Single(g => !g.GetRigidBodies().Contains(Body(document, "Cube"))).GetRigidBodies());
+  }
+
+  // Job 16
+  [Fact]
+  public void DisableAndEnableForSimulationAndDeleteAGroup()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
+    SubRigidBodyWrapper cube = dos.GetSubRigidBodyFromComponent(Component(document, "Cube"));
+    Select(Component(document, "Cube"));
+
+    Run("SelsaTo.DisableForSimulation");
+    Assert.False(cube.GetHierarchicalEnable(StructureUtils.LoadDynamicsObjects(document)));
+    Command disable = Command.GetCommand("SelsaTo.DisableForSimulation");
+    disable.Update();
+    Assert.False(disable.IsVisible);
+    Run("SelsaTo.EnableForSimulation");
+    Assert.True(cube.GetHierarchicalEnable(StructureUtils.LoadDynamicsObjects(document)));
+
+    Select(StructureUtils.LoadSimulationWrapper(document).Subject);
+    Run("SelsaTo.CreateGroup");
+    Select(StructureUtils.LoadDynamicsObjects(document).BodyGroups.Single().Subject);
+    Run("SelsaTo.DeleteSelection");
+    Assert.Empty(StructureUtils.LoadDynamicsObjects(document).BodyGroups);
+    Assert.Empty(TestHost.Objects(document, CustomWrapper<BodyGroupWrapper>.Type));
+  }
+
+  // Job 17
+  [Fact]
+  public void InitialVelocityToolSetsTheAxisOfThePickedBodyFromAnEdge()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    Window window = Window.ActiveWindow;
+    Command.GetCommand("SelsaTo.ShowInitialVelocity").Execute();
+    Tool tool = window.ActiveTool;
+    Assert.Equal("InitialVelocityTool", tool?.GetType().Name);
+
+    IDesignBody cube = Component(document, "Cube").Content.Bodies.Single();
+    IDesignEdge edge = cube.Edges.First(e => e.Shape.Geometry is Line line && Math.Abs(line.Direction.UnitVector.X) > 0.99);
+    Select(Body(document, "Cube").Subject);
+    Assert.Equal(Resources.InitialLinearVelocityToolSelectAxisText, tool.StatusText);
+    tool.Click(edge, Point.Origin, Line.Create(Point.Origin, Direction.DirZ));
+
+    double[] axis = Body(document, "Cube").InitialVelocityAxis;
+    Assert.Equal(1, Math.Abs(axis[0]), 9);
+    Assert.Equal(0, axis[1], 9);
+    Assert.Equal(0, axis[2], 9);
+    window.SetTool(null);
+  }
+
+  // Job 18
+  [Fact]
+  public void PropertyPanelSetsBodyAndGeometryValues()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    var motion = (SimplePropertyDisplay)Display("RigidBodyPropertyMotionControl");
+    var enable = (SimplePropertyDisplay)Display("GeometryPropertyEnable");
+    IDesignBody pinBody = Component(document, "Pin").Content.Bodies.Single();
+
+    bool set = false;
+    WriteBlock.ExecuteTask("property", () => set = motion.SetValue(Body(document, "Cube").Subject, Resources.KinematicsType));
+    Assert.True(set);
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_KINEMATICS, Body(document, "Cube").MotionControl);
+
+    WriteBlock.ExecuteTask("property", () => enable.SetValue(pinBody, Resources.FalseString));
+    DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
+    Assert.False(dos.GetGeometryFromDesignBodyMesh(pinBody.ToDesignBodyMesh()).GetHierarchicalEnable(dos));
+  }
+
+  [Fact]
+  public void PropertyPanelShowsNoValuesWithoutTheBasicLicenceAndRefusesUnknownText()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    var motion = (SimplePropertyDisplay)Display("RigidBodyPropertyMotionControl");
+    var enable = (SimplePropertyDisplay)Display("GeometryPropertyEnable");
+    Assert.Null(motion.GetValue(Body(document, "Cube").Subject));
+
+    bool set = true;
+    WriteBlock.ExecuteTask("property", () => set = enable.SetValue(Component(document, "Pin").Content.Bodies.Single(), "maybe"));
+    Assert.False(set);
+    Assert.False(motion.SetValue(Body(document, "Cube").Subject, null));
+  }
+}

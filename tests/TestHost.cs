@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using SelsaTo;
+using SpaceClaim.Api.V14;
+
+/// <summary>
+/// Starts the add-in once as the host does (Connect, Initialize) and opens model texts through the
+/// host stand-in (format at the top of stubs/SpaceClaim.Api.V14/Host.cs).
+/// </summary>
+internal static class TestHost
+{
+  private static SelsaToPlugin s_addIn;
+
+  private static System.Threading.Timer s_dialogWatch;
+
+  /// <summary>
+  /// As the host program stand-in does: its main window is up before the add-in loads (Mono's
+  /// WinForms then sets up its fonts once, on this thread), and modal dialogs, such as the startup
+  /// licence message on its own thread, are answered with their default button.
+  /// </summary>
+  static TestHost()
+  {
+    var mainWindow = new System.Windows.Forms.Form { Text = "SpaceClaim" };
+    mainWindow.CreateControl();
+    System.Windows.Forms.TextRenderer.MeasureText(mainWindow.Text, mainWindow.Font);
+    Application.MainWindow = mainWindow;
+    s_dialogWatch = new System.Threading.Timer(_ =>
+    {
+      foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+        if (form.Modal && form.IsHandleCreated)
+          form.BeginInvoke((Action)(() => { if (form.AcceptButton != null) form.AcceptButton.PerformClick(); else form.Close(); }));
+    }, null, 200, 200);
+  }
+
+  public static SelsaToPlugin AddIn
+  {
+    get
+    {
+      if (s_addIn == null)
+      {
+        Environment.SetEnvironmentVariable("SC_DYNAMICS_TESTMODE", "1");
+        s_addIn = new SelsaToPlugin();
+        if (!s_addIn.Connect())
+          throw new InvalidOperationException("Connect returned false");
+        try
+        {
+          s_addIn.Initialize();
+        }
+        catch (Exception e) when (e is TypeLoadException || e is FileNotFoundException)
+        {
+          // As the host reports it: where WPF is absent (Mono) the method cannot be compiled.
+          Console.WriteLine("Initialize: " + e.Message);
+        }
+      }
+      return s_addIn;
+    }
+  }
+
+  /// <summary>Opens the model text as the active window's document, the add-in started.</summary>
+  public static Document Open(string model)
+  {
+    _ = AddIn;
+    string path = Path.Combine(Path.GetTempPath(), "selsato-tests-" + Guid.NewGuid().ToString("N") + ".model");
+    File.WriteAllText(path, model);
+    return Host.OpenModel(path);
+  }
+
+  /// <summary>
+  /// What SimulationController.ActivatePlugin does once LicenseControl.IsBasicEnabled has passed,
+  /// for a first activation of the active window's document.
+  /// </summary>
+  public static SimulationController Activate(Document document)
+  {
+    var create = typeof(SimulationController).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Static);
+    var controller = (SimulationController)create.Invoke(null, new object[] { document });
+    SpaceClaimUtils.ExecuteTask(SelsaTo.Properties.Resources.ActivateForSimulationText, new Task(() => Call(controller, "Activate", false, false)), false);
+    var firstSync = typeof(SimulationController).GetField("m_firstSync", BindingFlags.NonPublic | BindingFlags.Instance);
+    firstSync.SetValue(controller, true);
+    controller.TaskStructSync();
+    firstSync.SetValue(controller, false);
+    SimulationController.OnActiveSimulationControllerChanged(controller);
+    Application.SessionChanged += controller.SessionChanged;
+    Window.ActiveWindowChanged += controller.Window_ActiveWindowChanged;
+    return controller;
+  }
+
+  /// <summary>
+  /// What SimulationController.ActivatePlugin does once LicenseControl.IsBasicEnabled has passed,
+  /// for a reactivation (ReActivateLoadedDocument), such as the redo of an activation.
+  /// </summary>
+  public static SimulationController Reactivate(Document document, bool isRedoStep)
+  {
+    var create = typeof(SimulationController).GetMethod("Create", BindingFlags.NonPublic | BindingFlags.Static);
+    var controller = (SimulationController)create.Invoke(null, new object[] { document });
+    SpaceClaimUtils.AppendTask(new Task(() => Call(controller, "Activate", true, isRedoStep)), false);
+    if (isRedoStep)
+    {
+      controller.StateSynchronization();
+      controller.HasStructureSynced = true;
+    }
+    else
+      controller.TaskStructSync();
+    SimulationController.OnActiveSimulationControllerChanged(controller);
+    Application.SessionChanged += controller.SessionChanged;
+    Window.ActiveWindowChanged += controller.Window_ActiveWindowChanged;
+    return controller;
+  }
+
+  /// <summary>Opens the model text and activates it behind the licence gate.</summary>
+  public static SimulationController OpenAndActivate(string model) => Activate(Open(model));
+
+  /// <summary>Calls a non-public instance method of the add-in.</summary>
+  public static object Call(object target, string method, params object[] args)
+  {
+    try
+    {
+      return target.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+        .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(target, args);
+    }
+    catch (TargetInvocationException e)
+    {
+      System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+      throw;
+    }
+  }
+
+  /// <summary>The document's custom objects (the add-in's dynamics objects) of the type.</summary>
+  public static CustomObject[] Objects(Document document, string type) =>
+    Host.CustomObjects(document).Where(o => o.Type == type).ToArray();
+}

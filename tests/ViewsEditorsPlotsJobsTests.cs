@@ -1,0 +1,224 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using SelsaTo;
+using SelsaTo.Properties;
+using SelsaTo.Wrappers.V1;
+using SelsaTo.Extensibility;
+using SpaceClaim.Api.V14;
+using SpaceClaim.Api.V14.Extensibility;
+using Xunit;
+using Forms = System.Windows.Forms;
+
+public class ViewsEditorsPlotsJobsTests
+{
+  private const string Model =
+    "Base box 0 0 0 0.3 0.2 0.02\nShaft cylinder 0.1 0 0.2 0.02 0.2\nBushing cylinder 0.1 0 0.2 0.04 0.05\n" +
+    "PathToFollow curve 0 0 0.4  0.1 0 0.45  0.2 0 0.4\n";
+
+  private static object Manager(string property) =>
+    typeof(SelsaToPlugin).Assembly.GetType("SelsaTo.Extensibility.ModificationManager")
+      .GetProperty(property, BindingFlags.Public | BindingFlags.Static).GetValue(null);
+
+  private static T AddInObject<T>(string type) =>
+    (T)Activator.CreateInstance(typeof(SelsaToPlugin).Assembly.GetType(type), true);
+
+  private static DynamicsObjects Dos(SimulationController controller) => StructureUtils.LoadDynamicsObjects(controller.Document);
+
+  /// <summary>A joint of the type on the shaft's side face, attached to the bushing, selected.</summary>
+  private static ConstraintWrapper Joint(SimulationController controller, int type)
+  {
+    Document document = controller.Document;
+    IDesignFace face = Host.FindObject(document, "Shaft").GetDescendants<IDesignBody>().First().Faces.First();
+    IComponent bushing = Host.FindObject(document, "Bushing").GetAncestor<IComponent>();
+    ConstraintWrapper joint = null;
+    WriteBlock.ExecuteTask("joint", () => joint = ConstraintWrapper.Create(face, bushing, controller, type, Dos(controller)));
+    Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { joint.Subject };
+    return joint;
+  }
+
+  private static string TempPath(string extension) =>
+    Path.Combine(Path.GetTempPath(), "jd-tests-" + Guid.NewGuid().ToString("N") + extension);
+
+  [Fact]
+  public void SimulationViewOpensItsTabAndTheReportListsTheRecordedSimulation()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+
+    Command view = Command.GetCommand("SelsaTo.ToggleSimulationView");
+    view.Execute();
+    var handler = (SimulationViewWindowTabHandler)Manager("SimulationViewWindowTabHandler");
+    Assert.True(handler.IsTabValid());
+    Assert.Equal(Resources.SimulationViewUpdateText, view.Text);
+
+    controller.Step(Dos(controller), false);
+    Command report = Command.GetCommand("SelsaTo.SimulationReport");
+    report.Execute();
+    report.Update();
+    Forms.Form form = Forms.Application.OpenForms.OfType<SimulationReport>().Single();
+    Assert.True(report.IsChecked);
+    Assert.Contains(Resources.SimulationReportNumberGeometriesText + " 3\n", form.Controls[0].Text);
+    report.Execute();
+    Assert.False(form.Visible);
+  }
+
+  [Fact]
+  public void UseControlsSelectedPutsTheSelectedJointsIntoTheSequenceEditorAndTakesThemOut()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    ConstraintWrapper hinge = Joint(controller, ConstraintWrapper.ConstraintType.HINGE);
+    Command command = Command.GetCommand("SelsaTo.UseControlsSelected");
+
+    command.Execute();
+    Assert.True(ConstraintWrapper.GetWrapper(hinge.Subject).SequenceEditorEnabled);
+    command.Update();
+    Assert.True(command.IsChecked);
+    command.Execute();
+    Assert.False(ConstraintWrapper.GetWrapper(hinge.Subject).SequenceEditorEnabled);
+  }
+
+  [Fact]
+  public void LockJointsStayOutOfTheSequenceEditorAndOperationsShowOnlyWhileAJointIsInIt()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    ConstraintWrapper hinge = Joint(controller, ConstraintWrapper.ConstraintType.HINGE);
+    int index = 0;
+    WriteBlock.ExecuteTask("operation", () => index = hinge.AddOperation(Dos(controller), ConstraintWrapper.ATTRIBUTE_MOTOR_SPEED, 1.5));
+
+    Assert.Empty(hinge.GetOperations());
+    Assert.Null(hinge.GetOperation(index));
+    Assert.Equal(1.5, hinge.GetOperations(true).Single().Time);
+    Command.GetCommand("SelsaTo.UseControlsSelected").Execute();
+    Assert.Equal(ConstraintWrapper.ATTRIBUTE_MOTOR_SPEED, ConstraintWrapper.GetWrapper(hinge.Subject).GetOperations(ConstraintWrapper.ATTRIBUTE_MOTOR_SPEED).Single().Attribute);
+
+    ConstraintWrapper lockJoint = Joint(controller, ConstraintWrapper.ConstraintType.LOCK);
+    Assert.False(controller.CanSetUseInSequenceEditorSelected());
+    Command.GetCommand("SelsaTo.UseControlsSelected").Execute();
+    Assert.False(ConstraintWrapper.GetWrapper(lockJoint.Subject).SequenceEditorEnabled);
+  }
+
+  [Fact]
+  public void ScriptEditorStoresTheTypedSceneScriptInTheDocument()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+
+    Command.GetCommand("SelsaTo.OpenScriptEditor").Execute();
+    var editor = WindowTab.AllTabs.Select(t => t.Control).OfType<ScriptEditorForm>().Single();
+    editor.Controls.OfType<Forms.RichTextBox>().Single().Text = "function buildScene(sim)\nend\n";
+
+    Assert.Equal("function buildScene(sim)\nend\n", Dos(controller).SimWrapper.LuaScript);
+  }
+
+  [Fact]
+  public void ScriptErrorsKeepTheirLineAndMessageWhereTheRuntimeNamesALine()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+
+    WriteBlock.ExecuteTask("error", () => controller.ReportScriptError("[string \"scene\"]:3: attempt to call a nil value", Dos(controller)));
+    Assert.Equal(3, Dos(controller).SimWrapper.LuaScriptErrorLine);
+    Assert.Equal("attempt to call a nil value", Dos(controller).SimWrapper.LuaScriptErrorMessage);
+
+    WriteBlock.ExecuteTask("error", () => controller.ReportScriptError("error in function 'new'.\n[string \"scene\"]:7: bad argument", Dos(controller)));
+    Assert.Equal(7, Dos(controller).SimWrapper.LuaScriptErrorLine);
+    Assert.Equal("error in function 'new'.\n[string \"scene\"]:7: bad argument", Dos(controller).SimWrapper.LuaScriptErrorMessage);
+
+    WriteBlock.ExecuteTask("error", () => controller.ReportScriptError("out of memory", Dos(controller)));
+    Assert.Equal(7, Dos(controller).SimWrapper.LuaScriptErrorLine);
+  }
+
+  [Fact]
+  public void GamepadPropertiesBindAJointMotorToAButtonThatDrivesIt()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    ConstraintWrapper hinge = Joint(controller, ConstraintWrapper.ConstraintType.HINGE);
+    var button = AddInObject<SimplePropertyDisplay>("SelsaTo.Extensibility.ConstraintMotor1DGamepadButtonProperty");
+
+    bool set = false, refused = true;
+    WriteBlock.ExecuteTask("button", () => { set = button.SetValue(hinge.Subject, "2"); refused = button.SetValue(hinge.Subject, "-1"); });
+    Assert.True(set);
+    Assert.False(refused);
+    Assert.Equal(2, ConstraintWrapper.GetWrapper(hinge.Subject).MotorGamepadButton);
+
+    controller.PhysicsSynchronization(false, true);
+    var motor = ((agx.Constraint1DOF)controller.SimulationData.GetConstraint(ConstraintWrapper.GetWrapper(hinge.Subject))).getMotor1D();
+    var gamepad = new GamepadManager();
+    gamepad.AddGamepadButtonForTargetSpeedController(motor, 2);
+    gamepad.buttonChanged(null, 1, true);
+    Assert.True(motor.getEnable());
+    gamepad.buttonChanged(null, 1, false);
+    Assert.False(motor.getEnable());
+
+    // Without a joystick sensor the manager binds nothing to the simulation.
+    Application.MainWindow = new Forms.Form();
+    gamepad.AddManager(controller, Dos(controller));
+    Application.MainWindow = null;
+    Assert.False(gamepad.IsInitialized);
+  }
+
+  [Fact]
+  public void AddCurveToFigureAddsACurveOfEachSelectedJointAndBodyToANewFigureThatThePlotWindowShows()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    ConstraintWrapper hinge = Joint(controller, ConstraintWrapper.ConstraintType.HINGE);
+    Window.ActiveWindow.ActiveContext.Selection = new[] { hinge.Subject, Host.FindObject(controller.Document, "Shaft") };
+    int figures = Dos(controller).Plot.Figures.Count();
+
+    try
+    {
+      Command.GetCommand("SelsaTo.AddCurveToFigure").Execute();
+    }
+    catch (Exception e) when (e is TypeLoadException || e is FileNotFoundException || e is NullReferenceException)
+    {
+      // The last step hands the new curves to the plot setup panel: WPF, which does not load under Mono.
+    }
+
+    IPlotFigure figure = Dos(controller).Plot.Figures.Last();
+    Assert.Equal(figures + 1, Dos(controller).Plot.Figures.Count());
+    Assert.Equal(Resources.DefaultFigureName + figures, figure.Name);
+    Assert.All(figure.Curves, c => Assert.True(c.XAxis.IsTime));
+    Assert.Equal(new[] { hinge.Subject.Master, Dos(controller).RigidBodies.Single().Subject.Master },
+      figure.Curves.Select(c => c.YAxis.Object.Master));
+
+    controller.PlotContainer.Open(controller);
+    Assert.True(controller.PlotContainer.IsTabValid());
+    Command.GetCommand("SelsaTo.ShowPlotDevTools").Execute();
+  }
+
+  [Fact]
+  public void SaveAsAgxWritesTheSimulationAndThePathAndScriptFilesBesideIt()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    WriteBlock.ExecuteTask("script", () => Dos(controller).SimWrapper.LuaScript = "function buildScene(sim)\nend\n");
+    string agx = TempPath(".agx"), aagx = TempPath(".aagx"), withPath = TempPath(".agx"), withScript = TempPath(".agx");
+
+    Application.FileHandlers.OfType<FileSaveHandler>().First(h => h.Extension == ".agx").SaveFile(agx);
+    Application.FileHandlers.OfType<FileSaveHandler>().First(h => h.Extension == ".aagx").SaveFile(aagx);
+    AddInObject<FileSaveHandler>("SelsaTo.AgxFilePathFileSaveHandler").SaveFile(withPath);
+    AddInObject<FileSaveHandler>("SelsaTo.AgxFileWithScriptSaveHandler").SaveFile(withScript);
+
+    Assert.Equal(new[] { "geometry Base", "geometry Bushing", "geometry Shaft" }, File.ReadAllLines(agx).Where(l => l.StartsWith("geometry ")).OrderBy(l => l));
+    Assert.Equal(File.ReadAllText(agx), File.ReadAllText(aagx));
+    Assert.True(File.Exists(withPath));
+    string[] path = File.ReadAllLines(Path.ChangeExtension(withPath, ".path"));
+    Assert.Equal("0 0 0.4", path.First());
+    Assert.Equal("0.2 0 0.4", path.Last());
+    Assert.Equal("function buildScene(sim)\nend\n", File.ReadAllText(Path.ChangeExtension(withScript, ".agxLua")));
+  }
+
+  [Fact]
+  public void APathFileNeedsTheCurveNamedPathToFollowOrASingleCurveAndNothingSavesWithoutASimulation()
+  {
+    SimulationController controller = TestHost.OpenAndActivate("Base box 0 0 0 0.3 0.2 0.02\nA curve 0 0 0 1 0 0\nB curve 0 1 0 1 1 0\n");
+    string withPath = TempPath(".agx");
+
+    AddInObject<FileSaveHandler>("SelsaTo.AgxFilePathFileSaveHandler").SaveFile(withPath);
+    Assert.True(File.Exists(withPath));
+    Assert.False(File.Exists(Path.ChangeExtension(withPath, ".path")));
+
+    TestHost.Open("Other box 0 0 0 0.1 0.1 0.1\n");
+    string unsaved = TempPath(".agx");
+    Application.FileHandlers.OfType<FileSaveHandler>().First(h => h.Extension == ".agx").SaveFile(unsaved);
+    Assert.False(File.Exists(unsaved));
+  }
+}
