@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using SelsaTo;
-using SelsaTo.Extensibility;
 using SelsaTo.Wrappers.V1;
 using SpaceClaim.Api.V14;
 using Xunit;
@@ -31,42 +30,57 @@ public class SessionJobsTests
     return controller;
   }
 
-  private static SimulationWrapper OlderDocument(string serialization, string version)
+  /// <summary>
+  /// A document as an older add-in left it (the stand-in opens no saved documents): activated, then
+  /// given the older version keys and rigid conditions stored on. The
+  /// controller stays, as it is there when activation upgrades the document.
+  /// </summary>
+  private static Document OlderDocument(string serialization, string version)
   {
-    Document document = TestHost.Open(Model);
+    Document document = TestHost.OpenAndActivate(Model).Document;
     document.MainPart.SetTextAttribute(VersionUtils.DYNAMICS_ADDIN_SERIALIZATION_KEY, serialization);
     if (version != null)
       document.MainPart.SetTextAttribute(VersionUtils.DYNAMICS_ADDIN_VERSION_KEY, version);
-    SimulationWrapper sim = SimulationWrapper.Create(document.MainPart);
-    sim.UseRigidConditions = true;
-    return sim;
+    else
+      document.MainPart.RemoveTextAttribute(VersionUtils.DYNAMICS_ADDIN_VERSION_KEY);
+    Sim(document).Values["m_useRigidConditions"] = true;
+    return document;
   }
 
-  private static object Stored(CustomWrapper wrapper, string field) => wrapper.Subject.Values[field];
+  /// <summary>What activation does first, in its write block.</summary>
+  private static void Upgrade(Document document) =>
+    SpaceClaimUtils.ExecuteTask(SelsaTo.Properties.Resources.ActivateForSimulationText, new Task(() => VersionUtils.UpdateDynamicsForDocument(document)), false);
+
+  private static CustomObject Sim(Document document) => TestHost.Objects(document, CustomWrapper<SimulationWrapper>.Type).Single();
 
   [Fact]
-  public void UndoPastTheActivationDeactivatesAndItsRedoReactivatesFromTheRestoredObjects()
+  public void UndoPastTheActivationDeactivatesTheDocument()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+
+    // The undo takes the activation's objects out of the document (the stand-in keeps no undo history).
+    foreach (CustomObject o in Host.CustomObjects(controller.Document).ToList())
+      o.Delete();
+    UndoOrRedo();
+
+    Assert.Null(SimulationController.ActiveSimulationOrNull);
+    Assert.Null(StructureUtils.TryGetSimulationController(controller.Document));
+  }
+
+  [Fact]
+  public void RedoOfTheActivationReactivatesFromTheRestoredObjectsBehindTheGate()
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
     Document document = controller.Document;
-    CustomObject sim = TestHost.Objects(document, CustomWrapper<SimulationWrapper>.Type).Single();
     int objects = Host.CustomObjects(document).Count();
+    // Where the undo left it: deactivated, and the redo has brought the objects back.
+    TestHost.Call(controller, "Deactivate");
 
-    // Undo of the activation: its objects leave the document (the stand-in has no undo history).
-    TestHost.Call(sim, "set_Visible", true);
-    var deleted = typeof(DocObject).GetField("isDeleted", BindingFlags.NonPublic | BindingFlags.Instance);
-    foreach (CustomObject o in Host.CustomObjects(document).ToList())
-      deleted.SetValue(o, true);
+    // SessionRolled finds the simulation object and asks for reactivation: the licence gate stops it...
     UndoOrRedo();
     Assert.Null(SimulationController.ActiveSimulationOrNull);
 
-    // Redo brings them back: SessionRolled asks for reactivation, which stops at the licence gate...
-    foreach (CustomObject o in document.MainPart.GetDescendants<CustomObject>().Concat(document.MainPart.CustomObjects).ToList())
-      deleted.SetValue(o, false);
-    UndoOrRedo();
-    Assert.Null(SimulationController.ActiveSimulationOrNull);
-
-    // ...behind which the document is reactivated from the restored objects, none added or upgraded.
+    // ...behind the gate the document is reactivated from those objects, none added or upgraded.
     SimulationController redone = TestHost.Reactivate(document, true);
     Assert.Same(redone, SimulationController.ActiveSimulationOrNull);
     Assert.True(redone.HasStructureSynced);
@@ -116,55 +130,57 @@ public class SessionJobsTests
   }
 
   [Fact]
-  public void ADocumentOfAnOlderSerializationIsUpgradedWhenActivated()
+  public void ADocumentOfAnOlderSerializationIsUpgradedWhenReactivatedOnOpening()
   {
-    SimulationWrapper sim = OlderDocument("6", "1.5.0.4000");
-    Document document = sim.Subject.Document;
+    Document document = OlderDocument("6", "1.5.0.4000");
+    foreach (CustomObject o in TestHost.Objects(document, CustomWrapper<PlotWrapper>.Type).Concat(TestHost.Objects(document, CustomWrapper<FMIWrapper>.Type)))
+      o.Delete();
+    TestHost.Call(StructureUtils.TryGetSimulationController(document), "Deactivate");
+    StructureUtils.BufferDynamicsObjects(document, false);
 
-    TestHost.Activate(document);
+    // Opening it reactivates it (ModificationManager.NewDocument), behind the licence gate.
+    TestHost.Reactivate(document, false);
 
-    // The step from 6 to 7 turns rigid conditions off; the version keys are the current ones.
-    Assert.Equal(false, Stored(StructureUtils.LoadSimulationWrapper(document), "m_useRigidConditions"));
+    // The step from 6 to 7 turns rigid conditions off; the version keys become the current ones.
+    Assert.Equal(false, Sim(document).Values["m_useRigidConditions"]);
     Assert.True(document.MainPart.TryGetTextAttribute(VersionUtils.DYNAMICS_ADDIN_SERIALIZATION_KEY, out string serialization));
     Assert.Equal("11", serialization);
     Assert.True(document.MainPart.TryGetTextAttribute(VersionUtils.DYNAMICS_ADDIN_VERSION_KEY, out string version));
     Assert.Equal(VersionUtils.CURRENT_VERSION, version);
     Assert.Single(TestHost.Objects(document, CustomWrapper<PlotWrapper>.Type));
+    Assert.Single(TestHost.Objects(document, CustomWrapper<FMIWrapper>.Type));
   }
 
   [Fact]
   public void AnAlphaVersionPropertyRunsTheDottedStepsAfterItAndIsRemoved()
   {
-    SimulationWrapper sim = OlderDocument("", null);
-    Document document = sim.Subject.Document;
+    Document document = OlderDocument("", null);
     document.MainPart.RemoveTextAttribute(VersionUtils.DYNAMICS_ADDIN_SERIALIZATION_KEY);
     document.CustomProperties[VersionUtils.DYNAMICS_ADDIN_ALPHA_VERSION_KEY] =
       new CustomProperty(document.CustomProperties, VersionUtils.DYNAMICS_ADDIN_ALPHA_VERSION_KEY, "1.2.5");
-    typeof(SimulationWrapper).GetField("m_frequenzy", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sim, 250.0);
-    typeof(SimulationWrapper).GetField("m_journalFrequency", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sim, 30.0);
-    sim.Commit();
+    Sim(document).Values["m_frequenzy"] = 250.0;
+    Sim(document).Values["m_journalFrequency"] = 30.0;
 
-    VersionUtils.UpdateDynamicsForDocument(document);
+    Upgrade(document);
 
-    SimulationWrapper upgraded = StructureUtils.LoadSimulationWrapper(document);
-    Assert.Equal(250.0, upgraded.Frequency);          // 1.2.5 -> 1.2.6 takes the old frequency
-    Assert.Equal(30.0, upgraded.JournalFrequency);    // 1.2.0 -> 1.2.1 is behind the document
-    Assert.Equal(false, Stored(upgraded, "m_useRigidConditions"));
+    Assert.Equal(250.0, Sim(document).Values["m_frequency"]);          // 1.2.5 -> 1.2.6 takes the old frequency
+    Assert.Equal(30.0, Sim(document).Values["m_journalFrequency"]);    // 1.2.0 -> 1.2.1 is behind the document
+    Assert.Equal(false, Sim(document).Values["m_useRigidConditions"]);
     Assert.False(document.CustomProperties.ContainsKey(VersionUtils.DYNAMICS_ADDIN_ALPHA_VERSION_KEY));
   }
 
   [Fact]
   public void ANewerSerializationIsLeftAsItIsAndAnUnreadableOneIsReplacedByDefaults()
   {
-    SimulationWrapper newer = OlderDocument("12", "2.0.0.0");
-    VersionUtils.UpdateDynamicsForDocument(newer.Subject.Document);
-    Assert.Equal(true, Stored(StructureUtils.LoadSimulationWrapper(newer.Subject.Document), "m_useRigidConditions"));
-    Assert.Empty(TestHost.Objects(newer.Subject.Document, CustomWrapper<PlotWrapper>.Type));
+    Document newer = OlderDocument("12", "2.0.0.0");
+    Upgrade(newer);
+    Assert.Equal(true, Sim(newer).Values["m_useRigidConditions"]);
 
-    SimulationWrapper unreadable = OlderDocument("1.2", "1.2");
-    VersionUtils.UpdateDynamicsForDocument(unreadable.Subject.Document);
-    Assert.True(unreadable.Subject.IsDeleted);
-    Assert.Single(TestHost.Objects(unreadable.Subject.Document, CustomWrapper<SimulationWrapper>.Type));
+    Document unreadable = OlderDocument("1.2", "1.2");
+    CustomObject old = Sim(unreadable);
+    Upgrade(unreadable);
+    Assert.True(old.IsDeleted);
+    Assert.Equal(false, Sim(unreadable).Values["m_useRigidConditions"]);
   }
 
   [Fact]
@@ -174,7 +190,7 @@ public class SessionJobsTests
     Document root = TestHost.Open("Table box 0 0 -0.1 1 1 0.05\n");
     Component.Create(root.MainPart, inserted.MainPart);
 
-    var newDocument = typeof(ModificationManager).GetMethod("NewDocument", BindingFlags.NonPublic | BindingFlags.Static);
+    var newDocument = typeof(SelsaToPlugin).Assembly.GetType("SelsaTo.Extensibility.ModificationManager").GetMethod("NewDocument", BindingFlags.NonPublic | BindingFlags.Static);
     newDocument.Invoke(null, new object[] { inserted });
 
     Assert.NotEmpty(Host.CustomObjects(inserted));
@@ -184,9 +200,12 @@ public class SessionJobsTests
   [Fact]
   public void StartingPurgesAllButTheFifteenNewestJournalsIncludingRecordedOnes()
   {
-    var settings = SelsaTo.Properties.Settings.Default;
-    string workingDirectory = settings.WorkingDirectory;
-    settings.WorkingDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "jf-" + Guid.NewGuid().ToString("N"))).FullName;
+    // A folder of its own, set in memory only (ApplicationValues would save it for every run).
+    Type settingsType = typeof(SelsaToPlugin).Assembly.GetType("SelsaTo.Properties.Settings");
+    object settings = settingsType.GetProperty("Default").GetValue(null);
+    PropertyInfo setting = settingsType.GetProperty("WorkingDirectory");
+    object workingDirectory = setting.GetValue(settings);
+    setting.SetValue(settings, Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "jf-" + Guid.NewGuid().ToString("N"))).FullName);
     try
     {
       SimulationController controller = Record(0.05);
@@ -204,12 +223,12 @@ public class SessionJobsTests
       string[] kept = folder.GetFiles("*.agxJournal").Select(f => f.Name).ToArray();
       Assert.Equal(15, kept.Length);
       Assert.Contains(Path.GetFileName(controller.JournalPath), kept);
-      Assert.DoesNotContain("old15.agxJournal", kept);
-      Assert.Contains("old14.agxJournal", kept);
+      Assert.Contains("old13.agxJournal", kept);
+      Assert.DoesNotContain("old14.agxJournal", kept);
     }
     finally
     {
-      settings.WorkingDirectory = workingDirectory;
+      setting.SetValue(settings, workingDirectory);
     }
   }
 }

@@ -52,8 +52,13 @@ public class ViewsEditorsPlotsJobsTests
     Assert.True(handler.IsTabValid());
     Assert.Equal(Resources.SimulationViewUpdateText, view.Text);
 
-    controller.Step(Dos(controller), false);
     Command report = Command.GetCommand("SelsaTo.SimulationReport");
+    report.Update();
+    Assert.False(report.IsEnabled);
+    Assert.Equal(Resources.NoActiveJournalDisabledHint, report.DisabledHint);
+    controller.Step(Dos(controller), false);
+    report.Update();
+    Assert.True(report.IsEnabled);
     report.Execute();
     report.Update();
     Forms.Form form = Forms.Application.OpenForms.OfType<SimulationReport>().Single();

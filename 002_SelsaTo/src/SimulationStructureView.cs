@@ -330,11 +330,9 @@ namespace SelsaTo
       Rectangle bounds = e.Node.Bounds;
       bounds.X = x + 4; // start point where to draw text
 
-      // NodeFont is disposed after drawing, so each draw consumes the node's font; the root has no
-      // NodeFont and draws with a null font here.
+      // The root has no NodeFont and draws with a null font here.
       Font font = e.Node.NodeFont;
 
-      try
       {
         // Draw selection background for text
         Rectangle drawBounds = bounds;
@@ -359,11 +357,6 @@ namespace SelsaTo
 
         Color color = Color.Black;
         TextRenderer.DrawText(e.Graphics, e.Node.Text, font, bounds, color);
-      }
-      finally
-      {
-        if (font != null)
-          font.Dispose();
       }
     }
 

@@ -207,11 +207,17 @@ namespace SpaceClaim
                 Console.WriteLine("command {0} is disabled: {1}", name, command.DisabledHint);
                 return;
             }
-            if (data != null)
+            if (data != null && textBoxes.Contains(name))
+                command.Text = data;
+            else if (data != null)
                 command.ExecuteWithData(data);
             else
                 command.Execute();
+            Console.WriteLine("command {0}: \"{1}\"", name, command.Text);
         }
+
+        /// <summary>The ribbon's text boxes: typing into one changes its command's text.</summary>
+        static readonly HashSet<string> textBoxes = new HashSet<string>();
 
         /// <summary>A click on the named object: where the active tool only takes some types of
         /// object, the first part of the object of such a type is hit (a face of a body, say).</summary>
@@ -317,6 +323,8 @@ namespace SpaceClaim
             {
                 int depth = e.Ancestors().Count(a => a.Attribute("command") != null);
                 string name = (string)e.Attribute("command");
+                if (e.Name.LocalName == "textBox")
+                    textBoxes.Add(name);
                 Command command = Command.GetCommand(name);
                 Console.WriteLine("{0}{1} {2}{3}", new string(' ', 2 * depth), e.Name.LocalName, name,
                     command == null ? "  (not registered)" : command.Text == null ? "" : "  \"" + command.Text + "\"");
