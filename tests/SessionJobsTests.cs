@@ -32,8 +32,8 @@ public class SessionJobsTests
 
   /// <summary>
   /// A document as an older add-in left it (the stand-in opens no saved documents): activated, then
-  /// given the older version keys and rigid conditions stored on. The
-  /// controller stays, as it is there when activation upgrades the document.
+  /// given the older version keys and rigid conditions stored on. The controller stays, as it is
+  /// there when activation upgrades the document.
   /// </summary>
   private static Document OlderDocument(string serialization, string version)
   {
