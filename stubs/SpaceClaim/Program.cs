@@ -3,8 +3,8 @@
 // active window's document and runs the steps given on the command line, printing after each step
 // the status lines, the document's dynamics objects and any tool, panel or form the step opened.
 //   mono SpaceClaim.exe <add-in dll> <model file> [step...]
-// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH" (a save
-// handler's extension, or .scdoc for the document itself).
+// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH [FORMAT]" (a
+// save handler's extension and format name, or .scdoc for the document itself).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -280,10 +280,15 @@ namespace SpaceClaim
 
         static string DisplayName(PropertyDisplay display) => (display.Name ?? "").Trim('\u200b');
 
-        static void Save(Window window, string path)
+        /// <summary>"save PATH [FORMAT]": the handler for the path's extension, the one with that format name where
+        /// several share the extension, as the host's save dialog offers them.</summary>
+        static void Save(Window window, string step)
         {
+            string path = step.Split(' ')[0];
+            string format = step.Substring(path.Length).Trim();
             FileSaveHandler handler = Application.FileHandlers.OfType<FileSaveHandler>()
-                .FirstOrDefault(h => string.Equals(h.Extension, Path.GetExtension(path), StringComparison.OrdinalIgnoreCase));
+                .Where(h => string.Equals(h.Extension, Path.GetExtension(path), StringComparison.OrdinalIgnoreCase))
+                .FirstOrDefault(h => format.Length == 0 || string.Equals(h.FormatName, format, StringComparison.OrdinalIgnoreCase));
             if (handler == null && string.Equals(Path.GetExtension(path), ".scdoc", StringComparison.OrdinalIgnoreCase))
             {
                 Console.WriteLine("save document {0}", path);
