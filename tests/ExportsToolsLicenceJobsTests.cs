@@ -127,6 +127,31 @@ public class ExportsToolsLicenceJobsTests
   }
 
   [Fact]
+  public void ARecordingExportsAsAnimationAndForRenderingWithItsBodiesMeshes()
+  {
+    string dir = TempDir(), fbx = Path.Combine(dir, "a.fbx"), bip = Path.Combine(dir, "a.bip");
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.Duration = 0.1;
+    Command.GetCommand("SelsaTo.PlayStopSimulation").Execute();
+    string body = " " + Body(controller.Document, "Cube").Name + " mesh ";
+
+    SaveHandler("SelsaTo.BipFileSaveHandler").SaveFile(bip);
+    Assert.Contains("frames 31 to 0.1", File.ReadAllText(bip));
+    Assert.Equal(2, File.ReadLines(bip).Count(l => l.StartsWith("body ") && l.Contains(body)));
+
+    // The writer writes once the replay reaches its last frame, handed to the UI thread through an open form.
+    using (var form = new Forms.Form())
+    {
+      form.Show();
+      SaveHandler("SelsaTo.FbxFileSaveHandler").SaveFile(fbx);
+      for (DateTime end = DateTime.UtcNow.AddSeconds(20); !File.Exists(fbx) && DateTime.UtcNow < end; Thread.Sleep(20))
+        Forms.Application.DoEvents();
+    }
+    Assert.Contains("frames 31 from 0 to 0.1", File.ReadAllText(fbx));
+    Assert.Equal(2, File.ReadLines(fbx).Count(l => l.StartsWith("body ") && l.Contains(body)));
+  }
+
+  [Fact]
   public void RenderMaterialsTakeTheBodysColourOrTheLayersNamedColour()
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);

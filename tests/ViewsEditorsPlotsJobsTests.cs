@@ -66,6 +66,7 @@ public class ViewsEditorsPlotsJobsTests
     Assert.Contains(Resources.SimulationReportNumberGeometriesText + " 3\n", form.Controls[0].Text);
     report.Execute();
     Assert.False(form.Visible);
+    form.Close();
   }
 
   [Fact]

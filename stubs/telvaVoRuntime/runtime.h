@@ -4,6 +4,8 @@
 // objects added to it, container items and the director callbacks the managed side connected.
 #pragma once
 #include <initializer_list>
+#include <map>
+#include <string>
 #include <vector>
 
 #define EXPORT extern "C" __attribute__((visibility("default")))
@@ -53,6 +55,7 @@ bool rt_isa(void* p, const char* cls);
 std::vector<void*> rt_children(void* self, const char* cls);
 std::vector<void*> rt_director_fns(void* self, const char* cls);
 const char* rt_intern(const char* s);
+bool rt_read_journal(const char* path, std::vector<double>& times, std::vector<void*>& bodies, std::map<std::string, std::string>* extra);
 
 // Maths helpers (maths.cpp) on raw layouts: q = (x, y, z, w), m = 16 doubles, row vectors.
 void mat_set_rotate(double* m, const double* q);

@@ -351,14 +351,19 @@ EXPORT void CSharp_SimulationController_clearSimulation(void* c) {
   k.times.assign(1, 0.0);
 }
 
-// Journal: a text file of the recorded frames' time stamps and the extra data, one per line
-// ("frame T", "extra KEY VALUE"), written whenever a recording is started, stopped or given data.
+// Journal: a text file of the recorded frames' time stamps, the simulation's bodies and the extra
+// data, one per line ("frame T", "body ID NAME", "extra KEY VALUE"), written whenever a recording
+// is started, stopped or given data.
 namespace {
-bool write_journal(Ctl& k) {
+bool write_journal(void* c, Ctl& k) {
   std::ofstream f(k.journal, std::ios::trunc);
   f.precision(17);
   f << "session " << k.session << "\n";
   for (double t : k.times) f << "frame " << t << "\n";
+  for (void* b : rt_children(ctl_sim(c), "RigidBody")) {
+    Val name;
+    f << "body " << CSharp_RigidBody_getId(b) << " " << (rt_lookup(b, "name", name) && name.k == 's' ? name.s : "") << "\n";
+  }
   for (auto& e : k.extra) f << "extra " << e.first << " " << e.second << "\n";
   return (bool)f;
 }
@@ -367,7 +372,7 @@ EXPORT int CSharp_SimulationController_startRecording__SWIG_0(void* c, const cha
   Ctl& k = ctl(c);
   std::lock_guard<std::mutex> l(k.m);
   k.journal = path, k.session = session, k.extra.clear();
-  k.recording = k.journal_open = write_journal(k);
+  k.recording = k.journal_open = write_journal(c, k);
   return k.recording;
 }
 EXPORT int CSharp_SimulationController_resumeRecording(void* c, const char* session, const char*) {
@@ -382,7 +387,7 @@ EXPORT int CSharp_SimulationController_stopRecording__SWIG_0(void* c, int) {
   std::lock_guard<std::mutex> l(k.m);
   if (!k.recording) return 0;
   k.recording = false;
-  return write_journal(k);
+  return write_journal(c, k);
 }
 EXPORT int CSharp_SimulationController_isRecording(void* c) {
   Ctl& k = ctl(c);
@@ -392,7 +397,7 @@ EXPORT int CSharp_SimulationController_isRecording(void* c) {
 EXPORT int CSharp_SimulationController_stopTrack(void* c) {
   Ctl& k = ctl(c);
   std::lock_guard<std::mutex> l(k.m);
-  return k.journal_open && write_journal(k);
+  return k.journal_open && write_journal(c, k);
 }
 EXPORT int CSharp_SimulationController_startTrack(void* c) {
   Ctl& k = ctl(c);
@@ -411,7 +416,7 @@ EXPORT int CSharp_SimulationController_recordExtraData(void* c, const char* key,
   Ctl& k = ctl(c);
   std::lock_guard<std::mutex> l(k.m);
   k.extra[key] = value;
-  return k.journal_open && write_journal(k);
+  return k.journal_open && write_journal(c, k);
 }
 EXPORT void* CSharp_SimulationController_retrieveExtraData(void* c, const char* key) {
   Ctl& k = ctl(c);
@@ -424,19 +429,34 @@ EXPORT void* CSharp_SimulationController_getCurrentSessionName(void* c) {
   std::lock_guard<std::mutex> l(k.m);
   return rt_strret(k.session.c_str());
 }
-// Opens a journal written as above at its first frame; the session name is taken as given.
-EXPORT int CSharp_SimulationController_openJournal__SWIG_0(void* c, const char* path, const char* session, int, int) {
+// Reads a journal written as above; its bodies come back as new bodies with the recorded id and name.
+bool rt_read_journal(const char* path, std::vector<double>& times, std::vector<void*>& bodies, std::map<std::string, std::string>* extra) {
   std::ifstream f(path);
-  if (!f) return 0;
-  std::vector<double> times;
-  std::map<std::string, std::string> extra;
+  if (!f) return false;
   for (std::string line, word; std::getline(f, line);) {
     std::istringstream in(line);
     in >> word;
     if (word == "frame") times.push_back(0), in >> times.back();
-    else if (word == "extra" && in >> word) std::getline(in >> std::ws, extra[word]);
+    else if (word == "extra" && in >> word && extra) std::getline(in >> std::ws, (*extra)[word]);
+    else if (word == "body") {
+      long long id = 0;
+      std::string name;
+      std::getline(in >> id >> std::ws, name);
+      bodies.push_back(rt_new("RigidBody", {}));
+      rt_set(bodies.back(), "id", 0, {VI(id)});
+      rt_set(bodies.back(), "name", 0, {VS(name.c_str())});
+    }
   }
-  if (times.empty()) return 0;
+  return !times.empty();
+}
+// Opens a journal at its first frame, its bodies in the dynamics system; the session name is taken as given.
+EXPORT int CSharp_SimulationController_openJournal__SWIG_0(void* c, const char* path, const char* session, int, int) {
+  std::vector<double> times;
+  std::vector<void*> bodies;
+  std::map<std::string, std::string> extra;
+  if (!rt_read_journal(path, times, bodies, &extra)) return 0;
+  void* system = CSharp_Simulation_getDynamicsSystem__SWIG_0(ctl_sim(c));
+  for (void* b : bodies) rt_add(system, b);
   Ctl& k = ctl(c);
   {
     std::lock_guard<std::mutex> l(k.m);
@@ -445,6 +465,9 @@ EXPORT int CSharp_SimulationController_openJournal__SWIG_0(void* c, const char* 
   }
   set_time_stamp(ctl_sim(c), times[0]);
   return 1;
+}
+EXPORT int CSharp_SimulationController_openJournal__SWIG_1(void* c, const char* path, const char* session, int a) {
+  return CSharp_SimulationController_openJournal__SWIG_0(c, path, session, a, 0);
 }
 // The journal takes every frequency asked for, and gives back the one it takes.
 EXPORT double CSharp_SimulationController_setJournalFrequency(void* c, double f) {
@@ -501,6 +524,16 @@ EXPORT void* CSharp_new_RigidBody__SWIG_2(void* geometry) {
   void* b = rt_new("RigidBody", {});
   rt_add(b, geometry);
   return b;
+}
+// Each body gets its own id when first asked.
+EXPORT unsigned int CSharp_RigidBody_getId(void* b) {
+  static std::mutex mu;
+  static unsigned int next = 1;
+  std::lock_guard<std::mutex> l(mu);
+  Val v;
+  if (rt_lookup(b, "id", v)) return (unsigned int)v.i;
+  rt_set(b, "id", 0, {VI(next)});
+  return next++;
 }
 EXPORT void* CSharp_RigidBody_getPosition(void* b) { return CSharp_Frame_getTranslate(body_frame(b)); }
 EXPORT void* CSharp_RigidBody_getLocalPosition(void* b) { return CSharp_Frame_getTranslate(body_frame(b)); }
