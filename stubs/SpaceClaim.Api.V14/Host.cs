@@ -1,6 +1,6 @@
 // Stand-in for the CAD host API: what the host program stand-in (the start) needs and the add-in
 // never calls, kept internal (InternalsVisibleTo "SpaceClaim"): opening a plain model file as a
-// document, finding objects by name, and listing a document's custom objects with their stored values.
+// document, finding objects by name, and listing a document's custom objects.
 //
 // Model file: one line per object, '#' starts a comment, commas count as spaces, lengths in metres.
 //   NAME box X Y Z SIZEX SIZEY SIZEZ        a component holding a box centred on (X, Y, Z)
@@ -77,29 +77,5 @@ namespace SpaceClaim.Api.V14
 
         /// <summary>The document's custom objects, wherever they are.</summary>
         internal static IEnumerable<CustomObject> CustomObjects(Document document) => AllObjects(document).OfType<CustomObject>();
-
-        /// <summary>One line: the custom object's type, name and stored values.</summary>
-        internal static string Describe(CustomObject customObject) =>
-            string.Format("{0} \"{1}\" {{{2}}}", customObject.Type, customObject.Name,
-                string.Join(", ", customObject.Values.Select(kv => kv.Key + "=" + Format(kv.Value))));
-
-        static string Format(object value)
-        {
-            switch (value)
-            {
-                case null:
-                    return "null";
-                case string s:
-                    return "\"" + s + "\"";
-                case IFormattable f:
-                    return f.ToString(null, CultureInfo.InvariantCulture);
-                case System.Collections.IEnumerable items:
-                    return "[" + string.Join(", ", items.Cast<object>().Select(Format)) + "]";
-                case DocObject o:
-                    return o.ToString();
-                default:
-                    return value.ToString();
-            }
-        }
     }
 }
