@@ -279,11 +279,12 @@ EXPORT int CSharp_SimulationController_isRunning(void* c) {
   std::lock_guard<std::mutex> l(k.m);
   return k.running;
 }
-EXPORT void CSharp_SimulationController_singleStep__SWIG_0(void* c, int) {
+// An asynchronous step goes to a running loop; a synchronous one is done before it returns.
+EXPORT void CSharp_SimulationController_singleStep__SWIG_0(void* c, int asynchronous) {
   Ctl& k = ctl(c);
   {
     std::lock_guard<std::mutex> l(k.m);
-    if (k.started || k.loops) {
+    if ((k.started || k.loops) && (asynchronous || k.running)) {
       ++k.pending;
       wake(c, k);
       return;
@@ -291,7 +292,7 @@ EXPORT void CSharp_SimulationController_singleStep__SWIG_0(void* c, int) {
   }
   ctl_step(c);
 }
-EXPORT void CSharp_SimulationController_singleStep__SWIG_1(void* c) { CSharp_SimulationController_singleStep__SWIG_0(c, 0); }
+EXPORT void CSharp_SimulationController_singleStep__SWIG_1(void* c) { CSharp_SimulationController_singleStep__SWIG_0(c, 1); }
 EXPORT void CSharp_SimulationController_setRealTimeSync(void* c, int on) {
   rt_set(c, "realTimeSync", 0, {VI(on)});
   fire(c, "realTime", "CallbackWrapper_Bool", on);
