@@ -10,23 +10,6 @@ public class ActivationJobsTests
 {
   private const string Model = "Floor box 0 0 0 0.4 0.4 0.02\nCube box 0 0 0.1 0.1 0.1 0.1\nPin cylinder 0.1 0 0.2 0.02 0.1\n";
 
-  /// <summary>Records from the ribbon's play button (the stand-in's animation runs to the end).</summary>
-  private static SimulationController Record(double seconds)
-  {
-    SimulationController controller = TestHost.OpenAndActivate(Model);
-    StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.Duration = seconds;
-    Execute("SelsaTo.PlayStopSimulation");
-    return controller;
-  }
-
-  private static void Execute(string name)
-  {
-    Command command = Command.GetCommand(name);
-    command.Update();
-    Assert.True(command.IsEnabled, name + ": " + command.DisabledHint);
-    command.Execute();
-  }
-
   [Fact]
   public void ActivationMakesTheSimulationObjectAndABodyAndGeometryPerComponent()
   {
@@ -59,7 +42,7 @@ public class ActivationJobsTests
   [Fact]
   public void RecordingRunsForTheDurationIntoTheJournalThenPlaybackStartsAtTheFirstFrame()
   {
-    SimulationController controller = Record(0.1);
+    SimulationController controller = TestHost.Record(Model, 0.1);
 
     Assert.True(controller.PlaybackMode);
     Assert.False(controller.IsRunning);
@@ -74,7 +57,7 @@ public class ActivationJobsTests
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
 
-    Execute("SelsaTo.StepSimulation");
+    TestHost.Run("SelsaTo.StepSimulation");
     // The engine steps on its own thread; switching to playback afterwards is work handed to the
     // UI thread through an open form, which the host stand-in does not show.
     for (int i = 0; i < 100 && controller.EndFrame == 0; i++)
@@ -87,7 +70,7 @@ public class ActivationJobsTests
   [Fact]
   public void PlaybackRunsToTheEndOfTheRecordingAndJumpsToAFrame()
   {
-    SimulationController controller = Record(0.1);
+    SimulationController controller = TestHost.Record(Model, 0.1);
 
     // What the playback panel's Play command and its slider do (the panel is WPF).
     Assert.True(controller.Play(false));
@@ -100,7 +83,7 @@ public class ActivationJobsTests
   [Fact]
   public void ClearingTheSimulationDataRemovesTheDynamicsObjectsAndDeactivates()
   {
-    SimulationController controller = Record(0.05);
+    SimulationController controller = TestHost.Record(Model, 0.05);
 
     Command clear = Command.GetCommand("SelsaTo.ClearSimulationData");
     clear.Update();
@@ -116,7 +99,7 @@ public class ActivationJobsTests
   [Fact]
   public void SavingWritesTheJournalBesideTheDocumentAndOpeningReadsItBack()
   {
-    SimulationController controller = Record(0.1);
+    SimulationController controller = TestHost.Record(Model, 0.1);
     string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ja-" + Guid.NewGuid().ToString("N"))).FullName;
     string documentPath = Path.Combine(folder, "model.scdoc");
 
@@ -137,10 +120,10 @@ public class ActivationJobsTests
   [Fact]
   public void ReloadingTheJournalKeepsTheRecordingAndTheFrame()
   {
-    SimulationController controller = Record(0.1);
+    SimulationController controller = TestHost.Record(Model, 0.1);
     controller.JumpToFrame(7, false, true);
 
-    Execute("SelsaTo.ReloadJournal");
+    TestHost.Run("SelsaTo.ReloadJournal");
 
     Assert.True(controller.PlaybackMode);
     Assert.Equal(30UL, controller.EndFrame);

@@ -24,9 +24,6 @@ public class ExportsToolsLicenceJobsTests
 
   private static FileSaveHandler SaveHandler(string type) => (FileSaveHandler)Activator.CreateInstance(AddInAssembly.GetType(type, true));
 
-  private static RigidBodyWrapper Body(Document document, string name) =>
-    SpaceClaimUtils.GetRBFromComponent((IComponent)Host.FindObject(document, name), StructureUtils.LoadDynamicsObjects(document));
-
   /// <summary>Gives the active tool a click on the top face of the named box, as the host does.</summary>
   private static void ClickTop(Document document, string name)
   {
@@ -79,7 +76,7 @@ public class ExportsToolsLicenceJobsTests
   {
     var captions = new List<string>();
     var answered = new HashSet<Forms.Form>();
-    var hostAnswers = (Timer)typeof(TestHost).GetField("s_dialogWatch", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+    Timer hostAnswers = SpaceClaim.Program.DialogWatch;
     hostAnswers?.Change(Timeout.Infinite, Timeout.Infinite);
     var timer = new Timer(_ =>
     {
@@ -133,7 +130,7 @@ public class ExportsToolsLicenceJobsTests
     SimulationController controller = TestHost.OpenAndActivate(Model);
     StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.Duration = 0.1;
     Command.GetCommand("SelsaTo.PlayStopSimulation").Execute();
-    string body = " " + Body(controller.Document, "Cube").Name + " mesh ";
+    string body = " " + TestHost.Body(controller.Document, "Cube").Name + " mesh ";
 
     SaveHandler("SelsaTo.BipFileSaveHandler").SaveFile(bip);
     Assert.Contains("frames 31 to 0.1", File.ReadAllText(bip));
@@ -175,7 +172,7 @@ public class ExportsToolsLicenceJobsTests
     SimulationController controller = TestHost.OpenAndActivate(Model);
     Document document = controller.Document;
     FMIWrapper fmi = StructureUtils.LoadDynamicsObjects(document).FMI;
-    RigidBodyWrapper cube = Body(document, "Cube");
+    RigidBodyWrapper cube = TestHost.Body(document, "Cube");
     SpaceClaimUtils.ExecuteTask("FMI", new Task(() =>
       fmi.CreateFMIVariable("height", "RigidBody.getPosition.z", FMIWrapper.Causality.OUTPUT, FMIWrapper.Variability.CONTINUOUS, "of the cube", cube.Subject)));
 

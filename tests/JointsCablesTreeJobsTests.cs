@@ -17,19 +17,6 @@ public class JointsCablesTreeJobsTests
   private const string Model = "Base box 0 0 0 0.3 0.2 0.02\nBlock box 0 0 0.06 0.1 0.1 0.1\n" +
     "Shaft cylinder 0.1 0 0.2 0.02 0.2\nBushing cylinder 0.1 0 0.2 0.0202 0.05\nRope curve 0 0 0.4 0.1 0 0.45 0.2 0 0.4\n";
 
-  /// <summary>Runs the command as the start does: update, then execute if enabled.</summary>
-  private static void Run(string name, string data = null)
-  {
-    Command command = Command.GetCommand(name);
-    Assert.NotNull(command);
-    command.Update();
-    Assert.True(command.IsEnabled, name + " is disabled: " + command.DisabledHint);
-    if (data == null)
-      command.Execute();
-    else
-      command.ExecuteWithData(data);
-  }
-
   private static IDesignFace Face(Document document, string name, int index) =>
     Host.FindObject(document, name).GetDescendants<IDesignBody>().First().Faces.ElementAt(index);
 
@@ -41,14 +28,8 @@ public class JointsCablesTreeJobsTests
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
     Window.ActiveWindow.ActiveContext.Selection = StructureUtils.LoadDynamicsObjects(controller.Document).RigidBodies.Select(b => (IDocObject)b.Subject).ToList();
-    Run("SelsaTo.Split");
+    TestHost.Run("SelsaTo.Split");
     return controller;
-  }
-
-  private static RigidBodyWrapper Body(Document document, string name)
-  {
-    DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
-    return dos.GetRigidBodyWrapperFromSubRigidBody(dos.ICompToSubRigidBodies[(IComponent)Host.FindObject(document, name)]);
   }
 
   private static ConstraintWrapper Hinge(SimulationController controller)
@@ -69,7 +50,7 @@ public class JointsCablesTreeJobsTests
     SimulationController controller = OpenAndSplit();
     Document document = controller.Document;
 
-    Run("SelsaTo.SetDefaultToolType.Prismatic");
+    TestHost.Run("SelsaTo.SetDefaultToolType.Prismatic");
     Tool tool = Assert.IsType<ConstraintTool>(Window.ActiveWindow.ActiveTool);
     tool.KeyDown(Keys.Control, Keys.ControlKey);
     Click(Face(document, "Block", 0));
@@ -88,10 +69,10 @@ public class JointsCablesTreeJobsTests
     SimulationController controller = OpenAndSplit();
     Document document = controller.Document;
 
-    Run("SelsaTo.DetectConstraintsCapsule");
+    TestHost.Run("SelsaTo.DetectConstraintsCapsule");
     Assert.IsType<DetectConstraintsTool>(Window.ActiveWindow.ActiveTool);
     Click(Face(document, "Bushing", 0));
-    Run("SelsaTo.DetectConstraints.CreateHingeFromSelection");
+    TestHost.Run("SelsaTo.DetectConstraints.CreateHingeFromSelection");
 
     ConstraintWrapper joint = Assert.Single(StructureUtils.LoadDynamicsObjects(document).Constraints);
     Assert.Equal(ConstraintWrapper.ConstraintType.HINGE, joint.CType);
@@ -105,11 +86,11 @@ public class JointsCablesTreeJobsTests
     ConstraintWrapper joint = Hinge(controller);
     Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { joint.Subject };
 
-    Run("SelsaTo.ConvertToPrismatic");
-    Run("SelsaTo.FlipConstraint");
-    Run("SelsaTo.EnableMotor");
-    Run("SelsaTo.EnableRange");
-    Run("SelsaTo.EnableSpring");
+    TestHost.Run("SelsaTo.ConvertToPrismatic");
+    TestHost.Run("SelsaTo.FlipConstraint");
+    TestHost.Run("SelsaTo.EnableMotor");
+    TestHost.Run("SelsaTo.EnableRange");
+    TestHost.Run("SelsaTo.EnableSpring");
 
     joint = Assert.Single(StructureUtils.LoadDynamicsObjects(controller.Document).Constraints);
     Assert.Equal(ConstraintWrapper.ConstraintType.PRISMATIC, joint.CType);
@@ -135,7 +116,7 @@ public class JointsCablesTreeJobsTests
     Assert.Contains(cable.Segments, s => s.IsAttached && s.RigidBody != null);
 
     Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { cable.Subject };
-    Run("SelsaTo.ConvertCableToSpline");
+    TestHost.Run("SelsaTo.ConvertCableToSpline");
     Assert.Empty(StructureUtils.LoadDynamicsObjects(document).Cables);
     Assert.Single(document.MainPart.Curves);
   }
@@ -145,16 +126,16 @@ public class JointsCablesTreeJobsTests
   {
     SimulationController controller = OpenAndSplit();
     Document document = controller.Document;
-    RigidBodyWrapper block = Body(document, "Block");
+    RigidBodyWrapper block = TestHost.Body(document, "Block");
 
     Window.ActiveWindow.ActiveContext.SingleSelection = StructureUtils.LoadDynamicsObjects(document).SimWrapper.Subject;
-    Run("SelsaTo.SortingConstraint");
+    TestHost.Run("SelsaTo.SortingConstraint");
     Window.ActiveWindow.ActiveContext.SingleSelection = block.Subject;
-    Run("SelsaTo.DoRename", "Slider");
-    Run("SelsaTo.SelectAllComponents");
+    TestHost.Run("SelsaTo.DoRename", "Slider");
+    TestHost.Run("SelsaTo.SelectAllComponents");
 
     Assert.Equal(SimulationStructureView.StructureMode.CONSTRAINTS, controller.StructureMode);
-    Assert.Equal("Slider", Body(document, "Block").Name);
+    Assert.Equal("Slider", TestHost.Body(document, "Block").Name);
     Assert.Equal(new[] { "Block" }, Window.ActiveWindow.ActiveContext.Selection.OfType<IComponent>().Select(c => c.Master.Name));
   }
 
@@ -162,7 +143,7 @@ public class JointsCablesTreeJobsTests
   public void TheViewportContextMenuOffersTheSelectionsCommandsAndMotionControl()
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
-    Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { Body(controller.Document, "Block").Subject };
+    Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { TestHost.Body(controller.Document, "Block").Subject };
     var menu = new ContextMenu(ContextMenuId.View);
 
     Application.RaiseContextMenuOpening(menu);
@@ -176,21 +157,15 @@ public class JointsCablesTreeJobsTests
   public void ColouringByMotionPaintsDynamicBodiesAndTheToggleHidesIt()
   {
     SimulationController controller = OpenAndSplit();
-    RigidBodyWrapper block = Body(controller.Document, "Block");
+    RigidBodyWrapper block = TestHost.Body(controller.Document, "Block");
 
-    Run("SelsaTo.ColorByMotion");
+    TestHost.Run("SelsaTo.ColorByMotion");
     Assert.Equal(ColorByType.MOTION_CONTROL, controller.ColorByType);
     Assert.Contains(Styles(block.Rendering), s => s.FillColor == RenderOverAllObjectsUtils.MOTION_CONTROL_DYNAMICS_COLOR);
 
-    Run("SelsaTo.ToggleColorBy");
+    TestHost.Run("SelsaTo.ToggleColorBy");
     Assert.False(controller.RenderRigidBodies);
     Assert.DoesNotContain(Styles(block.Rendering), s => s.FillColor == RenderOverAllObjectsUtils.MOTION_CONTROL_DYNAMICS_COLOR);
-  }
-  private static Document OpenModel(string model)
-  {
-    string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jc-tests-" + System.Guid.NewGuid().ToString("N") + ".model");
-    System.IO.File.WriteAllText(path, model);
-    return Host.OpenModel(path);
   }
 
   private static CylinderFace SideFace(Document document, string name)
@@ -214,7 +189,7 @@ public class JointsCablesTreeJobsTests
   [Fact]
   public void CoaxialCylindersMatchWithinTheDetectionTolerancesOnly()
   {
-    Document document = OpenModel(
+    Document document = TestHost.Open(
       "Shaft cylinder 0 0 0 0.02 0.2\nBushing cylinder 0 0 0.05 0.0205 0.05\nWide cylinder 0 0 0 0.04 0.05\n" +
       "Offset cylinder 0.001 0 0 0.02 0.05\nFar cylinder 0 0 0.3 0.02 0.05\n");
     CylinderFace shaft = SideFace(document, "Shaft");
@@ -229,7 +204,7 @@ public class JointsCablesTreeJobsTests
   [Fact]
   public void ACurveIsCutIntoEqualSegmentsNoLongerThanTheMaximum()
   {
-    Document document = OpenModel("Rope curve 0 0 0  0.3 0 0  0.3 0.4 0\n");
+    Document document = TestHost.Open("Rope curve 0 0 0  0.3 0 0  0.3 0.4 0\n");
     var curve = (IDesignCurve)Host.FindObject(document, "Rope");
 
     var segments = curve.GetPositionDirections(0.3, out double length);

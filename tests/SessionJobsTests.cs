@@ -19,17 +19,6 @@ public class SessionJobsTests
     Application.RaiseSessionChanged("");
   }
 
-  private static SimulationController Record(double seconds)
-  {
-    SimulationController controller = TestHost.OpenAndActivate(Model);
-    StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.Duration = seconds;
-    Command play = Command.GetCommand("SelsaTo.PlayStopSimulation");
-    play.Update();
-    play.Execute();
-    Assert.True(controller.PlaybackMode);
-    return controller;
-  }
-
   /// <summary>
   /// A document as an older add-in left it (the stand-in opens no saved documents): activated, then
   /// given the older version keys and rigid conditions stored on. The controller stays, as it is
@@ -90,7 +79,7 @@ public class SessionJobsTests
   [Fact]
   public void UndoAfterRecordingGoesBackToTheFrameStoredInTheDocument()
   {
-    SimulationController controller = Record(0.1);
+    SimulationController controller = TestHost.Record(Model, 0.1);
     DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(controller.Document);
 
     // The undone state (as the host restores it) stood at frame 12 of the same recording.
@@ -104,7 +93,7 @@ public class SessionJobsTests
   [Fact]
   public void UndoToAStateWithoutARecordingEndsThePlayback()
   {
-    SimulationController controller = Record(0.1);
+    SimulationController controller = TestHost.Record(Model, 0.1);
 
     StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.CurrentJournalPath = null;
     UndoOrRedo();
@@ -208,7 +197,7 @@ public class SessionJobsTests
     setting.SetValue(settings, Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "jf-" + Guid.NewGuid().ToString("N"))).FullName);
     try
     {
-      SimulationController controller = Record(0.05);
+      SimulationController controller = TestHost.Record(Model, 0.05);
       var folder = new DirectoryInfo(SelsaToPlugin.TempJournalPath);
       for (int i = 1; i <= 20; i++)
       {

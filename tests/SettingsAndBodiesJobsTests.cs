@@ -13,15 +13,6 @@ public class SettingsAndBodiesJobsTests
 {
   private const string Model = "Floor box 0 0 0 0.4 0.4 0.02\nCube box 0 0 0.1 0.1 0.1 0.1\nPin cylinder 0.1 0 0.2 0.02 0.1\n";
 
-  private static Command Run(string name, string data = null)
-  {
-    Command command = Command.GetCommand(name);
-    command.Update();
-    Assert.True(command.IsEnabled, name + " is disabled: " + command.DisabledHint);
-    command.ExecuteWithData(data);
-    return command;
-  }
-
   private static void Type(string name, string text)
   {
     Command command = Command.GetCommand(name);
@@ -32,12 +23,6 @@ public class SettingsAndBodiesJobsTests
   private static IComponent Component(Document document, string name) =>
     document.MainPart.Components.Cast<IComponent>().First(c => c.Master.Name == name);
 
-  private static RigidBodyWrapper Body(Document document, string name)
-  {
-    DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
-    return dos.GetRigidBodyWrapperFromSubRigidBody(dos.GetSubRigidBodyFromComponent(Component(document, name)));
-  }
-
   /// <summary>The simulation object as the add-in loads it now (each change re-buffers the dynamics objects).</summary>
   private static SimulationWrapper Sim(Document document) => StructureUtils.LoadSimulationWrapper(document);
 
@@ -46,7 +31,7 @@ public class SettingsAndBodiesJobsTests
   {
     Document document = TestHost.OpenAndActivate(Model).Document;
     Select(document.MainPart.Components.Cast<IDocObject>().ToArray());
-    Run("SelsaTo.Split");
+    TestHost.Run("SelsaTo.Split");
     Select();
     return document;
   }
@@ -73,9 +58,9 @@ public class SettingsAndBodiesJobsTests
 
     Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "2.5 s");
     Type("SelsaTo.SimulationOptions.TextBoxes.Frequency", "10 ms");
-    Run("SelsaTo.SimulationOptions.CheckBoxes.RenderContacts");
-    Run("SelsaTo.SimulationOptions.CheckBoxes.RenderConstraints");
-    Run("SelsaTo.SimulationOptions.CheckBoxes.RealTime");
+    TestHost.Run("SelsaTo.SimulationOptions.CheckBoxes.RenderContacts");
+    TestHost.Run("SelsaTo.SimulationOptions.CheckBoxes.RenderConstraints");
+    TestHost.Run("SelsaTo.SimulationOptions.CheckBoxes.RealTime");
 
     Assert.Equal(2.5, Sim(document).Duration, 9);
     Assert.Equal(100, Sim(document).Frequency, 9);
@@ -112,7 +97,7 @@ public class SettingsAndBodiesJobsTests
     Type("SelsaTo.SimulationOptions.TextBoxes.SpeedController", "50 %");
     Assert.Equal(0.5, Sim(document).SpeedFactor, 9);
 
-    Run("SelsaTo.SimulationOptions.CheckBoxes.VideoCapture");
+    TestHost.Run("SelsaTo.SimulationOptions.CheckBoxes.VideoCapture");
     Assert.True(Sim(document).VideoCapture);
     realTime.Update();
     Assert.False(realTime.IsEnabled);
@@ -144,7 +129,7 @@ public class SettingsAndBodiesJobsTests
     double strength = Sim(document).GravityStrength;
     Assert.True(strength > 0);
 
-    Run("SelsaTo.SetGravityDir_PosX");
+    TestHost.Run("SelsaTo.SetGravityDir_PosX");
     Assert.Equal(new[] { strength, 0, 0 }, Sim(document).Gravity);
     Command posX = Command.GetCommand("SelsaTo.SetGravityDir_PosX");
     posX.Update();
@@ -161,7 +146,7 @@ public class SettingsAndBodiesJobsTests
   {
     Document document = TestHost.OpenAndActivate(Model).Document;
     Sim(document).Gravity = new double[] { 0, 0, 0 };
-    Run("SelsaTo.SetGravityDir_NegY");
+    TestHost.Run("SelsaTo.SetGravityDir_NegY");
     Assert.Equal(new double[] { 0, 0, 0 }, Sim(document).Gravity.Select(Math.Abs));
 
     Type("SelsaTo.Gravity.Strength", new AccelerationMeasurementUnit(document.Units).Format(2));
@@ -206,11 +191,11 @@ public class SettingsAndBodiesJobsTests
     string[] units = { "Position", "Speed", "Force", "Elasticity" };
     Func<string[]> texts = () => units.Select(u => Command.GetCommand("SelsaTo.ConstraintTool." + u + "Unit").Text).ToArray();
 
-    Run("SelsaTo.SetDefaultToolType.Prismatic");
+    TestHost.Run("SelsaTo.SetDefaultToolType.Prismatic");
     Assert.Equal(new[] { "m", "m/s", "N", "N/m" }, texts());
-    Run("SelsaTo.SetDefaultToolType.Hinge");
+    TestHost.Run("SelsaTo.SetDefaultToolType.Hinge");
     Assert.Equal(new[] { "rad", "rad/s", "Nm", "Nm/rad" }, texts());
-    Run("SelsaTo.SetDefaultToolType.Ball");
+    TestHost.Run("SelsaTo.SetDefaultToolType.Ball");
     Assert.Equal(new[] { "", "", "", "" }, texts());
     Window.ActiveWindow.SetTool(null);
   }
@@ -222,10 +207,10 @@ public class SettingsAndBodiesJobsTests
     Document document = TestHost.OpenAndActivate(Model).Document;
     bool autoColor = Sim(document).AutoColorMaterialPairs;
 
-    Run("SelsaTo.AutoColorByMaterialPairs");
+    TestHost.Run("SelsaTo.AutoColorByMaterialPairs");
     Assert.Equal(!autoColor, Sim(document).AutoColorMaterialPairs);
 
-    Run("SelsaTo.MaterialPairs");
+    TestHost.Run("SelsaTo.MaterialPairs");
     try
     {
       Command.GetCommand("SelsaTo.MaterialPairs").Update();
@@ -239,7 +224,7 @@ public class SettingsAndBodiesJobsTests
     }
     finally
     {
-      Run("SelsaTo.MaterialPairs");
+      TestHost.Run("SelsaTo.MaterialPairs");
     }
     Command.GetCommand("SelsaTo.MaterialPairs").Update();
     Assert.False(Command.GetCommand("SelsaTo.MaterialPairs").IsChecked);
@@ -252,19 +237,19 @@ public class SettingsAndBodiesJobsTests
     Document document = OpenActivateAndSplit();
     Select(Component(document, "Floor"), Component(document, "Cube"));
 
-    Run("SelsaTo.MakeStatic");
-    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_STATIC, Body(document, "Floor").MotionControl);
-    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_STATIC, Body(document, "Cube").MotionControl);
-    Assert.True(Run("SelsaTo.SelectMotionControl").IsVisible);
+    TestHost.Run("SelsaTo.MakeStatic");
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_STATIC, TestHost.Body(document, "Floor").MotionControl);
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_STATIC, TestHost.Body(document, "Cube").MotionControl);
+    Assert.True(TestHost.Run("SelsaTo.SelectMotionControl").IsVisible);
     Command makeStatic = Command.GetCommand("SelsaTo.MakeStatic");
     makeStatic.Update();
     Assert.True(makeStatic.IsChecked);
 
-    Run("SelsaTo.MakeKinematics");
-    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_KINEMATICS, Body(document, "Cube").MotionControl);
-    Run("SelsaTo.MakeDynamics");
-    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_DYNAMICS, Body(document, "Cube").MotionControl);
-    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_DYNAMICS, Body(document, "Pin").MotionControl);
+    TestHost.Run("SelsaTo.MakeKinematics");
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_KINEMATICS, TestHost.Body(document, "Cube").MotionControl);
+    TestHost.Run("SelsaTo.MakeDynamics");
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_DYNAMICS, TestHost.Body(document, "Cube").MotionControl);
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_DYNAMICS, TestHost.Body(document, "Pin").MotionControl);
   }
 
   [Fact]
@@ -287,16 +272,16 @@ public class SettingsAndBodiesJobsTests
     Document document = TestHost.OpenAndActivate(Model).Document;
     Select(Component(document, "Cube"), Component(document, "Pin"));
 
-    Assert.Equal(Body(document, "Floor"), Body(document, "Pin"));
-    Run("SelsaTo.Split");
-    Assert.NotEqual(Body(document, "Cube"), Body(document, "Pin"));
-    Assert.NotEqual(Body(document, "Floor"), Body(document, "Pin"));
+    Assert.Equal(TestHost.Body(document, "Floor"), TestHost.Body(document, "Pin"));
+    TestHost.Run("SelsaTo.Split");
+    Assert.NotEqual(TestHost.Body(document, "Cube"), TestHost.Body(document, "Pin"));
+    Assert.NotEqual(TestHost.Body(document, "Floor"), TestHost.Body(document, "Pin"));
     Assert.Equal(3, StructureUtils.LoadDynamicsObjects(document).RigidBodies.Count);
 
     Select(Component(document, "Cube"), Component(document, "Pin"));
-    Run("SelsaTo.Merge");
-    Assert.Equal(Body(document, "Cube"), Body(document, "Pin"));
-    Assert.Equal(2, Body(document, "Pin").SubRigidBodyWrappers.Count);
+    TestHost.Run("SelsaTo.Merge");
+    Assert.Equal(TestHost.Body(document, "Cube"), TestHost.Body(document, "Pin"));
+    Assert.Equal(2, TestHost.Body(document, "Pin").SubRigidBodyWrappers.Count);
     Assert.Equal(2, StructureUtils.LoadDynamicsObjects(document).RigidBodies.Count);
   }
 
@@ -310,9 +295,9 @@ public class SettingsAndBodiesJobsTests
     Assert.False(split.IsEnabled);
     Assert.Equal(Resources.InvalidSelectionNeedTwoComponentsDisabledHint, split.DisabledHint);
 
-    Run("SelsaTo.MergeTool");
+    TestHost.Run("SelsaTo.MergeTool");
     Assert.Equal("MergeTool", Window.ActiveWindow.ActiveTool?.GetType().Name);
-    Run("SelsaTo.MergeTool");
+    TestHost.Run("SelsaTo.MergeTool");
     Assert.Null(Window.ActiveWindow.ActiveTool);
   }
 
@@ -322,20 +307,20 @@ public class SettingsAndBodiesJobsTests
   {
     Document document = OpenActivateAndSplit();
     Select(StructureUtils.LoadSimulationWrapper(document).Subject);
-    Run("SelsaTo.CreateGroup");
+    TestHost.Run("SelsaTo.CreateGroup");
 
     Select(Component(document, "Cube"));
     Command[] items = AddToGroupMenu();
     Assert.Equal(2, items.Length);
     Assert.Equal(Resources.NewGroupText, items[1].Text);
     items[0].Execute();
-    Assert.Equal(new[] { Body(document, "Cube") }, StructureUtils.LoadDynamicsObjects(document).BodyGroups.Single().GetRigidBodies());
+    Assert.Equal(new[] { TestHost.Body(document, "Cube") }, StructureUtils.LoadDynamicsObjects(document).BodyGroups.Single().GetRigidBodies());
 
     Select(Component(document, "Pin"));
     AddToGroupMenu().Last().Execute();
     var groups = StructureUtils.LoadDynamicsObjects(document).BodyGroups;
     Assert.Equal(2, groups.Count);
-    Assert.Equal(new[] { Body(document, "Pin") }, groups.Single(g => !g.GetRigidBodies().Contains(Body(document, "Cube"))).GetRigidBodies());
+    Assert.Equal(new[] { TestHost.Body(document, "Pin") }, groups.Single(g => !g.GetRigidBodies().Contains(TestHost.Body(document, "Cube"))).GetRigidBodies());
   }
 
   // Job 16
@@ -347,18 +332,18 @@ public class SettingsAndBodiesJobsTests
     SubRigidBodyWrapper cube = dos.GetSubRigidBodyFromComponent(Component(document, "Cube"));
     Select(Component(document, "Cube"));
 
-    Run("SelsaTo.DisableForSimulation");
+    TestHost.Run("SelsaTo.DisableForSimulation");
     Assert.False(cube.GetHierarchicalEnable(StructureUtils.LoadDynamicsObjects(document)));
     Command disable = Command.GetCommand("SelsaTo.DisableForSimulation");
     disable.Update();
     Assert.False(disable.IsVisible);
-    Run("SelsaTo.EnableForSimulation");
+    TestHost.Run("SelsaTo.EnableForSimulation");
     Assert.True(cube.GetHierarchicalEnable(StructureUtils.LoadDynamicsObjects(document)));
 
     Select(StructureUtils.LoadSimulationWrapper(document).Subject);
-    Run("SelsaTo.CreateGroup");
+    TestHost.Run("SelsaTo.CreateGroup");
     Select(StructureUtils.LoadDynamicsObjects(document).BodyGroups.Single().Subject);
-    Run("SelsaTo.DeleteSelection");
+    TestHost.Run("SelsaTo.DeleteSelection");
     Assert.Empty(StructureUtils.LoadDynamicsObjects(document).BodyGroups);
     Assert.Empty(TestHost.Objects(document, CustomWrapper<BodyGroupWrapper>.Type));
   }
@@ -375,11 +360,11 @@ public class SettingsAndBodiesJobsTests
 
     IDesignBody cube = Component(document, "Cube").Content.Bodies.Single();
     IDesignEdge edge = cube.Edges.First(e => e.Shape.Geometry is Line line && Math.Abs(line.Direction.UnitVector.X) > 0.99);
-    Select(Body(document, "Cube").Subject);
+    Select(TestHost.Body(document, "Cube").Subject);
     Assert.Equal(Resources.InitialLinearVelocityToolSelectAxisText, tool.StatusText);
     tool.Click(edge, Point.Origin, Line.Create(Point.Origin, Direction.DirZ));
 
-    double[] axis = Body(document, "Cube").InitialVelocityAxis;
+    double[] axis = TestHost.Body(document, "Cube").InitialVelocityAxis;
     Assert.Equal(1, Math.Abs(axis[0]), 9);
     Assert.Equal(0, axis[1], 9);
     Assert.Equal(0, axis[2], 9);
@@ -396,9 +381,9 @@ public class SettingsAndBodiesJobsTests
     IDesignBody pinBody = Component(document, "Pin").Content.Bodies.Single();
 
     bool set = false;
-    WriteBlock.ExecuteTask("property", () => set = motion.SetValue(Body(document, "Cube").Subject, Resources.KinematicsType));
+    WriteBlock.ExecuteTask("property", () => set = motion.SetValue(TestHost.Body(document, "Cube").Subject, Resources.KinematicsType));
     Assert.True(set);
-    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_KINEMATICS, Body(document, "Cube").MotionControl);
+    Assert.Equal(RigidBodyWrapper.MOTIONCONTROL_KINEMATICS, TestHost.Body(document, "Cube").MotionControl);
 
     WriteBlock.ExecuteTask("property", () => enable.SetValue(pinBody, Resources.FalseString));
     DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
@@ -411,11 +396,11 @@ public class SettingsAndBodiesJobsTests
     Document document = TestHost.OpenAndActivate(Model).Document;
     var motion = (SimplePropertyDisplay)Display("RigidBodyPropertyMotionControl");
     var enable = (SimplePropertyDisplay)Display("GeometryPropertyEnable");
-    Assert.Null(motion.GetValue(Body(document, "Cube").Subject));
+    Assert.Null(motion.GetValue(TestHost.Body(document, "Cube").Subject));
 
     bool set = true;
     WriteBlock.ExecuteTask("property", () => set = enable.SetValue(Component(document, "Pin").Content.Bodies.Single(), "maybe"));
     Assert.False(set);
-    Assert.False(motion.SetValue(Body(document, "Cube").Subject, null));
+    Assert.False(motion.SetValue(TestHost.Body(document, "Cube").Subject, null));
   }
 }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using SelsaTo;
+using SelsaTo.Wrappers.V1;
 using SpaceClaim.Api.V14;
 
 /// <summary>
@@ -13,25 +14,10 @@ internal static class TestHost
 {
   private static SelsaToPlugin s_addIn;
 
-  private static System.Threading.Timer s_dialogWatch;
-
-  /// <summary>
-  /// As the host program stand-in does: its main window is up before the add-in loads (Mono's
-  /// WinForms then sets up its fonts once, on this thread), and modal dialogs, such as the startup
-  /// licence message on its own thread, are answered with their default button.
-  /// </summary>
+  /// <summary>As the host program stand-in does, its main window (kept hidden) and dialog answers.</summary>
   static TestHost()
   {
-    var mainWindow = new System.Windows.Forms.Form { Text = "SpaceClaim" };
-    mainWindow.CreateControl();
-    System.Windows.Forms.TextRenderer.MeasureText(mainWindow.Text, mainWindow.Font);
-    Application.MainWindow = mainWindow;
-    s_dialogWatch = new System.Threading.Timer(_ =>
-    {
-      foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
-        if (form.Modal && form.IsHandleCreated)
-          form.BeginInvoke((Action)(() => { if (form.AcceptButton != null) form.AcceptButton.PerformClick(); else form.Close(); }));
-    }, null, 200, 200);
+    SpaceClaim.Program.OpenMainWindow(false);
   }
 
   public static SelsaToPlugin AddIn
@@ -110,6 +96,31 @@ internal static class TestHost
 
   /// <summary>Opens the model text and activates it behind the licence gate.</summary>
   public static SimulationController OpenAndActivate(string model) => Activate(Open(model));
+
+  /// <summary>Runs the command as the start does: update, then execute (with its data) if enabled.</summary>
+  public static Command Run(string name, string data = null)
+  {
+    Command command = Command.GetCommand(name);
+    Xunit.Assert.NotNull(command);
+    command.Update();
+    Xunit.Assert.True(command.IsEnabled, name + " is disabled: " + command.DisabledHint);
+    command.ExecuteWithData(data);
+    return command;
+  }
+
+  /// <summary>Opens and activates the model, then records it from the ribbon's play button.</summary>
+  public static SimulationController Record(string model, double seconds)
+  {
+    SimulationController controller = OpenAndActivate(model);
+    StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.Duration = seconds;
+    Run("SelsaTo.PlayStopSimulation");
+    Xunit.Assert.True(controller.PlaybackMode);
+    return controller;
+  }
+
+  /// <summary>The rigid body of the named component.</summary>
+  public static RigidBodyWrapper Body(Document document, string name) =>
+    SpaceClaimUtils.GetRBFromComponent((IComponent)Host.FindObject(document, name), StructureUtils.LoadDynamicsObjects(document));
 
   /// <summary>Calls a non-public instance method of the add-in.</summary>
   public static object Call(object target, string method, params object[] args)

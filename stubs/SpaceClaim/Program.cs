@@ -19,6 +19,8 @@ using SpaceClaim.Api.V14.Extensibility;
 using SpaceClaim.Api.V14.Geometry;
 using Forms = System.Windows.Forms;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("SelsaTo.Tests")]
+
 namespace SpaceClaim
 {
     static class Program
@@ -51,12 +53,7 @@ namespace SpaceClaim
                 return File.Exists(file) ? Assembly.LoadFrom(file) : null;
             };
 
-            // The host's main window is up before any add-in loads; add-ins own their dialogs to it.
-            var mainWindow = new Forms.Form { Text = "SpaceClaim" };
-            mainWindow.Show();
-            Forms.TextRenderer.MeasureText(mainWindow.Text, mainWindow.Font);
-            Application.MainWindow = mainWindow;
-            dialogWatch = new Timer(AnswerDialogs, null, 200, 200);
+            OpenMainWindow(true);
 
             Assembly assembly = Assembly.LoadFrom(addInPath);
             Type type = LoadableTypes(assembly).First(t => t.GetInterface(typeof(IExtensibility).FullName) != null && !t.IsAbstract);
@@ -125,7 +122,25 @@ namespace SpaceClaim
             }
         }
 
-        static Timer dialogWatch;
+        /// <summary>
+        /// The host's main window, up before any add-in loads (add-ins own their dialogs to it, and Mono's
+        /// WinForms sets up its fonts once, on this thread), and the watch that answers modal dialogs. The
+        /// tests keep the window hidden, so that work the add-in hands to the first open form runs on
+        /// the tests' own forms.
+        /// </summary>
+        internal static void OpenMainWindow(bool show)
+        {
+            var mainWindow = new Forms.Form { Text = "SpaceClaim" };
+            if (show)
+                mainWindow.Show();
+            else
+                mainWindow.CreateControl();
+            Forms.TextRenderer.MeasureText(mainWindow.Text, mainWindow.Font);
+            Application.MainWindow = mainWindow;
+            DialogWatch = new Timer(AnswerDialogs, null, 200, 200);
+        }
+
+        internal static Timer DialogWatch { get; private set; }
         static readonly HashSet<Forms.Form> answered = new HashSet<Forms.Form>();
 
         // The host runs unattended: a modal dialog that the add-in opens is printed and answered with its default button.
