@@ -99,7 +99,9 @@ namespace SelsaTo
                 {
                     Control ctrl = null;
 
-                    Help.ShowHelp(ctrl, HelpFilePath, HelpNavigator.Topic, GetHelpFilePath(file, topic));
+                    // A non-empty keyword opens that topic, as HelpNavigator.Topic does; Mono's
+                    // WinForms hands only this form to its help viewer.
+                    Help.ShowHelp(ctrl, HelpFilePath, GetHelpFilePath(file, topic));
                 }
                 catch (Exception)
                 {
