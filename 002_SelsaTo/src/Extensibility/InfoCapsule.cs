@@ -5,7 +5,7 @@ using SpaceClaim.Api.V14;
 namespace SelsaTo.Extensibility
 {
     /// <summary>
-    /// The Info button of the ribbon's info group, which holds help, about and licence entry.
+    /// The Info menu of the ribbon's info group, which holds help, about and licence entry.
     /// It stays enabled while a simulation plays. Executing it does nothing.
     /// </summary>
     class InfoCapsule : TranslationCommandCapsule
