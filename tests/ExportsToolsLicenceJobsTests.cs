@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -167,25 +168,26 @@ public class ExportsToolsLicenceJobsTests
   // ---- 33: FMU export with FMI variables -------------------------------------------------------
 
   [Fact]
-  public void FmuExportWritesTheBindingsOfItsVariablesAndHandsThemToTheExporter()
+  public void FmuExportHandsTheBindingsOfItsVariablesToTheExporterWhoseFmuListsThem()
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
     Document document = controller.Document;
     FMIWrapper fmi = StructureUtils.LoadDynamicsObjects(document).FMI;
     RigidBodyWrapper cube = TestHost.Body(document, "Cube");
     SpaceClaimUtils.ExecuteTask("FMI", new Task(() =>
-      fmi.CreateFMIVariable("height", "RigidBody.getPosition.z", FMIWrapper.Causality.OUTPUT, FMIWrapper.Variability.CONTINUOUS, "of the cube", cube.Subject)));
+    {
+      fmi.CreateFMIVariable("height", "RigidBody.getPosition.z", FMIWrapper.Causality.OUTPUT, FMIWrapper.Variability.CONTINUOUS, "of the cube", cube.Subject);
+      fmi.CreateFMIVariable("push", "RigidBody.addForce.x", FMIWrapper.Causality.INPUT, FMIWrapper.Variability.CONTINUOUS, "on the floor", TestHost.Body(document, "Floor").Subject);
+    }));
 
-    string bin = TempDir(), dir = TempDir();
-    string exporter = Path.Combine(bin, "fmiexporter");
-    File.WriteAllText(exporter, "#!/bin/sh\ncp -r \"$1\" \"$1.given\"\n");
-    System.Diagnostics.Process.Start("chmod", "+x " + exporter).WaitForExit();
+    // The exporter stand-in (stubs/fmiexporter) is beside the start, which puts its folder on the search path.
+    string dir = TempDir(), fmu = Path.Combine(dir, "cube.fmu");
     string path = Environment.GetEnvironmentVariable("PATH");
-    Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+    Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(SpaceClaim.Program).Assembly.Location) + ":" + path);
     string status;
     try
     {
-      status = Status(() => SaveHandler("SelsaTo.FMUFileSaveHandler").SaveFile(Path.Combine(dir, "cube.fmu")));
+      status = Status(() => SaveHandler("SelsaTo.FMUFileSaveHandler").SaveFile(fmu));
     }
     finally
     {
@@ -194,15 +196,19 @@ public class ExportsToolsLicenceJobsTests
 
     Assert.Contains("[Information] Successfully exported .scdoc to FMU", status);
     Assert.False(Directory.Exists(Path.Combine(dir, "cube")));
-    Assert.True(File.Exists(Path.Combine(dir, "cube.given", "scene.agx")));
-    XElement model = XDocument.Load(Path.Combine(dir, "cube.given", "bindings.xml")).Root;
-    XElement variable = model.Elements("variable").Single();
-    Assert.Equal("height", (string)variable.Attribute("name"));
-    Assert.Equal("RigidBody.getPosition.z", (string)variable.Attribute("targetMethod"));
-    Assert.Equal("output", (string)variable.Attribute("causality"));
-    Assert.Equal("continuous", (string)variable.Attribute("variability"));
-    Assert.Equal("of the cube", (string)variable.Attribute("description"));
-    Assert.Equal(agx.Uuid.generateFromString(cube.GetFMIExportUUID()).str(), (string)variable.Attribute("targetUuid"));
+    using (var archive = new ZipArchive(File.OpenRead(fmu)))
+    {
+      Assert.NotNull(archive.GetEntry("resources/scene.agx"));
+      XElement variable = XDocument.Load(archive.GetEntry("resources/bindings.xml").Open()).Root.Elements("variable").First();
+      Assert.Equal("height", (string)variable.Attribute("name"));
+      Assert.Equal("RigidBody.getPosition.z", (string)variable.Attribute("targetMethod"));
+      Assert.Equal("output", (string)variable.Attribute("causality"));
+      Assert.Equal("continuous", (string)variable.Attribute("variability"));
+      Assert.Equal("of the cube", (string)variable.Attribute("description"));
+      Assert.Equal(agx.Uuid.generateFromString(cube.GetFMIExportUUID()).str(), (string)variable.Attribute("targetUuid"));
+      XElement model = XDocument.Load(archive.GetEntry("modelDescription.xml").Open()).Root;
+      Assert.Equal(new[] { "height", "push" }, model.Element("ModelVariables").Elements("ScalarVariable").Select(v => (string)v.Attribute("name")));
+    }
   }
 
   // ---- 34: drag bodies while simulating ----------------------------------------------------------
@@ -262,6 +268,8 @@ public class ExportsToolsLicenceJobsTests
     {
       Command.GetCommand("SelsaTo.ShowHelp").Execute();
       WaitFor(() => File.Exists(shown));
+      Command.GetCommand("SelsaTo.OpenHelp_Frequency").Execute();
+      WaitFor(() => File.ReadAllLines(shown).Length == 2);
     }
     finally
     {
@@ -269,7 +277,9 @@ public class ExportsToolsLicenceJobsTests
     }
 
     string chm = Path.Combine(Path.GetDirectoryName(AddInAssembly.Location), "SC_MelnevexDynamicsForSpaceClaim_en.chm");
-    Assert.Equal(chm, File.ReadAllText(shown).Trim());
+    Assert.Equal(new[] { chm, chm + "::/html/Dynamics Stable Simulations.htm" }, File.ReadAllLines(shown));
+    // The compiled file's directory names its pages uncompressed.
+    Assert.Contains("/html/Dynamics Stable Simulations.htm", File.ReadAllText(chm, System.Text.Encoding.GetEncoding("iso-8859-1")));
   }
 
   [Fact]
@@ -282,6 +292,15 @@ public class ExportsToolsLicenceJobsTests
   }
 
   // ---- 36: licence -----------------------------------------------------------------------------
+
+  [Fact]
+  public void TheRibbonsInfoMenuHoldsHelpAboutAndLicenceEntry()
+  {
+    XElement info = XElement.Parse(TestHost.AddIn.GetCustomUI()).Descendants().Single(e => (string)e.Attribute("command") == "SelsaTo.Info");
+    Assert.Equal("menu", info.Name.LocalName);
+    Assert.Equal(new[] { "SelsaTo.ShowHelp", "SelsaTo.About", "SelsaTo.EnterLicense" }, info.Elements().Select(e => (string)e.Attribute("command")));
+    Assert.All(info.DescendantsAndSelf(), e => Assert.NotNull(Command.GetCommand((string)e.Attribute("command"))));
+  }
 
   [Fact]
   public void AnEnteredKeyIsStoredCheckedAndRefused()

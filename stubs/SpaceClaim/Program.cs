@@ -37,6 +37,8 @@ namespace SpaceClaim
             }
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+            // The physics SDK's tools that the add-in runs by name (stubs/fmiexporter) are beside the start.
+            Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(Program).Assembly.Location) + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             int rc = Run(args[0], args[1], args.Skip(2).ToList());
             Console.Out.Flush();
             Environment.Exit(rc);
