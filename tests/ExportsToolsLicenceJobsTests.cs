@@ -183,7 +183,7 @@ public class ExportsToolsLicenceJobsTests
     // The exporter stand-in (stubs/fmiexporter) is beside the start, which puts its folder on the search path.
     string dir = TempDir(), fmu = Path.Combine(dir, "cube.fmu");
     string path = Environment.GetEnvironmentVariable("PATH");
-    Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(SpaceClaim.Program).Assembly.Location) + ":" + path);
+    Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(SpaceClaim.Program).Assembly.Location) + Path.PathSeparator + path);
     string status;
     try
     {
