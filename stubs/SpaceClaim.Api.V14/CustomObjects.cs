@@ -82,10 +82,11 @@ namespace SpaceClaim.Api.V14
         public static string Type => typeof(T).FullName;
         public override CustomObject Subject => subject;
 
+        /// <summary>What the host draws for the object: display only, so setting it leaves the update state as it is.</summary>
         public Graphic Rendering
         {
             get => subject.Rendering;
-            set { subject.Rendering = value; subject.Touch(); }
+            set => subject.Rendering = value;
         }
 
         public DisplayImage DisplayImage
