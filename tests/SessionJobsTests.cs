@@ -5,6 +5,7 @@ using System.Reflection;
 using SelsaTo;
 using SelsaTo.Wrappers.V1;
 using SpaceClaim.Api.V14;
+using SpaceClaim.Api.V14.Geometry;
 using Xunit;
 
 /// <summary>Job 7: undo, redo and selection; older documents; inserted documents (and job 6's purge of old journals).</summary>
@@ -99,6 +100,32 @@ public class SessionJobsTests
     UndoOrRedo();
 
     Assert.False(controller.PlaybackMode);
+  }
+
+  [Fact]
+  public void TheAddInsOwnWritesAfterARecordingKeepItAndSavingWritesItsJournal()
+  {
+    SimulationController controller = TestHost.Record(Model, 0.1);
+    string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "jw-" + Guid.NewGuid().ToString("N"))).FullName;
+
+    // Selecting the body renders it; saving runs BeforeSaveJournal's task (revision GUID, stored journal path).
+    Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { TestHost.Body(controller.Document, "Cube").Subject };
+    controller.Document.Save(Path.Combine(folder, "model.scdoc"));
+
+    Assert.True(controller.PlaybackMode);
+    Assert.Equal(31, File.ReadLines(folder + "\\model.agxJournal").Count(l => l.StartsWith("frame ")));
+  }
+
+  [Fact]
+  public void MovingAComponentAfterARecordingEndsIt()
+  {
+    SimulationController controller = TestHost.Record(Model, 0.1);
+    var cube = (Component)Host.FindObject(controller.Document, "Cube");
+
+    WriteBlock.ExecuteTask("Move", () => cube.Placement = Matrix.CreateTranslation(Vector.Create(0, 0, 0.05)));
+
+    Assert.False(controller.PlaybackMode);
+    Assert.Null(StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.CurrentJournalPath);
   }
 
   [Fact]
