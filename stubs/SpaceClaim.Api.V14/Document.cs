@@ -1,7 +1,8 @@
 // Stand-in for the CAD host API (SpaceClaim.Api.V14): documents held in memory. A document has a
 // main part with components; each component has its own template part with design bodies (boxes or
 // cylinders), design curves (polylines) and custom objects. An object found through a component is
-// the object itself: geometry stays local to its part and the component's placement maps it.
+// the object itself: geometry stays local to its part and the component's placement maps it. A saved
+// document is kept as it was when saved (a copy), for the host to open again.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -74,8 +75,8 @@ namespace SpaceClaim.Api.V14
     public abstract class DocObject : IDocObject
     {
         static long s_nextId;
-        internal readonly string id;
-        UpdateState updateState;
+        internal string id;
+        internal UpdateState updateState;
         bool isDeleted;
         string name;
         readonly Dictionary<object, System.Drawing.Color?> colors = new Dictionary<object, System.Drawing.Color?>();
@@ -152,6 +153,18 @@ namespace SpaceClaim.Api.V14
         }
 
         public override string ToString() => GetType().Name + " " + (Name ?? id);
+
+        /// <summary>Makes this object, just made in another document, the original's copy: its id there (so that monikers
+        /// resolve as before), name, visibility, own colour and layer.</summary>
+        internal void CopyOf(DocObject original)
+        {
+            Document.Reregister(this, original.id);
+            name = original.name;
+            Visible = original.Visible;
+            Layer = original.Layer;
+            if (original.colors.TryGetValue(original, out System.Drawing.Color? color))
+                colors[this] = color;
+        }
     }
 
     public class Document
@@ -159,6 +172,8 @@ namespace SpaceClaim.Api.V14
         static readonly List<Document> s_documents = new List<Document>();
         readonly Dictionary<string, DocObject> objects = new Dictionary<string, DocObject>();
         long update;
+
+        static readonly Dictionary<string, Document> s_saved = new Dictionary<string, Document>();
 
         internal Document(string path)
         {
@@ -189,6 +204,12 @@ namespace SpaceClaim.Api.V14
         public static event EventHandler<SaveDocumentEventArgs> DocumentSaved;
 
         internal void Register(DocObject o) => objects[o.id] = o;
+        internal void Reregister(DocObject o, string id)
+        {
+            objects.Remove(o.id);
+            o.id = id;
+            Register(o);
+        }
         internal DocObject Find(string id) => id != null && objects.TryGetValue(id, out DocObject o) && !o.IsDeleted ? o : null;
         internal long NextUpdate() => ++update;
         internal void Changed() => ++update;
@@ -204,8 +225,92 @@ namespace SpaceClaim.Api.V14
         {
             DocumentSaving?.Invoke(null, new SaveDocumentEventArgs(this, path));
             Path = path;
+            s_saved[path] = Copy();
             DocumentSaved?.Invoke(null, new SaveDocumentEventArgs(this, path));
         }
+
+        /// <summary>The document as it was last saved at the path in this run (not open), or null.</summary>
+        internal static Document Saved(string path) => s_saved.TryGetValue(path, out Document saved) ? saved : null;
+
+        /// <summary>A new document, not open, holding copies of this one's objects under the same ids, with their stored
+        /// values (where a value is one of this document's objects, its copy) and update states.</summary>
+        internal Document Copy()
+        {
+            var copy = new Document(Path);
+            s_documents.Remove(copy);
+            var copies = new Dictionary<DocObject, DocObject>();
+            CopyPart(MainPart, copy.MainPart, copies);
+            foreach (KeyValuePair<DocObject, DocObject> pair in copies)
+            {
+                if (pair.Key is CustomObject custom)
+                    foreach (KeyValuePair<string, object> value in custom.Values)
+                        ((CustomObject)pair.Value).Values[value.Key] = CopyValue(value.Value, copies);
+                pair.Value.updateState = pair.Key.updateState;
+            }
+            copy.update = update;
+            foreach (DocumentMaterial material in Materials.Values)
+                DocumentMaterial.Copy(copy, material);
+            foreach (KeyValuePair<string, CustomProperty> property in CustomProperties)
+                copy.CustomProperties[property.Key] = new CustomProperty(copy.CustomProperties, property.Key, property.Value.Value);
+            return copy;
+        }
+
+        static void CopyPart(Part from, Part to, IDictionary<DocObject, DocObject> copies)
+        {
+            Copied(from, to, copies);
+            to.Material = from.Material == null ? null : DocumentMaterial.Copy(to.Document, from.Material);
+            foreach (string name in from.textAttributes.Keys)
+                to.textAttributes[name] = from.textAttributes[name];
+            foreach (Component component in from.Components)
+            {
+                var template = new Part(to.Document, component.Template.Name);
+                CopyPart(component.Template, template, copies);
+                Copied(component, new Component(to, template) { Placement = component.Placement }, copies);
+            }
+            foreach (DesignBody body in from.Bodies)
+            {
+                var copy = new DesignBody(to, body.Name, body.Shape.Copy()) { SurfaceMaterial = body.SurfaceMaterial };
+                copy.Material = body.Material == null ? null : DocumentMaterial.Copy(to.Document, body.Material);
+                Copied(body, copy, copies);
+                foreach (var face in body.Faces.Zip(copy.Faces, Tuple.Create))
+                    Copied(face.Item1, face.Item2, copies);
+                foreach (var edge in body.Edges.Zip(copy.Edges, Tuple.Create))
+                    Copied(edge.Item1, edge.Item2, copies);
+            }
+            foreach (DesignCurve curve in from.Curves)
+                Copied(curve, new DesignCurve(to, curve.Shape), copies);
+            foreach (DesignMesh mesh in from.Meshes)
+            {
+                var copy = new DesignMesh(to, mesh.Name, mesh.Shape);
+                copy.Material = mesh.Material == null ? null : DocumentMaterial.Copy(to.Document, mesh.Material);
+                Copied(mesh, copy, copies);
+            }
+            foreach (CustomObject custom in from.CustomObjects)
+                Copied(custom, new CustomObject(to, custom.Type) { Rendering = custom.Rendering, DisplayImage = custom.DisplayImage }, copies);
+        }
+
+        static void Copied(DocObject from, DocObject to, IDictionary<DocObject, DocObject> copies)
+        {
+            to.CopyOf(from);
+            copies[from] = to;
+        }
+
+        /// <summary>A stored value for the copy: one of the document's objects, or a list of them, becomes its copy.</summary>
+        static object CopyValue(object value, IDictionary<DocObject, DocObject> copies)
+        {
+            if (value is DocObject o)
+                return copies.TryGetValue(o, out DocObject copy) ? copy : o;
+            Type type = value?.GetType();
+            if (value is System.Collections.IList list && type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                var copied = (System.Collections.IList)Activator.CreateInstance(type);
+                foreach (object item in list)
+                    copied.Add(CopyValue(item, copies));
+                return copied;
+            }
+            return value;
+        }
+
         public override string ToString() => "Document " + Path;
     }
 
@@ -248,7 +353,7 @@ namespace SpaceClaim.Api.V14
         internal readonly List<DesignCurve> curves = new List<DesignCurve>();
         internal readonly List<DesignMesh> meshes = new List<DesignMesh>();
         internal readonly List<CustomObject> customObjects = new List<CustomObject>();
-        readonly Dictionary<string, string> textAttributes = new Dictionary<string, string>();
+        internal readonly Dictionary<string, string> textAttributes = new Dictionary<string, string>();
 
         internal Part(Document document, string name) : base(document, null)
         {

@@ -1,6 +1,7 @@
 // Stand-in for the CAD host API: what the host program stand-in (the start) needs and the add-in
 // never calls, kept internal (InternalsVisibleTo "SpaceClaim"): opening a plain model file as a
-// document, finding objects by name, and listing a document's custom objects.
+// document, closing a document and opening one saved earlier in the run, finding objects by name, and
+// listing a document's custom objects.
 //
 // Model file: one line per object, '#' starts a comment, commas count as spaces, lengths in metres.
 //   NAME box X Y Z SIZEX SIZEY SIZEZ        a component holding a box centred on (X, Y, Z)
@@ -52,6 +53,28 @@ namespace SpaceClaim.Api.V14
                         throw new FormatException(string.Format("{0}({1}): cannot read '{2}'", path, lineNumber, raw.Trim()));
                 }
             }
+            Window.Create(document);
+            document.RaiseCompleted();
+            return document;
+        }
+
+        /// <summary>Closes the document as the host does: its windows close (the next window open becomes the active
+        /// one), then the document.</summary>
+        internal static void CloseDocument(Document document)
+        {
+            foreach (Window window in Window.GetWindows(document))
+                window.Close();
+            document.RaiseClosed();
+        }
+
+        /// <summary>Opens the document saved at the path earlier in the run, as it was saved, in a window that becomes the
+        /// active window, and raises its completion; null when nothing was saved there.</summary>
+        internal static Document OpenSaved(string path)
+        {
+            Document document = Document.Saved(path)?.Copy();
+            if (document == null)
+                return null;
+            Document.AllDocuments.Add(document);
             Window.Create(document);
             document.RaiseCompleted();
             return document;
