@@ -126,10 +126,11 @@ namespace SpaceClaim.Api.V14
         {
             Command = command;
             Control = control;
-            // The host places the control in its panel or window, which becomes its parent, and shows it.
+            // The host places the control in its panel or window, which becomes its parent, and shows it (a form too).
             if (control != null && control.Parent == null)
             {
                 new System.Windows.Forms.Panel { Size = new Size(300, 600) }.Controls.Add(control);
+                control.Visible = true;
                 Show(control);
                 control.ControlAdded += (sender, e) => Show(e.Control);
             }
