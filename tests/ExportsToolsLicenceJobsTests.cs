@@ -87,10 +87,10 @@ public class ExportsToolsLicenceJobsTests
             captions.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form));
             Forms.TextBox box = form.Controls.OfType<Forms.TextBox>().FirstOrDefault();
             if (box != null && text != null)
-            {
               box.Text = text;
-              form.DialogResult = Forms.DialogResult.OK;
-            }
+            // As the host answers a dialog with a text box: with its default button, where it has one.
+            if (box != null && text != null && form.AcceptButton != null)
+              form.AcceptButton.PerformClick();
             else
               form.Close();
           }));

@@ -91,6 +91,7 @@ namespace SelsaTo.Extensibility
                 Controls.Add(m_licenseTextBox);
                 Controls.Add(okButton);
                 Controls.Add(cancelButton);
+                AcceptButton = okButton;
                 CancelButton = cancelButton;
 
                 Text = Resources.EnterNewLicenseCaption;
