@@ -5,6 +5,12 @@
 //   mono SpaceClaim.exe <add-in dll> <model file> [step...]
 // Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH [FORMAT]" (a
 // save handler's extension and format name, or .scdoc for the document itself).
+// "panel TEXT" clicks the tree node or button with that text in an open panel or window tab; "panelmenu TEXT[/ITEM...]"
+// right-clicks it, prints the context menu that opens and clicks the item (in its sub-menus) if one is named.
+// "close" closes the active document; "open PATH" opens the document saved at PATH earlier in the run, as saved.
+// "dialog TEXT" types the text into the text box of the next modal dialog that has one, before it is answered.
+// "type [NAME] TEXT" types the text into the first shown text box of the open window tabs and panels (of the one whose
+// command is NAME): it gets the focus, its text is replaced and the focus leaves it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -101,7 +107,10 @@ namespace SpaceClaim
                 Call(() => RunStep(step));
                 Forms.Application.DoEvents();
                 snapshot.PrintOpened();
-                PrintDynamicsObjects(Window.ActiveWindow.Document);
+                if (Window.ActiveWindow != null)
+                    PrintDynamicsObjects(Window.ActiveWindow.Document);
+                else
+                    Console.WriteLine("no document open");
             }
 
             Console.WriteLine("== Disconnect");
@@ -158,6 +167,12 @@ namespace SpaceClaim
                     string text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as string
                         ?? string.Join(" ", form.Controls.Cast<Forms.Control>().Select(c => c.Text).Where(t => t != ""));
                     Console.WriteLine("dialog: \"{0}\" {1}", form.Text, text);
+                    Forms.TextBoxBase box = dialogText == null ? null : TextBoxes(form).FirstOrDefault();
+                    if (box != null)
+                    {
+                        TypeText(box, dialogText);
+                        dialogText = null;
+                    }
                     if (form.AcceptButton != null)
                         form.AcceptButton.PerformClick();
                     else
@@ -165,6 +180,9 @@ namespace SpaceClaim
                 }));
             }
         }
+
+        /// <summary>What "dialog TEXT" gives the next modal dialog that has a text box.</summary>
+        static string dialogText;
 
         /// <summary>Runs add-in code as the host does: an exception is reported, not fatal.</summary>
         static void Call(Action action)
@@ -201,6 +219,23 @@ namespace SpaceClaim
                     break;
                 case "save":
                     Save(window, rest);
+                    break;
+                case "panel":
+                case "panelmenu":
+                    PanelClick(rest, verb == "panelmenu");
+                    break;
+                case "close":
+                    Console.WriteLine("close {0}", window.Document);
+                    Host.CloseDocument(window.Document);
+                    break;
+                case "open":
+                    Console.WriteLine(Host.OpenSaved(Path.GetFullPath(rest)) != null ? "open " + rest : "no document saved at " + rest);
+                    break;
+                case "dialog":
+                    dialogText = rest;
+                    break;
+                case "type":
+                    TypeText(rest);
                     break;
                 default:
                     Execute(verb, rest.Length > 0 ? rest : null);
@@ -317,6 +352,128 @@ namespace SpaceClaim
             }
             Console.WriteLine("save {0} with {1} ({2})", path, handler.FormatName, handler.GetType().Name);
             handler.SaveFile(Path.GetFullPath(path));
+        }
+
+        static IEnumerable<Tab> OpenTabs() => WindowTab.AllTabs.Cast<Tab>().Concat(PanelTab.AllTabs).Where(t => !t.IsDeleted && t.Control != null);
+
+        static IEnumerable<Forms.Control> AllControls(Forms.Control control) =>
+            new[] { control }.Concat(control.Controls.Cast<Forms.Control>().SelectMany(AllControls));
+
+        static IEnumerable<Forms.TreeNode> AllNodes(Forms.TreeNodeCollection nodes) =>
+            nodes.Cast<Forms.TreeNode>().SelectMany(n => new[] { n }.Concat(AllNodes(n.Nodes)));
+
+        /// <summary>"panel TEXT", "panelmenu TEXT[/ITEM...]": a click of the left (or right) mouse button on the shown tree
+        /// node or button with the text in an open panel or window tab; after a right click, the context menu that opened
+        /// is printed and the named item clicked.</summary>
+        static void PanelClick(string step, bool menu)
+        {
+            string[] path = menu ? step.Split('/') : new[] { step };
+            var shown = OpenTabs().SelectMany(t => AllControls(t.Control)).Where(c => c.Visible).ToList();
+            Forms.TreeNode node = shown.OfType<Forms.TreeView>().SelectMany(t => AllNodes(t.Nodes)).FirstOrDefault(n => n.Text == path[0]);
+            Forms.Control control = (Forms.Control)node?.TreeView ?? shown.OfType<Forms.ButtonBase>().FirstOrDefault(b => b.Text == path[0]);
+            if (control == null)
+            {
+                var texts = shown.OfType<Forms.TreeView>().SelectMany(t => AllNodes(t.Nodes)).Select(n => n.Text)
+                    .Concat(shown.OfType<Forms.ButtonBase>().Select(b => b.Text)).Select(t => "\"" + t + "\"");
+                Console.WriteLine("no node or button \"{0}\" in an open panel; shown: {1}", path[0], string.Join(", ", texts));
+                return;
+            }
+            node?.EnsureVisible();
+            System.Drawing.Rectangle bounds = node?.Bounds ?? control.ClientRectangle;
+            Console.WriteLine("{0} click on {1} \"{2}\"{3}", menu ? "right" : "left", node != null ? "node" : "button", path[0],
+                control.Enabled ? "" : " (disabled)");
+            Press(control, new System.Drawing.Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2), menu);
+            Forms.Application.DoEvents();
+            if (!menu && node != null && Window.ActiveWindow != null)
+                Console.WriteLine("selection: {0}", string.Join(", ", Window.ActiveWindow.ActiveContext.Selection.Select(Model.Describe)));
+            if (!menu)
+                return;
+            Forms.ContextMenuStrip strip = null;
+            for (Forms.Control c = control; c != null && strip == null; c = c.Parent)
+                strip = c.ContextMenuStrip != null && c.ContextMenuStrip.Visible ? c.ContextMenuStrip : null;
+            if (strip == null)
+            {
+                Console.WriteLine("no context menu");
+                return;
+            }
+            PrintMenu(strip.Items, 1);
+            Forms.ToolStripItemCollection items = strip.Items;
+            Forms.ToolStripItem item = null;
+            foreach (string text in path.Skip(1))
+            {
+                item = items?.Cast<Forms.ToolStripItem>().FirstOrDefault(i => i.Text == text);
+                items = (item as Forms.ToolStripMenuItem)?.DropDownItems;
+            }
+            if (item != null && item.Enabled)
+            {
+                Console.WriteLine("menu item \"{0}\"", string.Join("/", path.Skip(1)));
+                item.PerformClick();
+            }
+            else if (path.Length > 1)
+                Console.WriteLine("no enabled menu item \"{0}\"", string.Join("/", path.Skip(1)));
+            strip.Close();
+        }
+
+        static void PrintMenu(Forms.ToolStripItemCollection items, int depth)
+        {
+            foreach (Forms.ToolStripItem item in items)
+            {
+                Console.WriteLine("{0}{1}{2}{3}{4}", new string(' ', 2 * depth), item.Text,
+                    item.Tag is Command command ? "  (" + command.Name + ")" : "",
+                    (item as Forms.ToolStripMenuItem)?.Checked == true ? "  checked" : "", item.Enabled ? "" : "  disabled");
+                if (item is Forms.ToolStripMenuItem menuItem)
+                    PrintMenu(menuItem.DropDownItems, depth + 1);
+            }
+        }
+
+        /// <summary>A click as the window system gives it: the button's down and up messages at the point, and after a right
+        /// click the context menu message. (Mono's own handling of the right button's up message sends that message before
+        /// the control sees the button go up; on Windows it comes after, so the right button's up is given as such.)</summary>
+        static void Press(Forms.Control control, System.Drawing.Point point, bool right)
+        {
+            const int WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, WM_RBUTTONDOWN = 0x204, WM_CONTEXTMENU = 0x7b;
+            MethodInfo wndProc = typeof(Forms.Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            Action<int, IntPtr, System.Drawing.Point> send = (message, wParam, at) => wndProc.Invoke(control,
+                new object[] { Forms.Message.Create(control.Handle, message, wParam, (IntPtr)((at.Y << 16) | (at.X & 0xffff))) });
+            send(right ? WM_RBUTTONDOWN : WM_LBUTTONDOWN, (IntPtr)(right ? 2 : 1), point);
+            if (!right)
+            {
+                send(WM_LBUTTONUP, IntPtr.Zero, point);
+                return;
+            }
+            typeof(Forms.Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new Forms.MouseEventArgs(Forms.MouseButtons.Right, 1, point.X, point.Y, 0) });
+            control.Capture = false;
+            send(WM_CONTEXTMENU, control.Handle, control.PointToScreen(point));
+        }
+
+        static IEnumerable<Forms.TextBoxBase> TextBoxes(Forms.Control control) =>
+            AllControls(control).OfType<Forms.TextBoxBase>().Where(b => b.Visible && b.Enabled && !b.ReadOnly);
+
+        /// <summary>"type [NAME] TEXT": the text typed into the first shown text box of the open window tabs and panels, or
+        /// of the one whose command has the name.</summary>
+        static void TypeText(string step)
+        {
+            string name = step.Split(' ')[0];
+            var tabs = OpenTabs().ToList();
+            var named = tabs.Where(t => t.Command?.Name == name).ToList();
+            Forms.TextBoxBase box = (named.Count > 0 ? named : tabs).SelectMany(t => TextBoxes(t.Control)).FirstOrDefault();
+            if (box == null)
+            {
+                Console.WriteLine("no text box in an open window tab or panel{0}", named.Count > 0 ? " " + name : "");
+                return;
+            }
+            TypeText(box, named.Count > 0 ? step.Substring(name.Length).TrimStart(' ') : step);
+        }
+
+        /// <summary>Types as a user does: the box gets the focus, its text is replaced (its text-changed handlers run),
+        /// and the focus leaves it for the main window (its leave handlers run).</summary>
+        static void TypeText(Forms.TextBoxBase box, string text)
+        {
+            Console.WriteLine("type into {0}: \"{1}\"", box.Name.Length > 0 ? box.Name : box.GetType().Name, text);
+            box.Focus();
+            box.Text = text;
+            ((Forms.Form)Application.MainWindow).Focus();
         }
 
         static void PrintRegistered()
