@@ -104,8 +104,7 @@ public class ActivationJobsTests
     string documentPath = Path.Combine(folder, "model.scdoc");
 
     controller.Document.Save(documentPath);
-    // The add-in names it as on Windows: folder, a backslash, then the document's name.
-    string journal = folder + "\\model.agxJournal";
+    string journal = Path.Combine(folder, "model.agxJournal");
     Assert.True(File.Exists(journal));
 
     SimulationController reopened = TestHost.OpenAndActivate(Model);

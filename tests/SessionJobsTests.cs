@@ -113,7 +113,7 @@ public class SessionJobsTests
     controller.Document.Save(Path.Combine(folder, "model.scdoc"));
 
     Assert.True(controller.PlaybackMode);
-    Assert.Equal(31, File.ReadLines(folder + "\\model.agxJournal").Count(l => l.StartsWith("frame ")));
+    Assert.Equal(31, File.ReadLines(Path.Combine(folder, "model.agxJournal")).Count(l => l.StartsWith("frame ")));
   }
 
   [Fact]

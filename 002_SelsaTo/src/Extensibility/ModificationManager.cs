@@ -676,7 +676,7 @@ namespace SelsaTo.Extensibility
                             // For example, a document saved at C:\models\arm.scdoc writes
                             // C:\models\arm.agxJournal.
                             var path =
-                                Path.GetDirectoryName(args.Path) + "\\" +
+                                Path.GetDirectoryName(args.Path) + Path.DirectorySeparatorChar +
                                 Path.GetFileNameWithoutExtension(args.Path) +
                                 ".agxJournal";
                             sim.SaveJournal(path, dobs);
@@ -1102,7 +1102,7 @@ namespace SelsaTo.Extensibility
                         // The separator is added only when the document has a directory part. For
                         // example, D:\sim\arm.scdoc becomes D:\sim\arm.agxJournal.
                         if (path != "")
-                            path += "\\";
+                            path += Path.DirectorySeparatorChar;
                         path = path +
                                Path.GetFileNameWithoutExtension(document.Path) +
                                ".agxJournal";
