@@ -238,10 +238,16 @@ public class ExportsToolsLicenceJobsTests
     Line ray = Line.Create(Point.Create(0, 0, 0.15), -Direction.DirZ);
 
     Assert.True((bool)TestHost.Call(tool, "OnDragEvent", System.Drawing.Point.Empty, ray));
+    Point grab = Window.ActiveWindow.ActiveContext.PreselectionPoint.Value;
     double before = controller.Simulation.getTimeStamp();
     TestHost.Call(tool, "OnDragMove", System.Drawing.Point.Empty, Line.Create(Point.Create(0.1, 0, 0.15), -Direction.DirZ));
     Assert.True(controller.Simulation.getTimeStamp() > before);
-    Assert.NotNull(tool.Rendering);
+    // The grab marker, the pull line and the mouse marker, each marker the centre-of-mass glyph.
+    var parts = tool.Rendering.Children.ToArray();
+    Assert.Equal(3, parts.Length);
+    Assert.True((parts[0].Transform * Point.Origin - grab).Magnitude < 1e-9);
+    Assert.True((parts[2].Transform * Point.Origin - Point.Create(0.1, 0, grab.Z)).Magnitude < 1e-9);
+    Assert.NotEmpty(parts[2].Children.Single().Children.Single().Primitives);
     TestHost.Call(tool, "OnDragEnd", System.Drawing.Point.Empty, ray);
     Assert.Null(tool.Rendering);
   }
