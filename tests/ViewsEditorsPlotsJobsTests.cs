@@ -146,20 +146,19 @@ public class ViewsEditorsPlotsJobsTests
     Assert.False(refused);
     Assert.Equal(2, ConstraintWrapper.GetWrapper(hinge.Subject).MotorGamepadButton);
 
+    // The gamepad presses button 2 (the joystick's index 1) at the start and lets it go at 0.05 s.
+    string presses = TempPath(".txt");
+    File.WriteAllText(presses, "0 button 1 down\n0.05 button 1 up\n");
+    Environment.SetEnvironmentVariable("TELVAVO_GAMEPAD", presses);
     controller.PhysicsSynchronization(false, true);
+    new GamepadManager().AddManager(controller, Dos(controller));
+    Environment.SetEnvironmentVariable("TELVAVO_GAMEPAD", null);
     var motor = ((agx.Constraint1DOF)controller.SimulationData.GetConstraint(ConstraintWrapper.GetWrapper(hinge.Subject))).getMotor1D();
-    var gamepad = new GamepadManager();
-    gamepad.AddGamepadButtonForTargetSpeedController(motor, 2);
-    gamepad.buttonChanged(null, 1, true);
-    Assert.True(motor.getEnable());
-    gamepad.buttonChanged(null, 1, false);
     Assert.False(motor.getEnable());
-
-    // Without a joystick sensor the manager binds nothing to the simulation.
-    Application.MainWindow = new Forms.Form();
-    gamepad.AddManager(controller, Dos(controller));
-    Application.MainWindow = null;
-    Assert.False(gamepad.IsInitialized);
+    controller.Simulation.stepForward();
+    Assert.True(motor.getEnable());
+    controller.Simulation.stepTo(0.1);
+    Assert.False(motor.getEnable());
   }
 
   [Fact]

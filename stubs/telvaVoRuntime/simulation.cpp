@@ -52,6 +52,7 @@ void step(void* sim) {
   double t = time_stamp(sim);
   call(PRE_COLLIDE, 9, t);
   call(PRE_STEP, 10, t);
+  rt_gamepad_step(sim, t);
   t += time_step(sim);
   set_time_stamp(sim, t);
   call(POST_STEP, 11, t);
