@@ -120,10 +120,14 @@ public class ViewsEditorsPlotsJobsTests
   public void ScriptErrorsKeepTheirLineAndMessageWhereTheRuntimeNamesALine()
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
+    // As Play runs the scene script behind its licence check: the runtime's error goes to ReportScriptError.
+    string error;
+    Assert.True(agxOSG.agxOSGSWIG.executeScriptString(SimulationController.DEFAULT_LUA_SCRIPT, "buildScene", controller.Simulation, null, null, out error));
+    Assert.False(agxOSG.agxOSGSWIG.executeScriptString("function buildScene(sim)\r\n  local x =\r\nend", "buildScene", controller.Simulation, null, null, out error));
 
-    WriteBlock.ExecuteTask("error", () => controller.ReportScriptError("[string \"scene\"]:3: attempt to call a nil value", Dos(controller)));
+    WriteBlock.ExecuteTask("error", () => controller.ReportScriptError(error, Dos(controller)));
     Assert.Equal(3, Dos(controller).SimWrapper.LuaScriptErrorLine);
-    Assert.Equal("attempt to call a nil value", Dos(controller).SimWrapper.LuaScriptErrorMessage);
+    Assert.Equal("unexpected symbol near 'end'", Dos(controller).SimWrapper.LuaScriptErrorMessage);
 
     WriteBlock.ExecuteTask("error", () => controller.ReportScriptError("error in function 'new'.\n[string \"scene\"]:7: bad argument", Dos(controller)));
     Assert.Equal(7, Dos(controller).SimWrapper.LuaScriptErrorLine);

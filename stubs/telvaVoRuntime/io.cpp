@@ -1,11 +1,18 @@
 // Stand-in for the native runtime telvaVoRuntime.dll (no physics): writing a simulation to a file and
 // running a scene script. Whatever the extension, writeFile writes a plain text record of what the
-// simulation holds: its time, then one line per body, geometry and constraint with its name. There
-// is no script interpreter: executeScriptString runs nothing, reports no error and succeeds.
+// simulation holds: its time, then one line per body, geometry and constraint with its name.
+// executeScriptString hands a scene script to the Lua 5.4 interpreter, which compiles it: a syntax
+// error comes back as Lua gives it ("[string "..."]:LINE: message"). The engine's own script API
+// (requestPlugin, its modules) is not rebuilt here, so nothing of the script is run: a line must
+// begin by defining the function asked for (buildScene), as "function NAME(" or "NAME = function"
+// before any "--" comment, else Lua's error for calling a missing function comes back.
 // The animation (FBX) writer and the rendering scene (KeyShot) exporter write a plain text record
 // of what they were given: the bodies with their meshes, and the frames.
 #include <cstdio>
+#include <lua5.4/lua.hpp>
 #include <mutex>
+#include <regex>
+#include <sstream>
 
 #include "exports.gen.h"
 
@@ -132,7 +139,18 @@ EXPORT int CSharp_writeFile__SWIG_3(const char* path, void* sim, void*, void*) {
 EXPORT int CSharp_writeFile__SWIG_4(const char* path, void* sim, void*) { return write_simulation(path, sim); }
 EXPORT int CSharp_writeFile__SWIG_5(const char* path, void* sim) { return write_simulation(path, sim); }
 
-EXPORT int CSharp_executeScriptString(const char*, const char*, void*, void*, void*, char** error) {
-  if (error) *error = rt_strret("");
-  return 1;
+EXPORT int CSharp_executeScriptString(const char* script, const char* function, void*, void*, void*, char** error) {
+  lua_State* L = luaL_newstate();
+  int failed = luaL_loadstring(L, script);
+  if (!failed) {
+    std::regex defined("^\\s*(function\\s+" + std::string(function) + "\\s*\\(|" + function + "\\s*=\\s*function\\b)");
+    std::istringstream in(script);
+    bool found = false;
+    for (std::string line; !found && std::getline(in, line);) found = std::regex_search(line.substr(0, line.find("--")), defined);
+    lua_getglobal(L, function);  // nil: nothing of the script has run
+    failed = !found && lua_pcall(L, 0, 0, 0);
+  }
+  if (error) *error = rt_strret(failed ? lua_tostring(L, -1) : "");
+  lua_close(L);
+  return !failed;
 }
