@@ -120,10 +120,14 @@ public class ViewsEditorsPlotsJobsTests
   public void ScriptErrorsKeepTheirLineAndMessageWhereTheRuntimeNamesALine()
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
+    // As Play runs the scene script behind its licence check: the runtime's error goes to ReportScriptError.
+    string error;
+    Assert.True(agxOSG.agxOSGSWIG.executeScriptString(SimulationController.DEFAULT_LUA_SCRIPT, "buildScene", controller.Simulation, null, null, out error));
+    Assert.False(agxOSG.agxOSGSWIG.executeScriptString("function buildScene(sim)\r\n  local x =\r\nend", "buildScene", controller.Simulation, null, null, out error));
 
-    WriteBlock.ExecuteTask("error", () => controller.ReportScriptError("[string \"scene\"]:3: attempt to call a nil value", Dos(controller)));
+    WriteBlock.ExecuteTask("error", () => controller.ReportScriptError(error, Dos(controller)));
     Assert.Equal(3, Dos(controller).SimWrapper.LuaScriptErrorLine);
-    Assert.Equal("attempt to call a nil value", Dos(controller).SimWrapper.LuaScriptErrorMessage);
+    Assert.Equal("unexpected symbol near 'end'", Dos(controller).SimWrapper.LuaScriptErrorMessage);
 
     WriteBlock.ExecuteTask("error", () => controller.ReportScriptError("error in function 'new'.\n[string \"scene\"]:7: bad argument", Dos(controller)));
     Assert.Equal(7, Dos(controller).SimWrapper.LuaScriptErrorLine);
@@ -146,20 +150,19 @@ public class ViewsEditorsPlotsJobsTests
     Assert.False(refused);
     Assert.Equal(2, ConstraintWrapper.GetWrapper(hinge.Subject).MotorGamepadButton);
 
+    // The gamepad presses button 2 (the joystick's index 1) at the start and lets it go at 0.05 s.
+    string presses = TempPath(".txt");
+    File.WriteAllText(presses, "0 button 1 down\n0.05 button 1 up\n");
+    Environment.SetEnvironmentVariable("TELVAVO_GAMEPAD", presses);
     controller.PhysicsSynchronization(false, true);
+    new GamepadManager().AddManager(controller, Dos(controller));
+    Environment.SetEnvironmentVariable("TELVAVO_GAMEPAD", null);
     var motor = ((agx.Constraint1DOF)controller.SimulationData.GetConstraint(ConstraintWrapper.GetWrapper(hinge.Subject))).getMotor1D();
-    var gamepad = new GamepadManager();
-    gamepad.AddGamepadButtonForTargetSpeedController(motor, 2);
-    gamepad.buttonChanged(null, 1, true);
-    Assert.True(motor.getEnable());
-    gamepad.buttonChanged(null, 1, false);
     Assert.False(motor.getEnable());
-
-    // Without a joystick sensor the manager binds nothing to the simulation.
-    Application.MainWindow = new Forms.Form();
-    gamepad.AddManager(controller, Dos(controller));
-    Application.MainWindow = null;
-    Assert.False(gamepad.IsInitialized);
+    controller.Simulation.stepForward();
+    Assert.True(motor.getEnable());
+    controller.Simulation.stepTo(0.1);
+    Assert.False(motor.getEnable());
   }
 
   [Fact]
