@@ -121,13 +121,18 @@ public class ActivationJobsTests
   public void ReloadingTheJournalKeepsTheRecordingAndTheFrame()
   {
     SimulationController controller = TestHost.Record(Model, 0.1);
-    controller.JumpToFrame(7, false, true);
-
-    TestHost.Run("SelsaTo.ReloadJournal");
+    // The model follows a jump through work handed to the UI thread through an open form.
+    using (var form = new System.Windows.Forms.Form())
+    {
+      form.Show();
+      controller.JumpToFrame(7, false, true);
+      TestHost.Run("SelsaTo.ReloadJournal");
+    }
 
     Assert.True(controller.PlaybackMode);
     Assert.Equal(30UL, controller.EndFrame);
     Assert.Equal(7UL, controller.CurrentFrame);
+    Assert.Equal(7UL, StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.CurrentFrame);
   }
 
   [Fact]

@@ -1,8 +1,9 @@
 // Stand-in for the native runtime telvaVoRuntime.dll (no physics): simulation time and stepping,
-// step event listeners and controller callbacks, the recording journal, frames and rigid body placement, and the licence
-// runtime, which refuses every key. Nothing moves: a step only advances the time and calls, with
-// the pointers the program registered, the listeners (before and after the step) and the
-// controller's step callbacks (after it).
+// step event listeners and controller callbacks, the recording journal, frames and rigid body placement, the number
+// of threads set, and the licence runtime, which refuses every key. Nothing moves: a step only advances the time and
+// calls, with the pointers the program registered, the listeners (before and after the step) and the
+// controller's step callbacks (after it). A jump to a recorded frame calls the jump callbacks, then the step
+// callbacks at that frame, as a step would. The journal frequency taken follows from the time step.
 #include <algorithm>
 #include <chrono>
 #include <cmath>
@@ -215,6 +216,12 @@ void* transform(void* frame, const double* v, double w, bool to_local, void* out
 
 }  // namespace
 
+// The number of threads set is kept.
+EXPORT unsigned int CSharp_getNumThreads() {
+  Val v;
+  return rt_lookup(nullptr, "numThreads", v) ? (unsigned int)v.i : 0;
+}
+
 // Simulation and listeners.
 EXPORT double CSharp_Simulation_getTimeStep(void* sim) { return time_step(sim); }
 EXPORT void CSharp_Simulation_stepForward(void* sim) { step(sim); }
@@ -331,6 +338,7 @@ EXPORT int CSharp_SimulationController_jumpToFrame(void* c, unsigned int i) {
   }
   set_time_stamp(ctl_sim(c), t);
   fire(c, "jump", "CallbackWrapper_Real", t);
+  fire(c, "step", "CallbackWrapper_Real", t);  // a jump ends as a step does, at the frame jumped to
   return 1;
 }
 EXPORT int CSharp_SimulationController_jumpToTime(void* c, double t) {
@@ -470,8 +478,11 @@ EXPORT int CSharp_SimulationController_openJournal__SWIG_0(void* c, const char* 
 EXPORT int CSharp_SimulationController_openJournal__SWIG_1(void* c, const char* path, const char* session, int a) {
   return CSharp_SimulationController_openJournal__SWIG_0(c, path, session, a, 0);
 }
-// The journal takes every frequency asked for, and gives back the one it takes.
+// A journal can't be written more often than the simulation steps: the frequency taken, and given
+// back, is the step frequency over the whole number of steps (at least one) nearest the one asked for.
 EXPORT double CSharp_SimulationController_setJournalFrequency(void* c, double f) {
+  double steps = 1.0 / time_step(ctl_sim(c));
+  f = steps / std::max(1.0, std::round(steps / f));
   rt_set(c, "journalFrequency", 0, {VD(f)});
   return f;
 }
