@@ -71,6 +71,20 @@ public class SettingsAndBodiesJobsTests
   }
 
   [Fact]
+  public void ARecordingAtAFrequencyBelowTheJournalsRunsToItsEnd()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    Type("SelsaTo.SimulationOptions.TextBoxes.Frequency", "100 Hz");
+    Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "0.1 s");
+
+    TestHost.Run("SelsaTo.PlayStopSimulation");
+
+    Assert.True(controller.PlaybackMode);
+    Assert.Equal(10UL, controller.EndFrame);
+    Assert.Equal(0.1, controller.EndTime, 9);
+  }
+
+  [Fact]
   public void SettingsTextThatDoesNotParseOrIsOutOfRangeKeepsTheValueAndShowsItAgain()
   {
     Document document = TestHost.OpenAndActivate(Model).Document;
@@ -228,6 +242,27 @@ public class SettingsAndBodiesJobsTests
     }
     Command.GetCommand("SelsaTo.MaterialPairs").Update();
     Assert.False(Command.GetCommand("SelsaTo.MaterialPairs").IsChecked);
+  }
+
+  [Fact]
+  public void EachMaterialPairGetsItsOwnContactMaterialAtPlay()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    Document document = controller.Document;
+    // Steel on the cube: with the default material, three pairs.
+    Component(document, "Cube").Master.Template.Material = DocumentMaterial.Copy(document, LibraryMaterial.Library["Steel"]);
+    Sim(document).Duration = 0.05;
+    TestHost.Run("SelsaTo.PlayStopSimulation");
+
+    MaterialManager materials = controller.MaterialManager;
+    CustomObject[] pairs = TestHost.Objects(document, CustomWrapper<MaterialPairWrapper>.Type);
+    Assert.Equal(3, pairs.Length);
+    foreach (MaterialPairWrapper pair in pairs.Select(CustomWrapper<MaterialPairWrapper>.GetWrapper))
+    {
+      agx.ContactMaterial contact = controller.Simulation.getMaterialManager().getOrCreateContactMaterial(
+        materials.GetOrCreateAgXMaterial(pair.MaterialA), materials.GetOrCreateAgXMaterial(pair.MaterialB));
+      Assert.Same(pair.Subject, materials.GetMaterialPair(contact).Subject);
+    }
   }
 
   // Job 13

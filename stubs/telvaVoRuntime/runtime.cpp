@@ -2,13 +2,16 @@
 // entry point. Objects are zero-filled blocks (read as a C string they give "") registered with a
 // class tag. Nothing is freed except maths values whose single owner deletes them, so deletes and
 // unreferences from finalizer threads never free an object still in use. One lock guards it all;
-// no managed callback is ever called while it is held.
-#include "runtime.h"
+// no managed callback is ever called while it is held. Uuids are 16 bytes: random when made (so each
+// object's own uuid differs), or a hash of the string they are made from.
+#include "exports.gen.h"
 
 #include <algorithm>
+#include <cstdint>
 #include <cstdlib>
 #include <cstring>
 #include <mutex>
+#include <random>
 #include <string>
 #include <unordered_map>
 #include <unordered_set>
@@ -71,6 +74,10 @@ void init_block(const std::string& c, void* p) {
   if (c == "Matrix3x3" || c == "SPDMatrix3x3" || c == "OrthoMatrix3x3") d[0] = d[4] = d[8] = 1;
   if (c == "AffineMatrix4x4" || c == "Matrix4x4") d[0] = d[5] = d[10] = d[15] = 1;
   if (c == "Matrix4x4f") ((float*)p)[0] = ((float*)p)[5] = ((float*)p)[10] = ((float*)p)[15] = 1;
+  if (c == "Uuid") {
+    static std::mt19937_64 bits{std::random_device{}()};
+    ((uint64_t*)p)[0] = bits(), ((uint64_t*)p)[1] = bits();
+  }
 }
 
 std::string norm(std::string s) {
@@ -463,4 +470,22 @@ Val rt_vec(const char* cls, void* self, const char* op_, std::initializer_list<V
     return op == "IndexOf" || op == "LastIndexOf" ? VI(found) : VI(found >= 0);
   }
   return zero();
+}
+
+// The same string gives the same uuid: two 64-bit FNV-1a hashes of it, the second with one more byte.
+EXPORT void* CSharp_Uuid_generateFromString(const char* s) {
+  void* u = rt_alloc("Uuid");
+  uint64_t* h = (uint64_t*)u;
+  h[0] = 14695981039346656037ULL;
+  for (const char* c = s ? s : ""; *c; ++c) h[0] = (h[0] ^ (unsigned char)*c) * 1099511628211ULL;
+  h[1] = (h[0] ^ 1) * 1099511628211ULL;
+  return u;
+}
+// The usual text form, 8-4-4-4-12 hex digits; the string is kept, as the caller frees nothing.
+EXPORT void* CSharp_Uuid_str(void* u) {
+  const unsigned char* b = (const unsigned char*)u;
+  char s[40];
+  int n = 0;
+  for (int i = 0; i < 16; ++i) n += snprintf(s + n, sizeof s - n, i == 4 || i == 6 || i == 8 || i == 10 ? "-%02x" : "%02x", b[i]);
+  return (void*)rt_intern(s);
 }
