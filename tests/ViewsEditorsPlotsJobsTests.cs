@@ -213,6 +213,22 @@ public class ViewsEditorsPlotsJobsTests
   }
 
   [Fact]
+  public void TheRenderMeshesOfASaveAreCollectedWithoutKillingTheHost()
+  {
+    TestHost.OpenAndActivate(Model);
+    string agx = TempPath(".agx");
+    Application.FileHandlers.OfType<FileSaveHandler>().First(h => h.Extension == ".agx").SaveFile(agx);
+
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Assert.True(File.Exists(agx));
+
+    // The test host outlives an exception on the finalizer thread (the host program dies of it), so the release that
+    // the finalizer runs on each render mesh that a save makes (an owning RenderData) is called here.
+    new agxCollide.RenderData().Dispose();
+  }
+
+  [Fact]
   public void APathFileNeedsTheCurveNamedPathToFollowOrASingleCurveAndNothingSavesWithoutASimulation()
   {
     SimulationController controller = TestHost.OpenAndActivate("Base box 0 0 0 0.3 0.2 0.02\nA curve 0 0 0 1 0 0\nB curve 0 1 0 1 1 0\n");

@@ -19,15 +19,19 @@ public class RenderData : agx.Referenced {
 
   public override void Dispose() {
     lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero) {
-        // An owning wrapper cannot free the object because the native destructor is not publicly
-        // reachable. Ownership is cleared before the throw, so a second Dispose takes the
-        // non-owning path and zeroes the handle.
-        if (swigCMemOwn) {
+      if (isReferencedClass()) {
+        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          try {
+            unreference();
+          }
+          catch (AccessViolationException) {
+          }
         }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      else if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
+        swigCMemOwn = false;
+        throw new MethodAccessException("C++ destructor does not have public access");
       }
       GC.SuppressFinalize(this);
       base.Dispose();
