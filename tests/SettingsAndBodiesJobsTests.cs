@@ -391,6 +391,20 @@ public class SettingsAndBodiesJobsTests
   }
 
   [Fact]
+  public void ThePropertyPanelShowsTheCentreOfMassWhereABodyAndMergedBodiesArePlaced()
+  {
+    Document document = OpenActivateAndSplit();
+    PropertyDisplay centre = Display("RigidBodyPropertyCenterOfMass");
+    Assert.Equal("100 mm, 0 mm, 200 mm", centre.GetValue(TestHost.Body(document, "Pin").Subject));
+
+    Select(Component(document, "Cube"), Component(document, "Pin"));
+    TestHost.Run("SelsaTo.Merge");
+    double cube = 0.1 * 0.1 * 0.1, pin = Math.PI * 0.01 * 0.01 * 0.1;  // volumes of one density, at z 0.1 and (0.1, 0, 0.2)
+    double[] mm = centre.GetValue(TestHost.Body(document, "Pin").Subject).Split(',').Select(v => double.Parse(v.Trim().Split(' ')[0])).ToArray();
+    Assert.Equal(new[] { 100 * pin, 0, 100 * cube + 200 * pin }.Select(v => Math.Round(v / (cube + pin), 3)), mm.Select(v => Math.Round(v, 3)));
+  }
+
+  [Fact]
   public void PropertyPanelShowsNoValuesWithoutTheBasicLicenceAndRefusesUnknownText()
   {
     Document document = TestHost.OpenAndActivate(Model).Document;

@@ -1,7 +1,8 @@
 // Stand-in for the CAD host API (SpaceClaim.Api.V14): documents held in memory. A document has a
 // main part with components; each component has its own template part with design bodies (boxes or
 // cylinders), design curves (polylines) and custom objects. An object found through a component is
-// the object itself: geometry stays local to its part and the component's placement maps it.
+// the object itself: geometry stays local to its part and the component's placement maps it; a design
+// body's mass properties come placed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -364,7 +365,16 @@ namespace SpaceClaim.Api.V14
         public ICollection<DesignEdge> Edges => edges.ToList();
         ICollection<IDesignFace> IDesignBody.Faces => faces.Cast<IDesignFace>().ToList();
         ICollection<IDesignEdge> IDesignBody.Edges => edges.Cast<IDesignEdge>().ToList();
-        public MassProperties MassProperties => Shape.MassProperties;
+        /// <summary>As the add-in reads a body found through its component: placed in the assembly by the components above it.</summary>
+        public MassProperties MassProperties
+        {
+            get
+            {
+                MassProperties own = Shape.MassProperties;
+                Matrix placement = GetAncestor<IComponent>()?.GetCompositePlacementMatrix() ?? Matrix.Identity;
+                return new MassProperties(own.Mass, placement * own.Center, placement * own.PrincipleAxes, own.PrincipleMoments);
+            }
+        }
         internal override IEnumerable<IDocObject> Children => faces.Cast<IDocObject>().Concat(edges);
         public IDictionary<Face, FaceTessellation> GetTessellation(ICollection<Face> faces) => Shape.GetTessellation(faces, new TessellationOptions());
     }

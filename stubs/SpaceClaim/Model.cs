@@ -78,10 +78,9 @@ namespace SpaceClaim
                     local = curve.Shape.Geometry.Evaluate(curve.Shape.Bounds.Mid).Point;
                     break;
                 case DesignBody body:
-                    local = body.MassProperties.Center;
-                    break;
+                    return body.MassProperties.Center;
                 case Component component:
-                    return component.GetCompositePlacementMatrix() * (component.Template.Bodies.FirstOrDefault()?.MassProperties.Center ?? Point.Origin);
+                    return component.Template.Bodies.FirstOrDefault()?.MassProperties.Center ?? component.GetCompositePlacementMatrix() * Point.Origin;
                 default:
                     return Point.Origin;
             }
