@@ -80,6 +80,20 @@ public class JointsCablesTreeJobsTests
   }
 
   [Fact]
+  public void DetectionWithTwoComponentsSelectedOffersTheirCoaxialPair()
+  {
+    SimulationController controller = OpenAndSplit();
+    Window.ActiveWindow.ActiveContext.Selection = new[] { Host.FindObject(controller.Document, "Shaft"), Host.FindObject(controller.Document, "Bushing") };
+
+    TestHost.Run("SelsaTo.DetectConstraintsCapsule");
+    DetectConstraintsTool tool = Assert.IsType<DetectConstraintsTool>(Window.ActiveWindow.ActiveTool);
+    var axes = (List<DetectConstraintsCapsule.AxisInformation>)typeof(DetectConstraintsTool)
+      .GetField("m_constraints", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tool);
+    DetectConstraintsCapsule.AxisInformation axis = Assert.Single(axes);
+    Assert.Equal(new[] { "Bushing", "Shaft" }, axis.SolidA.Concat(axis.SolidB).Select(f => f.GetAncestor<IComponent>().Master.Name).OrderBy(n => n));
+  }
+
+  [Fact]
   public void ASelectedJointIsConvertedFlippedAndGetsItsModifiers()
   {
     SimulationController controller = OpenAndSplit();
@@ -119,6 +133,21 @@ public class JointsCablesTreeJobsTests
     TestHost.Run("SelsaTo.ConvertCableToSpline");
     Assert.Empty(StructureUtils.LoadDynamicsObjects(document).Cables);
     Assert.Single(document.MainPart.Curves);
+  }
+
+  [Fact]
+  public void AClickOnTheCableAfterACommandStillAttachesIt()
+  {
+    Document document = OpenAndSplit().Document;
+    Command.GetCommand("SelsaTo.CableTool").Execute();
+    Click(Host.FindObject(document, "Rope"));
+    // Behind the cable licence gate, as above: the type button's own code.
+    Command.GetCommand("SelsaTo.CableTool.HingeAttachment").Execute();
+
+    Click(StructureUtils.LoadDynamicsObjects(document).Cables.Single().Subject, Point.Create(0, 0, 0.4));
+    Assert.IsType<CableAttachmentTool>(Window.ActiveWindow.ActiveTool);
+    Click(Face(document, "Block", 0), Point.Create(0, 0, 0.11));
+    Assert.Contains(StructureUtils.LoadDynamicsObjects(document).Cables.Single().Segments, s => s.IsAttached && s.RigidBody != null);
   }
 
   [Fact]

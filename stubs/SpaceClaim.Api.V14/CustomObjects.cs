@@ -116,13 +116,19 @@ namespace SpaceClaim.Api.V14
             subject.Touch();
         }
 
+        /// <summary>The custom object's one wrapper (made on first use), filled from its stored data.</summary>
         public static T GetWrapper(CustomObject subject)
         {
             if (subject == null || subject.Type != Type)
                 return null;
-            ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(CustomObject) }, null);
-            var wrapper = ctor != null ? (T)ctor.Invoke(new object[] { subject }) : (T)FormatterServices.GetUninitializedObject(typeof(T));
-            ((CustomWrapper<T>)wrapper).subject = subject;
+            var wrapper = subject.Wrapper as T;
+            if (wrapper == null)
+            {
+                ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(CustomObject) }, null);
+                wrapper = ctor != null ? (T)ctor.Invoke(new object[] { subject }) : (T)FormatterServices.GetUninitializedObject(typeof(T));
+                ((CustomWrapper<T>)wrapper).subject = subject;
+                subject.Wrapper = wrapper;
+            }
             foreach (FieldInfo field in StoredFields(typeof(T)))
                 if (subject.Values.TryGetValue(field.Name, out object value))
                     field.SetValue(wrapper, Copy(value));

@@ -266,7 +266,7 @@ namespace SpaceClaim.Api.V14
         public ICollection<DesignCurve> Curves => curves.Where(c => !c.IsDeleted).ToList();
         public ICollection<DesignMesh> Meshes => meshes.Where(c => !c.IsDeleted).ToList();
         public IEnumerable<CustomObject> CustomObjects => customObjects.Where(c => !c.IsDeleted).ToList();
-        ICollection<IComponent> IPart.Components => Components.Cast<IComponent>().ToList();
+        ICollection<IComponent> IPart.Components => new ComponentList(Components);
         ICollection<IDesignBody> IPart.Bodies => Bodies.Cast<IDesignBody>().ToList();
         ICollection<IDesignCurve> IPart.Curves => Curves.Cast<IDesignCurve>().ToList();
         ICollection<IDesignMesh> IPart.Meshes => Meshes.Cast<IDesignMesh>().ToList();
@@ -275,6 +275,18 @@ namespace SpaceClaim.Api.V14
 
         internal override IEnumerable<IDocObject> Children =>
             Components.Cast<IDocObject>().Concat(Bodies).Concat(Curves).Concat(Meshes).Concat(CustomObjects);
+
+        /// <summary>The components as the host lists them, which callers also read as a collection of document objects.</summary>
+        class ComponentList : List<IComponent>, ICollection<IDocObject>
+        {
+            internal ComponentList(IEnumerable<IComponent> components) : base(components) { }
+            bool ICollection<IDocObject>.IsReadOnly => false;
+            void ICollection<IDocObject>.Add(IDocObject item) => Add((IComponent)item);
+            bool ICollection<IDocObject>.Remove(IDocObject item) => item is IComponent c && Remove(c);
+            bool ICollection<IDocObject>.Contains(IDocObject item) => item is IComponent c && Contains(c);
+            void ICollection<IDocObject>.CopyTo(IDocObject[] array, int index) => ToArray().CopyTo(array, index);
+            IEnumerator<IDocObject> IEnumerable<IDocObject>.GetEnumerator() => ((IEnumerable<IDocObject>)ToArray()).GetEnumerator();
+        }
 
         public bool TryGetTextAttribute(string name, out string value) => textAttributes.TryGetValue(name, out value);
         public void SetTextAttribute(string name, string value) { textAttributes[name] = value; Touch(); }
