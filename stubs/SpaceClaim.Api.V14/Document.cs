@@ -1,8 +1,9 @@
 // Stand-in for the CAD host API (SpaceClaim.Api.V14): documents held in memory. A document has a
 // main part with components; each component has its own template part with design bodies (boxes or
 // cylinders), design curves (polylines) and custom objects. An object found through a component is
-// the object itself: geometry stays local to its part and the component's placement maps it. A saved
-// document is kept as it was when saved (a copy), for the host to open again.
+// the object itself: geometry stays local to its part and the component's placement maps it; a design
+// body's mass properties come placed. A saved document is kept as it was when saved (a copy), for the host
+// to open again.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -370,7 +371,7 @@ namespace SpaceClaim.Api.V14
         public ICollection<DesignCurve> Curves => curves.Where(c => !c.IsDeleted).ToList();
         public ICollection<DesignMesh> Meshes => meshes.Where(c => !c.IsDeleted).ToList();
         public IEnumerable<CustomObject> CustomObjects => customObjects.Where(c => !c.IsDeleted).ToList();
-        ICollection<IComponent> IPart.Components => Components.Cast<IComponent>().ToList();
+        ICollection<IComponent> IPart.Components => new ComponentList(Components);
         ICollection<IDesignBody> IPart.Bodies => Bodies.Cast<IDesignBody>().ToList();
         ICollection<IDesignCurve> IPart.Curves => Curves.Cast<IDesignCurve>().ToList();
         ICollection<IDesignMesh> IPart.Meshes => Meshes.Cast<IDesignMesh>().ToList();
@@ -379,6 +380,18 @@ namespace SpaceClaim.Api.V14
 
         internal override IEnumerable<IDocObject> Children =>
             Components.Cast<IDocObject>().Concat(Bodies).Concat(Curves).Concat(Meshes).Concat(CustomObjects);
+
+        /// <summary>The components as the host lists them, which callers also read as a collection of document objects.</summary>
+        class ComponentList : List<IComponent>, ICollection<IDocObject>
+        {
+            internal ComponentList(IEnumerable<IComponent> components) : base(components) { }
+            bool ICollection<IDocObject>.IsReadOnly => false;
+            void ICollection<IDocObject>.Add(IDocObject item) => Add((IComponent)item);
+            bool ICollection<IDocObject>.Remove(IDocObject item) => item is IComponent c && Remove(c);
+            bool ICollection<IDocObject>.Contains(IDocObject item) => item is IComponent c && Contains(c);
+            void ICollection<IDocObject>.CopyTo(IDocObject[] array, int index) => ToArray().CopyTo(array, index);
+            IEnumerator<IDocObject> IEnumerable<IDocObject>.GetEnumerator() => ((IEnumerable<IDocObject>)ToArray()).GetEnumerator();
+        }
 
         public bool TryGetTextAttribute(string name, out string value) => textAttributes.TryGetValue(name, out value);
         public void SetTextAttribute(string name, string value) { textAttributes[name] = value; Touch(); }
@@ -469,7 +482,16 @@ namespace SpaceClaim.Api.V14
         public ICollection<DesignEdge> Edges => edges.ToList();
         ICollection<IDesignFace> IDesignBody.Faces => faces.Cast<IDesignFace>().ToList();
         ICollection<IDesignEdge> IDesignBody.Edges => edges.Cast<IDesignEdge>().ToList();
-        public MassProperties MassProperties => Shape.MassProperties;
+        /// <summary>As the add-in reads a body found through its component: placed in the assembly by the components above it.</summary>
+        public MassProperties MassProperties
+        {
+            get
+            {
+                MassProperties own = Shape.MassProperties;
+                Matrix placement = GetAncestor<IComponent>()?.GetCompositePlacementMatrix() ?? Matrix.Identity;
+                return new MassProperties(own.Mass, placement * own.Center, placement * own.PrincipleAxes, own.PrincipleMoments);
+            }
+        }
         internal override IEnumerable<IDocObject> Children => faces.Cast<IDocObject>().Concat(edges);
         public IDictionary<Face, FaceTessellation> GetTessellation(ICollection<Face> faces) => Shape.GetTessellation(faces, new TessellationOptions());
     }
