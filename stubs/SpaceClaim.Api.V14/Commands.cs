@@ -50,6 +50,7 @@ namespace SpaceClaim.Api.V14
         string text;
 
         Command(string name) { Name = name; }
+        static Command() => HostCommands.Register();
 
         /// <summary>Creates the named command, or gives the one that exists under that name.</summary>
         public static Command Create(string name)

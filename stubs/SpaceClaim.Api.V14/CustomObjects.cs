@@ -58,6 +58,15 @@ namespace SpaceClaim.Api.V14
         public void Delete() => Subject.Delete();
         public bool IsDeleted => Subject == null || Subject.IsDeleted;
 
+        public virtual void Transform(Matrix trans, bool final) { }
+
+        public virtual bool TryGetTransformFrame(out Frame frame, out Transformations transformations)
+        {
+            frame = Frame.World;
+            transformations = Transformations.None;
+            return false;
+        }
+
         /// <summary>Wrappers of the same custom object are equal, however often GetWrapper made one.</summary>
         public override bool Equals(object obj) => obj is CustomWrapper other && other.GetType() == GetType() && Equals(other.Subject, Subject);
         public override int GetHashCode() => Subject?.GetHashCode() ?? 0;
@@ -95,15 +104,6 @@ namespace SpaceClaim.Api.V14
         }
 
         protected virtual bool IsAlive => true;
-
-        public virtual void Transform(Matrix trans, bool final) { }
-
-        public virtual bool TryGetTransformFrame(out Frame frame, out Transformations transformations)
-        {
-            frame = Frame.World;
-            transformations = Transformations.None;
-            return false;
-        }
 
         protected void Initialize() => Commit();
 
