@@ -5,6 +5,11 @@
 //   mono SpaceClaim.exe <add-in dll> <model file> [step...]
 // Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH [FORMAT]" (a
 // save handler's extension and format name, or .scdoc for the document itself).
+// "COMMAND TEXT" types into a text box of the ribbon or of the active tool's options (its OptionsXml).
+// "property CATEGORY/NAME [VALUE]" names a property display whose name is shown in several categories.
+// "contextmenu [View|ViewTab|StructureTree]" opens the host's context menu for the selection (the view's by default).
+// "options PAGE [LABEL=VALUE;...]" opens the registered options page of that command, types into its fields by label, OK.
+// "move DX DY DZ" drags the host's move handle (its Transform command) on the selection by the vector.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -177,7 +182,20 @@ namespace SpaceClaim
             {
                 if (e is TargetInvocationException && e.InnerException != null)
                     e = e.InnerException;
-                Console.WriteLine("exception: {0}", e);
+                Console.WriteLine("exception: {0}", Describe(e));
+            }
+        }
+
+        /// <summary>The exception as text; under Mono that throws for a stack through WPF, and then its type and message do.</summary>
+        static string Describe(Exception e)
+        {
+            try
+            {
+                return e.ToString();
+            }
+            catch (Exception)
+            {
+                return e.GetType().FullName + ": " + e.Message + " (its stack can't be printed here)";
             }
         }
 
@@ -188,6 +206,15 @@ namespace SpaceClaim
             Window window = Window.ActiveWindow;
             switch (verb)
             {
+                case "contextmenu":
+                    OpenContextMenu(rest);
+                    break;
+                case "options":
+                    Options(rest);
+                    break;
+                case "move":
+                    Move(window, rest);
+                    break;
                 case "select":
                     window.ActiveContext.Selection = rest.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
                         .Select(n => Model.Find(window.Document, n.Trim())).ToList();
@@ -222,7 +249,7 @@ namespace SpaceClaim
                 Console.WriteLine("command {0} is disabled: {1}", name, command.DisabledHint);
                 return;
             }
-            if (data != null && textBoxes.Contains(name))
+            if (data != null && IsTextBox(name))
                 command.Text = data;
             else if (data != null)
                 command.ExecuteWithData(data);
@@ -233,6 +260,17 @@ namespace SpaceClaim
 
         /// <summary>The ribbon's text boxes: typing into one changes its command's text.</summary>
         static readonly HashSet<string> textBoxes = new HashSet<string>();
+
+        /// <summary>A text box of the ribbon or of the active tool's options.</summary>
+        static bool IsTextBox(string name) => textBoxes.Contains(name) || ToolTextBoxes(Window.ActiveWindow?.ActiveTool).Contains(name);
+
+        /// <summary>The commands of the text boxes in the tool's options (its OptionsXml, in the ribbon's form).</summary>
+        static IEnumerable<string> ToolTextBoxes(Tool tool)
+        {
+            string xml = tool?.OptionsXml;
+            return string.IsNullOrEmpty(xml) ? Enumerable.Empty<string>()
+                : XElement.Parse(xml).Descendants().Where(e => e.Name.LocalName == "textBox").Select(e => (string)e.Attribute("command")).ToList();
+        }
 
         /// <summary>A click on the named object: where the active tool only takes some types of
         /// object, the first part of the object of such a type is hit (a face of a body, say).</summary>
@@ -262,9 +300,9 @@ namespace SpaceClaim
                 Console.WriteLine("nothing selected");
                 return;
             }
-            // The name may hold spaces: the longest display name that the text starts with wins.
+            // The name may hold spaces: the longest display name (or CATEGORY/NAME) that the text starts with wins.
             PropertyDisplay[] displays = Application.PropertyDisplays.ToArray();
-            string name = displays.Select(DisplayName).Distinct()
+            string name = displays.SelectMany(d => new[] { DisplayName(d), d.Category + "/" + DisplayName(d) }).Distinct()
                 .Where(n => text == n || text.StartsWith(n + " ", StringComparison.Ordinal))
                 .OrderByDescending(n => n.Length).FirstOrDefault();
             if (name == null)
@@ -274,26 +312,140 @@ namespace SpaceClaim
             }
             string value = text.Length > name.Length ? text.Substring(name.Length + 1) : null;
             // The host shows a display for the selection when it gives a value for it.
-            var shown = displays.Where(d => DisplayName(d) == name && d.GetValue(first) != null).ToList();
+            var shown = displays.Where(d => (DisplayName(d) == name || d.Category + "/" + DisplayName(d) == name) && d.GetValue(first) != null).ToList();
             if (shown.Count == 0)
                 Console.WriteLine("property {0} is not shown for {1}", name, Model.Describe(first));
             foreach (PropertyDisplay display in shown)
             {
                 if (value != null)
-                    WriteBlock.ExecuteTask(name, () =>
+                    WriteBlock.ExecuteTask(DisplayName(display), () =>
                     {
                         foreach (IDocObject o in selection)
                         {
                             bool set = display is SimplePropertyDisplay simple ? simple.SetValue(o, value)
                                 : display is AdvancedPropertyDisplay advanced && advanced.SetValue(o, value);
-                            Console.WriteLine("set {0}/{1} on {2} = {3}: {4}", display.Category, name, Model.Describe(o), value, set ? "done" : "refused");
+                            Console.WriteLine("set {0}/{1} on {2} = {3}: {4}", display.Category, DisplayName(display), Model.Describe(o), value, set ? "done" : "refused");
                         }
                     });
-                Console.WriteLine("property {0}/{1} = {2}", display.Category, name, display.GetValue(first));
+                Console.WriteLine("property {0}/{1} = {2}", display.Category, DisplayName(display), display.GetValue(first));
             }
         }
 
         static string DisplayName(PropertyDisplay display) => (display.Name ?? "").Trim('\u200b');
+
+        /// <summary>"contextmenu [ID]": the host's context menu of that id for the selection, which add-ins fill when
+        /// it opens; its items, groups, sub-menus and separators as the host shows them, with their command names.</summary>
+        static void OpenContextMenu(string id)
+        {
+            if (!Enum.TryParse(id.Length == 0 ? "View" : id, true, out ContextMenuId menuId))
+            {
+                Console.WriteLine("no context menu {0}: {1}", id, string.Join(", ", Enum.GetNames(typeof(ContextMenuId))));
+                return;
+            }
+            var menu = new ContextMenu(menuId);
+            Application.RaiseContextMenuOpening(menu);
+            Console.WriteLine("context menu {0}:", menuId);
+            foreach (object item in menu.Items)
+            {
+                if (item == null)
+                    Console.WriteLine("  ----");
+                else if (item is IEnumerable<Command> group)
+                    foreach (Command command in group)
+                        PrintMenuItem("  ", command);
+                else if (item is Tuple<Command, ContextSubMenu> subMenu && PrintMenuItem("  ", subMenu.Item1))
+                    foreach (Command command in subMenu.Item2.Commands)
+                        PrintMenuItem("    ", command);
+            }
+        }
+
+        /// <summary>A menu item as the host shows it, updated; a hidden one is not shown.</summary>
+        static bool PrintMenuItem(string indent, Command command)
+        {
+            command.Update();
+            if (command.IsVisible)
+                Console.WriteLine("{0}{1} \"{2}\"{3}{4}", indent, command.Name, command.Text,
+                    command.IsEnabled ? "" : " (disabled)", command.IsChecked ? " (checked)" : "");
+            return command.IsVisible;
+        }
+
+        /// <summary>"options PAGE [LABEL=VALUE;...]": the host's options dialog on the page registered with that command.
+        /// The page's control is created and loaded; each value is typed into the field beside its label (or picked
+        /// from its list), which is then left as when the user moves on; OK saves the page. A value that the page
+        /// puts back is refused.</summary>
+        static void Options(string text)
+        {
+            string name = text.Split(' ')[0];
+            OptionsPage page = Application.OptionsPages.FirstOrDefault(p => p.Command?.Name == name);
+            if (page == null)
+            {
+                Console.WriteLine("no options page {0}", name);
+                return;
+            }
+            if (!optionsControls.TryGetValue(page, out Forms.Control control))
+            {
+                optionsControls[page] = control = page.CreateControl();
+                new Forms.Panel { Size = new System.Drawing.Size(500, 600) }.Controls.Add(control);
+            }
+            page.OnLoad(control);
+            Dictionary<string, Forms.Control> fields = Fields(control);
+            Console.WriteLine("options page {0}: {1} fields", name, fields.Count);
+            foreach (KeyValuePair<string, Forms.Control> field in fields)
+                Console.WriteLine("  {0}: \"{1}\"{2}{3}", field.Key, field.Value.Text, field.Value.Enabled ? "" : " (disabled)",
+                    field.Value is Forms.ComboBox list ? " of " + string.Join(", ", list.Items.Cast<object>().Select(i => "\"" + i + "\"")) : "");
+            foreach (string entry in text.Substring(name.Length).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string label = entry.Split('=')[0].Trim();
+                string value = entry.Contains('=') ? entry.Substring(entry.IndexOf('=') + 1).Trim() : "";
+                if (!fields.TryGetValue(label, out Forms.Control field) || !field.Enabled)
+                {
+                    Console.WriteLine("no field {0} to type into", label);
+                    continue;
+                }
+                string old = field.Text;
+                if (field is Forms.ComboBox list)
+                    list.SelectedIndex = list.FindStringExact(value) >= 0 ? list.FindStringExact(value) : list.SelectedIndex;
+                else
+                    field.Text = value;
+                typeof(Forms.Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(field, new object[] { EventArgs.Empty });
+                Console.WriteLine("type {0} = \"{1}\": {2} \"{3}\"", label, value, field.Text == old && value != old ? "refused, shows" : "shows", field.Text);
+            }
+            Console.WriteLine("OK");
+            page.OnSave(control);
+        }
+
+        /// <summary>The options dialog's page controls: each page's is created once and kept, as the host does.</summary>
+        static readonly Dictionary<OptionsPage, Forms.Control> optionsControls = new Dictionary<OptionsPage, Forms.Control>();
+
+        /// <summary>The page's text boxes and lists by the text of the label on their left, on the same row.</summary>
+        static Dictionary<string, Forms.Control> Fields(Forms.Control page)
+        {
+            var fields = new Dictionary<string, Forms.Control>();
+            foreach (Forms.Label label in Descendants(page).OfType<Forms.Label>())
+            {
+                Forms.Control field = label.Parent.Controls.Cast<Forms.Control>()
+                    .Where(c => (c is Forms.TextBox || c is Forms.ComboBox) && c.Left > label.Left && c.Top < label.Bottom && c.Bottom > label.Top)
+                    .OrderBy(c => c.Left).FirstOrDefault();
+                string text = label.Text.Trim().TrimEnd(':').Trim();
+                if (field != null && !fields.ContainsKey(text))
+                    fields.Add(text, field);
+            }
+            return fields;
+        }
+
+        static IEnumerable<Forms.Control> Descendants(Forms.Control control) =>
+            control.Controls.Cast<Forms.Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+
+        /// <summary>"move DX DY DZ": a drag of the host's move handle, which its Transform command put on the selection.</summary>
+        static void Move(Window window, string text)
+        {
+            double[] v = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(w => double.Parse(w, CultureInfo.InvariantCulture)).ToArray();
+            if (v.Length != 3)
+                Console.WriteLine("move takes DX DY DZ (metres)");
+            else if (window.ActiveTool is MoveTool move)
+                move.Drag(Vector.Create(v[0], v[1], v[2]));
+            else
+                Console.WriteLine("no move handle: the Transform command puts one on the selection");
+        }
 
         /// <summary>"save PATH [FORMAT]": the handler for the path's extension, the one with that format name where
         /// several share the extension, as the host's save dialog offers them.</summary>
@@ -351,6 +503,12 @@ namespace SpaceClaim
             }
         }
 
+        static void PrintToolTextBoxes(Tool tool)
+        {
+            foreach (string name in ToolTextBoxes(tool))
+                Console.WriteLine("  textBox {0}  \"{1}\"", name, Command.GetCommand(name)?.Text);
+        }
+
         static string lastDynamicsObjects;
 
         /// <summary>Prints the custom objects with their stored values, or that they are unchanged.</summary>
@@ -406,6 +564,8 @@ namespace SpaceClaim
                 Tool now = Window.ActiveWindow?.ActiveTool;
                 if (now != null && now != tool)
                     Console.WriteLine("tool: {0} \"{1}\"", now.GetType().FullName, now.StatusText);
+                if (now != null && now != tool)
+                    Call(() => PrintToolTextBoxes(now));
                 foreach (PanelTab tab in PanelTab.AllTabs.Except(tabs))
                     Console.WriteLine("panel: {0} {1} ({2})", tab.Panel, tab.Command?.Name, tab.Control?.GetType().FullName);
                 foreach (WindowTab tab in WindowTab.AllTabs.Except(tabs))
