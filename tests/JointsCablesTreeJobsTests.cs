@@ -52,6 +52,8 @@ public class JointsCablesTreeJobsTests
 
     TestHost.Run("SelsaTo.SetDefaultToolType.Prismatic");
     Tool tool = Assert.IsType<ConstraintTool>(Window.ActiveWindow.ActiveTool);
+    // Typed into the motor speed text box of the tool's options.
+    Command.GetCommand("SelsaTo.ConstraintTool.MotorSpeed").Text = new LinearSpeedMeasurementUnit(document.Units).Format(0.25);
     tool.KeyDown(Keys.Control, Keys.ControlKey);
     Click(Face(document, "Block", 0));
     tool.KeyUp(Keys.None, Keys.ControlKey);
@@ -61,6 +63,7 @@ public class JointsCablesTreeJobsTests
     Assert.Equal(ConstraintWrapper.ConstraintType.PRISMATIC, joint.CType);
     Assert.Equal("Shaft", joint.Base.Master.Name);
     Assert.Equal("Block", joint.Attachment.Master.Name);
+    Assert.Equal(0.25, joint.LinearMotorSpeed, 9);
   }
 
   [Fact]
