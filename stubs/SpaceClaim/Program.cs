@@ -16,6 +16,7 @@
 // "dialog TEXT" types the text into the text box of the next modal dialog that has one, before it is answered.
 // "type [NAME] TEXT" types the text into the first shown text box of the open window tabs and panels (of the one whose
 // command is NAME): it gets the focus, its text is replaced and the focus leaves it.
+// "wait SECONDS" lets the host handle its messages for that long, as while a user waits.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -265,6 +266,11 @@ namespace SpaceClaim
                     break;
                 case "type":
                     TypeText(rest);
+                    break;
+                case "wait":
+                    // The host goes on handling its messages while the user waits (work that the add-in posts back).
+                    for (var watch = System.Diagnostics.Stopwatch.StartNew(); watch.Elapsed.TotalSeconds < double.Parse(rest); Thread.Sleep(10))
+                        Forms.Application.DoEvents();
                     break;
                 default:
                     Execute(verb, rest.Length > 0 ? rest : null);
