@@ -402,6 +402,28 @@ namespace SpaceClaim.Api.V14
             return handled;
         }
 
+        /// <summary>A drag from the point on the object along the ray's moves, as the host gives it: the preselection at
+        /// the point, the drag's start, a move for each ray, its end; the tool's rendering is given to see after each move.</summary>
+        internal void Drag(IDocObject target, Geometry.Point point, Line ray, IEnumerable<Line> moves, Action<Graphic> moved)
+        {
+            InteractionContext context = Window.ActiveContext;
+            context.PreselectionPoint = point;
+            context.Preselection = target == null ? null : AdjustSelection(target);
+            var screen = System.Drawing.Point.Empty;
+            if (!OnDragStart(screen, ray) || !OnDragEvent(screen, ray))
+            {
+                OnDragCancel();
+                return;
+            }
+            foreach (Line move in moves)
+            {
+                OnDragMove(screen, move);
+                moved(Rendering);
+                ray = move;
+            }
+            OnDragEnd(screen, ray);
+        }
+
         internal bool KeyDown(Keys code) => OnKeyDown(Keys.None, code);
         internal bool KeyDown(Keys modifiers, Keys code) => OnKeyDown(modifiers, code);
         internal bool KeyUp(Keys modifiers, Keys code) => OnKeyUp(modifiers, code);

@@ -16,6 +16,7 @@
 // "dialog TEXT" types the text into the text box of the next modal dialog that has one, before it is answered.
 // "type [NAME] TEXT" types the text into the first shown text box of the open window tabs and panels (of the one whose
 // command is NAME): it gets the focus, its text is replaced and the focus leaves it.
+// "drag NAME DX DY DZ [DX DY DZ...]" gives the active tool a drag from the object to each offset in turn (metres).
 // "wait SECONDS" lets the host handle its messages for that long, as while a user waits.
 using System;
 using System.Collections;
@@ -267,6 +268,9 @@ namespace SpaceClaim
                 case "type":
                     TypeText(rest);
                     break;
+                case "drag":
+                    Drag(window, rest);
+                    break;
                 case "wait":
                     // The host goes on handling its messages while the user waits (work that the add-in posts back).
                     for (var watch = System.Diagnostics.Stopwatch.StartNew(); watch.Elapsed.TotalSeconds < double.Parse(rest); Thread.Sleep(10))
@@ -325,13 +329,54 @@ namespace SpaceClaim
                 Console.WriteLine("no active tool");
                 return;
             }
+            IDocObject target = Under(tool, window, name);
+            Point point = Model.PointOn(target);
+            Console.WriteLine("click {0} at {1}", Model.Describe(target), point);
+            tool.Click(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ));
+        }
+
+        /// <summary>The object under the mouse that the tool takes, on the object of that name (a face of a body where the tool
+        /// selects faces).</summary>
+        static IDocObject Under(Tool tool, Window window, string name)
+        {
             IDocObject target = Model.Find(window.Document, name);
             IList<Type> types = tool.SelectionTypes?.ToList();
             if (types != null && types.Count > 0 && !types.Any(t => t.IsInstanceOfType(target)))
                 target = target.GetDescendants<IDocObject>().FirstOrDefault(o => types.Any(t => t.IsInstanceOfType(o))) ?? target;
+            return target;
+        }
+
+        /// <summary>"drag NAME DX DY DZ [DX DY DZ...]": the active tool's drag from the object, to each offset from there in turn.</summary>
+        static void Drag(Window window, string text)
+        {
+            Tool tool = window.ActiveTool;
+            if (tool == null)
+            {
+                Console.WriteLine("no active tool");
+                return;
+            }
+            string[] words = text.Split(' ');
+            int numbers = words.Reverse().TakeWhile(w => double.TryParse(w, NumberStyles.Float, CultureInfo.InvariantCulture, out _)).Count() / 3 * 3;
+            double[] offsets = words.Skip(words.Length - numbers).Select(w => double.Parse(w, CultureInfo.InvariantCulture)).ToArray();
+            IDocObject target = Under(tool, window, string.Join(" ", words.Take(words.Length - numbers)));
             Point point = Model.PointOn(target);
-            Console.WriteLine("click {0} at {1}", Model.Describe(target), point);
-            tool.Click(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ));
+            Console.WriteLine("drag {0} from {1}", Model.Describe(target), point);
+            var moves = Enumerable.Range(0, offsets.Length / 3)
+                .Select(i => Line.Create(point + Vector.Create(offsets[3 * i], offsets[3 * i + 1], offsets[3 * i + 2]) + Vector.Create(0, 0, 1), -Direction.DirZ));
+            tool.Drag(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ), moves,
+                rendering => Console.WriteLine("  moved; tool shows {0}", rendering == null ? "nothing" : string.Join(", ", Describe(rendering, Matrix.Identity))));
+        }
+
+        /// <summary>What a graphic draws, placed: the origin of each placed part (a marker) and each curve's ends.</summary>
+        static IEnumerable<string> Describe(SpaceClaim.Api.V14.Display.Graphic graphic, Matrix placement)
+        {
+            placement = placement * graphic.Transform;
+            if (!graphic.Transform.IsIdentity)
+                yield return "marker at " + placement * Point.Origin;
+            foreach (var curve in graphic.Primitives.OfType<SpaceClaim.Api.V14.Display.CurvePrimitive>())
+                yield return "line " + placement * curve.Curve.StartPoint + " to " + placement * curve.Curve.EndPoint;
+            foreach (string part in graphic.Children.SelectMany(c => Describe(c, placement)))
+                yield return part;
         }
 
         static void Property(Window window, string text)
