@@ -3,7 +3,7 @@
 // active window's document and runs the steps given on the command line, printing after each step
 // the status lines, the document's dynamics objects and any tool, panel or form the step opened.
 //   mono SpaceClaim.exe <add-in dll> <model file> [step...]
-// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH [FORMAT]" (a
+// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME [at X Y Z]", "property NAME [VALUE]", "save PATH [FORMAT]" (a
 // save handler's extension and format name, or .scdoc for the document itself).
 // "panel TEXT" clicks the tree node or button with that text in an open panel or window tab; "panelmenu TEXT[/ITEM...]"
 // right-clicks it, prints the context menu that opens and clicks the item (in its sub-menus) if one is named.
@@ -272,9 +272,13 @@ namespace SpaceClaim
         static readonly HashSet<string> textBoxes = new HashSet<string>();
 
         /// <summary>A click on the named object: where the active tool only takes some types of
-        /// object, the first part of the object of such a type is hit (a face of a body, say).</summary>
+        /// object, the first part of the object of such a type is hit (a face of a body, say). "NAME at X Y Z"
+        /// lands at that world point (a segment of a cable, say), else at a point on the object.</summary>
         static void Click(Window window, string name)
         {
+            int at = name.LastIndexOf(" at ");
+            double[] p = at < 0 ? null : name.Substring(at + 4).Split(' ').Select(w => double.Parse(w, CultureInfo.InvariantCulture)).ToArray();
+            name = at < 0 ? name : name.Substring(0, at);
             Tool tool = window.ActiveTool;
             if (tool == null)
             {
@@ -285,7 +289,7 @@ namespace SpaceClaim
             IList<Type> types = tool.SelectionTypes?.ToList();
             if (types != null && types.Count > 0 && !types.Any(t => t.IsInstanceOfType(target)))
                 target = target.GetDescendants<IDocObject>().FirstOrDefault(o => types.Any(t => t.IsInstanceOfType(o))) ?? target;
-            Point point = Model.PointOn(target);
+            Point point = p != null ? Point.Create(p[0], p[1], p[2]) : Model.PointOn(target);
             Console.WriteLine("click {0} at {1}", Model.Describe(target), point);
             tool.Click(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ));
         }
