@@ -3,7 +3,7 @@
 // active window's document and runs the steps given on the command line, printing after each step
 // the status lines, the document's dynamics objects and any tool, panel or form the step opened.
 //   mono SpaceClaim.exe <add-in dll> <model file> [step...]
-// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME", "property NAME [VALUE]", "save PATH [FORMAT]" (a
+// Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME [at X Y Z]", "property NAME [VALUE]", "save PATH [FORMAT]" (a
 // save handler's extension and format name, or .scdoc for the document itself).
 // "COMMAND TEXT" types into a text box of the ribbon or of the active tool's options (its OptionsXml).
 // "property CATEGORY/NAME [VALUE]" names a property display whose name is shown in several categories.
@@ -320,9 +320,13 @@ namespace SpaceClaim
         }
 
         /// <summary>A click on the named object: where the active tool only takes some types of
-        /// object, the first part of the object of such a type is hit (a face of a body, say).</summary>
+        /// object, the first part of the object of such a type is hit (a face of a body, say). "NAME at X Y Z"
+        /// lands at that world point (a segment of a cable, say), else at a point on the object.</summary>
         static void Click(Window window, string name)
         {
+            int at = name.LastIndexOf(" at ");
+            double[] p = at < 0 ? null : name.Substring(at + 4).Split(' ').Select(w => double.Parse(w, CultureInfo.InvariantCulture)).ToArray();
+            name = at < 0 ? name : name.Substring(0, at);
             Tool tool = window.ActiveTool;
             if (tool == null)
             {
@@ -330,7 +334,7 @@ namespace SpaceClaim
                 return;
             }
             IDocObject target = Under(tool, window, name);
-            Point point = Model.PointOn(target);
+            Point point = p != null ? Point.Create(p[0], p[1], p[2]) : Model.PointOn(target);
             Console.WriteLine("click {0} at {1}", Model.Describe(target), point);
             tool.Click(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ));
         }
