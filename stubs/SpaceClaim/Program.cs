@@ -336,8 +336,11 @@ namespace SpaceClaim
             IDocObject target = Under(tool, window, name);
             Point point = p != null ? Point.Create(p[0], p[1], p[2]) : Model.PointOn(target);
             Console.WriteLine("click {0} at {1}", Model.Describe(target), point);
-            tool.Click(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ));
+            tool.Click(target, point, RayTo(point));
         }
+
+        /// <summary>The view's ray through the point, as the host gives it to a tool: straight down.</summary>
+        static Line RayTo(Point point) => Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ);
 
         /// <summary>The object under the mouse that the tool takes, on the object of that name (a face of a body where the tool
         /// selects faces).</summary>
@@ -366,8 +369,8 @@ namespace SpaceClaim
             Point point = Model.PointOn(target);
             Console.WriteLine("drag {0} from {1}", Model.Describe(target), point);
             var moves = Enumerable.Range(0, offsets.Length / 3)
-                .Select(i => Line.Create(point + Vector.Create(offsets[3 * i], offsets[3 * i + 1], offsets[3 * i + 2]) + Vector.Create(0, 0, 1), -Direction.DirZ));
-            tool.Drag(target, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ), moves,
+                .Select(i => RayTo(point + Vector.Create(offsets[3 * i], offsets[3 * i + 1], offsets[3 * i + 2])));
+            tool.Drag(target, point, RayTo(point), moves,
                 rendering => Console.WriteLine("  moved; tool shows {0}", rendering == null ? "nothing" : string.Join(", ", Describe(rendering, Matrix.Identity))));
         }
 
@@ -512,7 +515,7 @@ namespace SpaceClaim
         static Dictionary<string, Forms.Control> Fields(Forms.Control page)
         {
             var fields = new Dictionary<string, Forms.Control>();
-            foreach (Forms.Label label in Descendants(page).OfType<Forms.Label>())
+            foreach (Forms.Label label in AllControls(page).OfType<Forms.Label>())
             {
                 Forms.Control field = label.Parent.Controls.Cast<Forms.Control>()
                     .Where(c => (c is Forms.TextBox || c is Forms.ComboBox) && c.Left > label.Left && c.Top < label.Bottom && c.Bottom > label.Top)
@@ -523,9 +526,6 @@ namespace SpaceClaim
             }
             return fields;
         }
-
-        static IEnumerable<Forms.Control> Descendants(Forms.Control control) =>
-            control.Controls.Cast<Forms.Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
 
         /// <summary>"move DX DY DZ": a drag of the host's move handle, which its Transform command put on the selection.</summary>
         static void Move(Window window, string text)
@@ -777,9 +777,10 @@ namespace SpaceClaim
             {
                 Tool now = Window.ActiveWindow?.ActiveTool;
                 if (now != null && now != tool)
+                {
                     Console.WriteLine("tool: {0} \"{1}\"", now.GetType().FullName, now.StatusText);
-                if (now != null && now != tool)
                     Call(() => PrintToolTextBoxes(now));
+                }
                 foreach (PanelTab tab in PanelTab.AllTabs.Except(tabs))
                     Console.WriteLine("panel: {0} {1} ({2})", tab.Panel, tab.Command?.Name, tab.Control?.GetType().FullName);
                 foreach (WindowTab tab in WindowTab.AllTabs.Except(tabs))

@@ -1,9 +1,10 @@
 // Stand-in for the native runtime telvaVoRuntime.dll (no physics): simulation time and stepping,
-// step event listeners and controller callbacks, the recording journal, frames and rigid body placement, the number
-// of threads set, and the licence runtime, which refuses every key. Nothing moves: a step only advances the time and
-// calls, with the pointers the program registered, the listeners (before and after the step) and the
-// controller's step callbacks (after it). A jump to a recorded frame calls the jump callbacks, then the step
-// callbacks at that frame, as a step would. The journal frequency taken follows from the time step.
+// step event listeners and controller callbacks (and the gamepad's changes due, gamepad.cpp), the recording
+// journal, frames and rigid body placement, the number of threads set, and the licence runtime, which refuses
+// every key. Nothing moves: a step only advances the time and calls, with the pointers the program registered,
+// the listeners (before and after the step) and the controller's step callbacks (after it). A jump to a recorded
+// frame calls the jump callbacks, then the step callbacks at that frame, as a step would. The journal frequency
+// taken follows from the time step.
 #include <algorithm>
 #include <chrono>
 #include <cmath>
