@@ -116,7 +116,7 @@ public class JointsCablesTreeJobsTests
   }
 
   [Fact]
-  public void ACurveBecomesACableAttachedToABodyAndBackASpline()
+  public void ACurveBecomesACableAttachedToABodyAndTheWorldThatRecordsPlaysBackAndBecomesASplineAgain()
   {
     SimulationController controller = OpenAndSplit();
     Document document = controller.Document;
@@ -127,10 +127,28 @@ public class JointsCablesTreeJobsTests
     CableWrapper cable = Assert.Single(StructureUtils.LoadDynamicsObjects(document).Cables);
     Assert.Null(Host.FindObject(document, "Rope"));
     Assert.IsType<CableAttachmentCreationTool>(Window.ActiveWindow.ActiveTool);
-    Click(cable.Subject, Point.Create(0, 0, 0.4));
+    Click(cable.Subject, Point.Create(0.2, 0, 0.4));
     Assert.IsType<CableAttachmentTool>(Window.ActiveWindow.ActiveTool);
     Click(Face(document, "Block", 0), Point.Create(0, 0, 0.11));
     Assert.Contains(cable.Segments, s => s.IsAttached && s.RigidBody != null);
+    Click(cable.Subject, Point.Create(0, 0, 0.4));
+    Command.GetCommand("SelsaTo.CableTool.AttachmentToWorld").Execute();
+    Assert.Contains(cable.Segments, s => s.IsAttached && s.RigidBody == null);
+
+    // Each segment's start and a point along its direction: where playback puts it, from its node.
+    Point[] Ends() => StructureUtils.LoadDynamicsObjects(document).Cables.Single().Segments.SelectMany(s => new[] { s.StartPosition, s.StartPosition + s.Direction * 0.1 }).ToArray();
+    Point[] before = Ends();
+    StructureUtils.LoadDynamicsObjects(document).SimWrapper.Duration = 0.1;
+    TestHost.Run("SelsaTo.PlayStopSimulation");
+    Assert.Equal(30UL, controller.EndFrame);
+    // Playback moves the model through work handed to the UI thread through an open form.
+    using (var form = new Form())
+    {
+      form.Show();
+      Assert.True(controller.Play(false));
+    }
+    Assert.Equal(30UL, StructureUtils.LoadDynamicsObjects(document).SimWrapper.CurrentFrame);
+    Assert.All(Ends().Zip(before, (a, b) => (a - b).Magnitude), d => Assert.True(d < 1e-9));
 
     Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { cable.Subject };
     TestHost.Run("SelsaTo.ConvertCableToSpline");
@@ -151,37 +169,6 @@ public class JointsCablesTreeJobsTests
     Assert.IsType<CableAttachmentTool>(Window.ActiveWindow.ActiveTool);
     Click(Face(document, "Block", 0), Point.Create(0, 0, 0.11));
     Assert.Contains(StructureUtils.LoadDynamicsObjects(document).Cables.Single().Segments, s => s.IsAttached && s.RigidBody != null);
-  }
-
-  [Fact]
-  public void ACableAttachedToABodyAndTheWorldRecordsToItsEndAndPlaysBackWhereItIs()
-  {
-    SimulationController controller = OpenAndSplit();
-    Document document = controller.Document;
-    Command.GetCommand("SelsaTo.CableTool").Execute();
-    Click(Host.FindObject(document, "Rope"));
-    CableWrapper cable = Assert.Single(StructureUtils.LoadDynamicsObjects(document).Cables);
-    Click(cable.Subject, Point.Create(0.2, 0, 0.4));
-    Click(Face(document, "Block", 0), Point.Create(0, 0, 0.11));
-    Click(cable.Subject, Point.Create(0, 0, 0.4));
-    Command.GetCommand("SelsaTo.CableTool.AttachmentToWorld").Execute();
-    Assert.Contains(cable.Segments, s => s.IsAttached && s.RigidBody == null);
-    // Each segment's start and a point along its direction: where playback puts it, from its node.
-    Point[] Ends() => StructureUtils.LoadDynamicsObjects(document).Cables.Single().Segments.SelectMany(s => new[] { s.StartPosition, s.StartPosition + s.Direction * 0.1 }).ToArray();
-    Point[] before = Ends();
-    StructureUtils.LoadDynamicsObjects(document).SimWrapper.Duration = 0.1;
-
-    TestHost.Run("SelsaTo.PlayStopSimulation");
-    Assert.Equal(30UL, controller.EndFrame);
-    // Playback moves the model through work handed to the UI thread through an open form.
-    using (var form = new Form())
-    {
-      form.Show();
-      Assert.True(controller.Play(false));
-    }
-
-    Assert.Equal(30UL, StructureUtils.LoadDynamicsObjects(document).SimWrapper.CurrentFrame);
-    Assert.All(Ends().Zip(before, (a, b) => (a - b).Magnitude), d => Assert.True(d < 1e-9));
   }
 
   [Fact]
