@@ -6,8 +6,6 @@
 // to a node is kept in order; its rigid body is the one it was made with (none: the world). The iterator
 // walks the cable's nodes from the first and ends after the last. An assembly added to a simulation
 // brings its bodies, geometries and constraints with it. Nothing moves.
-#include <cstring>
-
 #include "exports.gen.h"
 
 namespace {
@@ -29,9 +27,7 @@ EXPORT void* CSharp_Deformable1DNode_getPosition(void* node) { return CSharp_Rig
 EXPORT void* CSharp_Deformable1DNode_getDirection(void* node) {
   double z[3] = {0, 0, 1}, d[3];
   mat_point((double*)CSharp_RigidBody_getTransform(node_body(node)), z, 0, d);
-  void* v = rt_alloc("Vec3");
-  memcpy(v, d, sizeof d);
-  return v;
+  return vec3(d);
 }
 EXPORT void* CSharp_Deformable1DNode_getAttachment__SWIG_0(void* node, unsigned int i) {
   std::vector<void*> refs = rt_children(node, "NodeAttachmentRef");

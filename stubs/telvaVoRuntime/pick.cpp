@@ -2,19 +2,7 @@
 // body with the mouse. attachBody keeps the body and the picked point in the body's own frame;
 // the world attachment point is that point where the body is now. updateAttachment keeps the
 // mouse's last world point (the picked point until the mouse moves). Nothing pulls the body.
-#include <cstring>
-
 #include "exports.gen.h"
-
-namespace {
-
-void* vec3(const double* v) {
-  void* p = rt_alloc("Vec3");
-  memcpy(p, v, 3 * sizeof(double));
-  return p;
-}
-
-}  // namespace
 
 EXPORT int CSharp_PickHandler_attachBody__SWIG_2(void* h, void* point, void* body) {
   if (!body) return 0;

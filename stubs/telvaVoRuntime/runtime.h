@@ -56,6 +56,7 @@ std::vector<void*> rt_children(void* self, const char* cls);
 std::vector<void*> rt_director_fns(void* self, const char* cls);
 const char* rt_intern(const char* s);
 bool rt_read_journal(const char* path, std::vector<double>& times, std::vector<void*>& bodies, std::map<std::string, std::string>* extra);
+void* vec3(const double* v);  // simulation.cpp: a new Vec3 holding v
 void rt_gamepad_step(void* sim, double t);  // gamepad.cpp: the joystick's changes up to t go to its listeners
 
 // Maths helpers (maths.cpp) on raw layouts: q = (x, y, z, w), m = 16 doubles, row vectors.

@@ -181,11 +181,6 @@ void* new_frame(const double* m) {
   return f;
 }
 void* body_frame(void* body) { return rt_get(body, "frame", {}, 'p', "Frame").p; }
-void* vec3(const double* v) {
-  void* p = rt_alloc("Vec3");
-  memcpy(p, v, 3 * sizeof(double));
-  return p;
-}
 void* quat_of(void* frame) {
   void* q = rt_alloc("Quat");
   mat_get_rotate(fmat(frame), D(q));
@@ -217,6 +212,12 @@ void* transform(void* frame, const double* v, double w, bool to_local, void* out
 }
 
 }  // namespace
+
+void* vec3(const double* v) {
+  void* p = rt_alloc("Vec3");
+  memcpy(p, v, 3 * sizeof(double));
+  return p;
+}
 
 // The number of threads set is kept.
 EXPORT unsigned int CSharp_getNumThreads() {
