@@ -23,7 +23,10 @@ public class ExportsToolsLicenceJobsTests
   private static readonly Assembly AddInAssembly = typeof(SelsaToPlugin).Assembly;
   private const string Model = "Floor box 0 0 0 0.4 0.4 0.02\nCube box 0 0 0.1 0.1 0.1 0.1\n";
 
-  private static FileSaveHandler SaveHandler(string type) => (FileSaveHandler)Activator.CreateInstance(AddInAssembly.GetType(type, true));
+  /// <summary>The save handler that the add-in registered, which the host keeps (an export that ends later lives in it); one
+  /// that it registers only behind its licence gate is made as it makes it.</summary>
+  private static FileSaveHandler SaveHandler(string type) => Application.FileHandlers.OfType<FileSaveHandler>().FirstOrDefault(h => h.GetType().FullName == type)
+    ?? (FileSaveHandler)Activator.CreateInstance(AddInAssembly.GetType(type, true));
 
   /// <summary>Gives the active tool a click on the top face of the named box, as the host does.</summary>
   private static void ClickTop(Document document, string name)
