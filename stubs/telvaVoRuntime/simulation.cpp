@@ -4,8 +4,10 @@
 // every key. Nothing moves: a step only advances the time and calls, with the pointers the program registered,
 // the listeners (before and after the step) and the controller's step callbacks (after it). A jump to a recorded
 // frame calls the jump callbacks, then the step callbacks at that frame, as a step would. The journal frequency
-// taken follows from the time step.
+// taken follows from the time step. Ending playback drops the frames after the current one; the runtime's
+// shutdown ends every controller's run loop.
 #include <algorithm>
+#include <atomic>
 #include <chrono>
 #include <cmath>
 #include <condition_variable>
@@ -78,6 +80,8 @@ struct Ctl {
 };
 std::mutex& ctls_mu = *new std::mutex;
 std::unordered_map<void*, Ctl*>& ctls = *new std::unordered_map<void*, Ctl*>;
+std::atomic<int> loop_threads{0};  // loop threads of every controller that have not returned
+std::atomic<bool> shut_down{false};
 
 Ctl& ctl(void* c) {
   std::lock_guard<std::mutex> l(ctls_mu);
@@ -143,6 +147,7 @@ void run_loop(void* c, unsigned gen, bool blocking) {
       if (blocking) k.cv.wait(l, [&] { return k.gen != gen || k.running || k.pending > 0; });
       if (k.gen != gen || (!k.running && k.pending == 0)) {
         if (!blocking && k.gen == gen) k.threads--;
+        if (!blocking) loop_threads--;
         return;
       }
       if (k.pending > 0) --k.pending;
@@ -158,6 +163,7 @@ void wake(void* c, Ctl& k) {
   k.cv.notify_all();
   if (k.started && !k.threads) {
     k.threads++;
+    loop_threads++;
     std::thread(run_loop, c, k.gen, false).detach();
   }
 }
@@ -267,6 +273,18 @@ EXPORT void CSharp_SimulationController_runLoop(void* c) {
 }
 EXPORT void CSharp_SimulationController_stopRunLoop(void* c) { stop_loops(c); }
 EXPORT void CSharp_delete_SimulationController(void* c) { stop_loops(c); }
+// The runtime's shutdown ends every controller's run loop and returns once no loop thread is left in it.
+EXPORT void CSharp_shutdown() {
+  std::vector<void*> cs;
+  {
+    std::lock_guard<std::mutex> l(ctls_mu);
+    for (auto& e : ctls) cs.push_back(e.first);
+  }
+  shut_down = true;
+  for (void* c : cs) stop_loops(c);
+  while (loop_threads) std::this_thread::sleep_for(std::chrono::milliseconds(1));
+}
+EXPORT int CSharp_isShutdown() { return shut_down; }
 EXPORT void CSharp_SimulationController_play(void* c) {
   Ctl& k = ctl(c);
   {
@@ -390,9 +408,9 @@ EXPORT int CSharp_SimulationController_startRecording__SWIG_0(void* c, const cha
 EXPORT int CSharp_SimulationController_resumeRecording(void* c, const char* session, const char*) {
   Ctl& k = ctl(c);
   std::lock_guard<std::mutex> l(k.m);
-  if (!k.journal_open) return 0;
+  if (k.journal.empty()) return 0;
   k.session = session;
-  return k.recording = true;
+  return k.recording = k.journal_open = true;
 }
 EXPORT int CSharp_SimulationController_stopRecording__SWIG_0(void* c, int) {
   Ctl& k = ctl(c);
@@ -401,6 +419,17 @@ EXPORT int CSharp_SimulationController_stopRecording__SWIG_0(void* c, int) {
   k.recording = false;
   return write_journal(c, k);
 }
+// Ending playback leaves the recording at the current frame: the frames after it are discarded and steps
+// simulate again, until the recording resumes from there or a new one starts.
+EXPORT int CSharp_SimulationController_endPlayback__SWIG_0(void* c, int) {
+  Ctl& k = ctl(c);
+  std::lock_guard<std::mutex> l(k.m);
+  if (!k.journal_open || k.recording) return 0;
+  k.times.resize(k.frame + 1);
+  k.journal_open = false;
+  return 1;
+}
+EXPORT int CSharp_SimulationController_endPlayback__SWIG_1(void* c) { return CSharp_SimulationController_endPlayback__SWIG_0(c, 1); }
 EXPORT int CSharp_SimulationController_isRecording(void* c) {
   Ctl& k = ctl(c);
   std::lock_guard<std::mutex> l(k.m);
