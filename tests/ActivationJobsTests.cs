@@ -78,6 +78,10 @@ public class ActivationJobsTests
     controller.JumpToFrame(12, false, true);
     Assert.Equal(12UL, controller.CurrentFrame);
     Assert.Equal(0.04, controller.CurrentTime, 9);
+
+    // The panel's reset: the frames after the one shown are discarded, and the end frame no longer reads them.
+    SpaceClaimUtils.ExecuteTask("Reset", new Task(() => controller.SceneChanged(StructureUtils.LoadDynamicsObjects(controller.Document), false, false)));
+    Assert.Equal(12UL, controller.EndFrame);
   }
 
   [Fact]
