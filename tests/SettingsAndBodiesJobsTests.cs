@@ -54,7 +54,9 @@ public class SettingsAndBodiesJobsTests
   public void SimulationSettingsFromTheRibbonAreStoredOnTheSimulation()
   {
     Document document = TestHost.OpenAndActivate(Model).Document;
-    bool contacts = Sim(document).RenderContacts, constraints = Sim(document).RenderConstraints, realTime = Sim(document).RealTime;
+    Assert.True(Sim(document).RenderContacts);
+    Assert.True(Sim(document).RenderConstraints);
+    bool realTime = Sim(document).RealTime;
 
     Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "2.5 s");
     Type("SelsaTo.SimulationOptions.TextBoxes.Frequency", "10 ms");
@@ -65,8 +67,8 @@ public class SettingsAndBodiesJobsTests
     Assert.Equal(2.5, Sim(document).Duration, 9);
     Assert.Equal(100, Sim(document).Frequency, 9);
     Assert.Equal("100 Hz", Command.GetCommand("SelsaTo.SimulationOptions.TextBoxes.Frequency").Text);
-    Assert.Equal(!contacts, Sim(document).RenderContacts);
-    Assert.Equal(!constraints, Sim(document).RenderConstraints);
+    Assert.False(Sim(document).RenderContacts);
+    Assert.False(Sim(document).RenderConstraints);
     Assert.Equal(!realTime, Sim(document).RealTime);
   }
 

@@ -1,6 +1,7 @@
 // Stand-in for the CAD host API (SpaceClaim.Api.V14): custom objects that an add-in keeps in a
 // document, and CustomWrapper<T>, which stores a wrapper's fields in its custom object on Commit and
-// gives them back to a new wrapper in GetWrapper (fields marked [NonSerialized] are not kept).
+// gives them back to the object's one wrapper in GetWrapper when they changed since it was filled or
+// committed (fields marked [NonSerialized] are not kept).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -76,6 +77,8 @@ namespace SpaceClaim.Api.V14
     {
         [NonSerialized]
         CustomObject subject;
+        [NonSerialized]
+        IDictionary<string, object> filledFrom;
 
         protected CustomWrapper(CustomObject subject)
         {
@@ -114,10 +117,12 @@ namespace SpaceClaim.Api.V14
             foreach (FieldInfo field in StoredFields(GetType()))
                 subject.Values[field.Name] = Copy(field.GetValue(this));
             subject.Wrapper = this;
+            filledFrom = new SortedDictionary<string, object>(subject.Values);
             subject.Touch();
         }
 
-        /// <summary>The custom object's one wrapper (made on first use), filled from its stored data.</summary>
+        /// <summary>The custom object's one wrapper (made on first use), filled from its stored data when that changed
+        /// since the wrapper was filled or committed: a wrapper being changed keeps its fields until it commits.</summary>
         public static T GetWrapper(CustomObject subject)
         {
             if (subject == null || subject.Type != Type)
@@ -130,9 +135,13 @@ namespace SpaceClaim.Api.V14
                 ((CustomWrapper<T>)wrapper).subject = subject;
                 subject.Wrapper = wrapper;
             }
+            var filled = (CustomWrapper<T>)wrapper;
+            if (filled.filledFrom != null && filled.filledFrom.SequenceEqual(subject.Values))
+                return wrapper;
             foreach (FieldInfo field in StoredFields(typeof(T)))
                 if (subject.Values.TryGetValue(field.Name, out object value))
                     field.SetValue(wrapper, Copy(value));
+            filled.filledFrom = new SortedDictionary<string, object>(subject.Values);
             return wrapper;
         }
 
