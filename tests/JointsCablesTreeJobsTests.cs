@@ -49,6 +49,10 @@ public class JointsCablesTreeJobsTests
   {
     SimulationController controller = OpenAndSplit();
     Document document = controller.Document;
+    // A lock angle typed for a hinge first: the type change re-formats it, which is no edit of the prismatic's.
+    TestHost.Run("SelsaTo.SetDefaultToolType.Hinge");
+    Command.GetCommand("SelsaTo.ConstraintTool.LockPosition").Text = new AngleMeasurementUnit(document.Units).Format(0.5);
+    double lockPosition = ConstraintTool.LinearLockPosition;
 
     TestHost.Run("SelsaTo.SetDefaultToolType.Prismatic");
     Tool tool = Assert.IsType<ConstraintTool>(Window.ActiveWindow.ActiveTool);
@@ -64,6 +68,7 @@ public class JointsCablesTreeJobsTests
     Assert.Equal("Shaft", joint.Base.Master.Name);
     Assert.Equal("Block", joint.Attachment.Master.Name);
     Assert.Equal(0.25, joint.LinearMotorSpeed, 9);
+    Assert.Equal(lockPosition, joint.LinearLockPosition, 9);
   }
 
   [Fact]

@@ -1062,11 +1062,15 @@ namespace SelsaTo
     {
       Units units = Window.ActiveWindow.Document.Units;
 
-      // Update the text box formatting
+      // Update the text box formatting. This is no edit: the active joint tool's handlers are
+      // detached meanwhile, so the old type's values shown anew don't become the new type's.
+      ConstraintTool active = Window.ActiveWindow.ActiveTool as ConstraintTool;
+      active?.OnEnable(false);
       foreach (KeyValuePair<OptionUtils.IDynamicsTextBox, EventHandler<CommandTextChangedEventArgs>> pair in m_doubleTextChangedEventHandles)
       {
         pair.Key.UpdateText(units);
       }
+      active?.OnEnable(true);
 
       Extensibility.ModificationManager.ConstraintToolLockGroup.Command.Image = GetCurrentToolLockImage();
     }
