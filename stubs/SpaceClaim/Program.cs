@@ -6,6 +6,7 @@
 // Steps: "select NAME[,NAME...]", "COMMAND [DATA]", "click NAME [at X Y Z]", "property NAME [VALUE]", "save PATH [FORMAT]" (a
 // save handler's extension and format name, or .scdoc for the document itself).
 // "COMMAND TEXT" types into a text box of the ribbon or of the active tool's options (its OptionsXml).
+// A hidden or disabled command is refused: its step prints that and does nothing.
 // "property CATEGORY/NAME [VALUE]" names a property display whose name is shown in several categories.
 // "contextmenu [View|ViewTab|StructureTree]" opens the host's context menu for the selection (the view's by default).
 // "options PAGE [LABEL=VALUE;...]" opens the registered options page of that command, types into its fields by label, OK.
@@ -291,6 +292,11 @@ namespace SpaceClaim
                 return;
             }
             command.Update();
+            if (!command.IsVisible)
+            {
+                Console.WriteLine("command {0} is hidden", name);
+                return;
+            }
             if (!command.IsEnabled)
             {
                 Console.WriteLine("command {0} is disabled: {1}", name, command.DisabledHint);
