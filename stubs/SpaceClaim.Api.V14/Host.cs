@@ -7,6 +7,8 @@
 //   NAME box X Y Z SIZEX SIZEY SIZEZ        a component holding a box centred on (X, Y, Z)
 //   NAME cylinder X Y Z DIAMETER LENGTH     a component holding a cylinder along Z centred on (X, Y, Z)
 //   NAME curve X1 Y1 Z1 X2 Y2 Z2 ...        a design curve in the main part through the points
+// A box or cylinder line may end in MATERIAL, a library material's name (Steel, Aluminum, Nylon): its body's
+// material, as the host's material property sets it (the library material copied into the document).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -35,14 +37,15 @@ namespace SpaceClaim.Api.V14
                 if (words.Length < 2)
                     throw new FormatException(string.Format("{0}({1}): expected NAME KIND NUMBERS", path, lineNumber));
                 string name = words[0], kind = words[1].ToLowerInvariant();
-                double[] n = words.Skip(2).Select(w => double.Parse(w, CultureInfo.InvariantCulture)).ToArray();
+                string material = kind != "curve" && LibraryMaterial.Library.ContainsKey(words.Last()) ? words.Last() : null;
+                double[] n = words.Skip(2).Take(words.Length - (material == null ? 2 : 3)).Select(w => double.Parse(w, CultureInfo.InvariantCulture)).ToArray();
                 switch (kind)
                 {
                     case "box" when n.Length == 6:
-                        AddComponent(document, name, Point.Create(n[0], n[1], n[2]), Body.CreateBox(Frame.World, n[3], n[4], n[5]));
+                        AddComponent(document, name, Point.Create(n[0], n[1], n[2]), Body.CreateBox(Frame.World, n[3], n[4], n[5]), material);
                         break;
                     case "cylinder" when n.Length == 5:
-                        AddComponent(document, name, Point.Create(n[0], n[1], n[2]), Body.CreateCylinder(Frame.World, n[3] / 2, n[4]));
+                        AddComponent(document, name, Point.Create(n[0], n[1], n[2]), Body.CreateCylinder(Frame.World, n[3] / 2, n[4]), material);
                         break;
                     case "curve" when n.Length >= 6 && n.Length % 3 == 0:
                         var points = Enumerable.Range(0, n.Length / 3).Select(i => Point.Create(n[3 * i], n[3 * i + 1], n[3 * i + 2]));
@@ -80,11 +83,14 @@ namespace SpaceClaim.Api.V14
             return document;
         }
 
-        /// <summary>A component named like its template part, placed at the position, whose part holds one design body.</summary>
-        internal static Component AddComponent(Document document, string name, Point position, Body body)
+        /// <summary>A component named like its template part, placed at the position, whose part holds one design body
+        /// (of the library material of that name, if one is named).</summary>
+        internal static Component AddComponent(Document document, string name, Point position, Body body, string material = null)
         {
             Part template = Part.Create(document, name);
-            DesignBody.Create(template, name, body);
+            DesignBody designBody = DesignBody.Create(template, name, body);
+            if (material != null)
+                designBody.Material = DocumentMaterial.Copy(document, LibraryMaterial.Library[material]);
             Component component = Component.Create(document.MainPart, template);
             component.Placement = Matrix.CreateTranslation(position.Vector);
             return component;

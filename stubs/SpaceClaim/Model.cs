@@ -1,6 +1,7 @@
 // Stand-in for the CAD host program: the model file as the active window's document. The API
 // stand-in reads the file (Host.OpenModel, whose comment gives the format: one component or curve a
-// line). Steps name objects as NAME, or NAME/faceN, NAME/edgeN for a face or edge of the body NAME.
+// line). Steps name objects as NAME, or NAME/faceN, NAME/edgeN for a face or edge of the body NAME, or TYPE#N for the
+// Nth dynamics object of that type as printed (from 1; a joint's hooks have no name).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,19 +23,23 @@ namespace SpaceClaim
                 foreach (DesignBody body in component.Template.Bodies)
                 {
                     Box box = body.Shape.GetBoundingBox(component.GetCompositePlacementMatrix());
-                    Console.WriteLine("component {0}: body {1} {2} at {3}, {4} faces, {5} edges, bounds {6} to {7}",
+                    Console.WriteLine("component {0}: body {1} {2} at {3}, {4} faces, {5} edges, bounds {6} to {7}{8}",
                         component.Name, body.Name, body.Faces.Any(f => f.Shape.Geometry is Cylinder) ? "cylinder" : "box",
-                        component.Placement * Point.Origin, body.Faces.Count, body.Edges.Count, box.MinCorner, box.MaxCorner);
+                        component.Placement * Point.Origin, body.Faces.Count, body.Edges.Count, box.MinCorner, box.MaxCorner,
+                        body.Material == null ? "" : ", material " + body.Material.Name);
                 }
             foreach (DesignCurve curve in Parts(document).SelectMany(p => p.Curves))
                 Console.WriteLine("curve {0}: {1} to {2}, length {3}", curve.Name, curve.Shape.StartPoint, curve.Shape.EndPoint, curve.Shape.Length);
         }
 
-        /// <summary>The object of the name; NAME/faceN and NAME/edgeN give a face or edge of the body.</summary>
+        /// <summary>The object of the name; NAME/faceN and NAME/edgeN give a face or edge of the body; TYPE#N the Nth
+        /// dynamics object of that type (from 1, in the order printed), such as a nameless hook.</summary>
         public static IDocObject Find(Document document, string name)
         {
             string[] parts = name.Split('/');
-            IDocObject found = Host.FindObject(document, parts[0]);
+            string[] nth = parts[0].Split('#');
+            IDocObject found = Host.FindObject(document, parts[0]) ?? (nth.Length == 2 && int.TryParse(nth[1], out int n)
+                ? Host.CustomObjects(document).Where(o => o.Type == nth[0]).ElementAtOrDefault(n - 1) : null);
             if (found == null)
                 throw new ArgumentException("no object " + parts[0]);
             if (parts.Length == 1)

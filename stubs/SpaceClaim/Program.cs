@@ -14,8 +14,11 @@
 // right-clicks it, prints the context menu that opens and clicks the item (in its sub-menus) if one is named.
 // "close" closes the active document; "open PATH" opens the document saved at PATH earlier in the run, as saved.
 // "dialog TEXT" types the text into the text box of the next modal dialog that has one, before it is answered.
-// "type [NAME] TEXT" types the text into the first shown text box of the open window tabs and panels (of the one whose
-// command is NAME): it gets the focus, its text is replaced and the focus leaves it.
+// "type [NAME] [LABEL] TEXT" types the text into the first shown text box of the open window tabs, panels and shown forms
+// (of the one whose command, or form type, is NAME; the box beside LABEL): it gets the focus, its text is replaced and the
+// focus leaves it. A form that a step opens is printed with its fields by label.
+// "select TYPE#N" names the Nth dynamics object of that type as printed (from 1), such as a joint's hook, which has no name.
+// A model line of a box or cylinder may end in its body's MATERIAL (Host.OpenModel's comment gives the format).
 // "drag NAME DX DY DZ [DX DY DZ...]" gives the active tool a drag from the object to each offset in turn (metres).
 // "wait SECONDS" lets the host handle its messages for that long, as while a user waits.
 using System;
@@ -511,14 +514,15 @@ namespace SpaceClaim
         /// <summary>The options dialog's page controls: each page's is created once and kept, as the host does.</summary>
         static readonly Dictionary<OptionsPage, Forms.Control> optionsControls = new Dictionary<OptionsPage, Forms.Control>();
 
-        /// <summary>The page's text boxes and lists by the text of the label on their left, on the same row.</summary>
+        /// <summary>The page's text boxes and lists by the text of the label on their left, on the same row (on a shown form, a
+        /// hidden label's hidden box, not a shown box that took the row's place).</summary>
         static Dictionary<string, Forms.Control> Fields(Forms.Control page)
         {
             var fields = new Dictionary<string, Forms.Control>();
             foreach (Forms.Label label in AllControls(page).OfType<Forms.Label>())
             {
                 Forms.Control field = label.Parent.Controls.Cast<Forms.Control>()
-                    .Where(c => (c is Forms.TextBox || c is Forms.ComboBox) && c.Left > label.Left && c.Top < label.Bottom && c.Bottom > label.Top)
+                    .Where(c => (c is Forms.TextBox || c is Forms.ComboBox) && c.Visible == label.Visible && c.Left > label.Left && c.Top < label.Bottom && c.Bottom > label.Top)
                     .OrderBy(c => c.Left).FirstOrDefault();
                 string text = label.Text.Trim().TrimEnd(':').Trim();
                 if (field != null && !fields.ContainsKey(text))
@@ -659,30 +663,44 @@ namespace SpaceClaim
         static IEnumerable<Forms.TextBoxBase> TextBoxes(Forms.Control control) =>
             AllControls(control).OfType<Forms.TextBoxBase>().Where(b => b.Visible && b.Enabled && !b.ReadOnly);
 
-        /// <summary>"type [NAME] TEXT": the text typed into the first shown text box of the open window tabs and panels, or
-        /// of the one whose command has the name.</summary>
+        /// <summary>"type [NAME] [LABEL] TEXT": the text typed into the first shown text box of the open window tabs, panels
+        /// and shown forms, or of the one whose command (a form's type) has the name; or into the box beside the label.</summary>
         static void TypeText(string step)
         {
             string name = step.Split(' ')[0];
-            var tabs = OpenTabs().ToList();
-            var named = tabs.Where(t => t.Command?.Name == name).ToList();
-            Forms.TextBoxBase box = (named.Count > 0 ? named : tabs).SelectMany(t => TextBoxes(t.Control)).FirstOrDefault();
+            var open = OpenTabs().Select(t => Tuple.Create(t.Command?.Name, t.Control)).Concat(ShownForms().Select(f => Tuple.Create(f.GetType().FullName, (Forms.Control)f))).ToList();
+            var named = open.Where(t => t.Item1 == name).ToList();
+            var scope = named.Count > 0 ? named : open;
+            string text = named.Count > 0 ? step.Substring(name.Length).TrimStart(' ') : step;
+            var boxes = scope.SelectMany(t => TextBoxes(t.Item2)).ToList();
+            // The longest label that the text starts with picks the box beside it.
+            var labelled = scope.SelectMany(t => Fields(t.Item2)).Where(f => boxes.Contains(f.Value) && text.StartsWith(f.Key + " "))
+                .OrderByDescending(f => f.Key.Length).FirstOrDefault();
+            Forms.TextBoxBase box = (Forms.TextBoxBase)labelled.Value ?? boxes.FirstOrDefault();
             if (box == null)
             {
-                Console.WriteLine("no text box in an open window tab or panel{0}", named.Count > 0 ? " " + name : "");
+                Console.WriteLine("no text box in an open window tab, panel or form{0}", named.Count > 0 ? " " + name : "");
                 return;
             }
-            TypeText(box, named.Count > 0 ? step.Substring(name.Length).TrimStart(' ') : step);
+            TypeText(box, labelled.Key == null ? text : text.Substring(labelled.Key.Length + 1));
         }
 
+        /// <summary>The add-in's modeless forms that are shown.</summary>
+        static IEnumerable<Forms.Form> ShownForms() =>
+            Forms.Application.OpenForms.Cast<Forms.Form>().Where(f => f.Visible && !f.Modal && f != Application.MainWindow).ToList();
+
         /// <summary>Types as a user does: the box gets the focus, its text is replaced (its text-changed handlers run),
-        /// and the focus leaves it for the main window (its leave handlers run).</summary>
+        /// and the focus leaves it for the main window, or on a shown form for its next control (its leave handlers run).</summary>
         static void TypeText(Forms.TextBoxBase box, string text)
         {
             Console.WriteLine("type into {0}: \"{1}\"", box.Name.Length > 0 ? box.Name : box.GetType().Name, text);
             box.Focus();
             box.Text = text;
-            ((Forms.Form)Application.MainWindow).Focus();
+            Forms.Form form = box.FindForm();
+            if (ShownForms().Contains(form))
+                form.SelectNextControl(box, true, true, true, true);
+            else
+                ((Forms.Form)Application.MainWindow).Focus();
         }
 
         static void PrintRegistered()
@@ -786,7 +804,11 @@ namespace SpaceClaim
                 foreach (WindowTab tab in WindowTab.AllTabs.Except(tabs))
                     Console.WriteLine("window tab: {0} ({1})", tab.Command?.Name, tab.Control?.GetType().FullName);
                 foreach (Forms.Form form in Forms.Application.OpenForms.Cast<Forms.Form>().Except(forms))
+                {
                     Console.WriteLine("form: {0} \"{1}\"", form.GetType().FullName, form.Text);
+                    foreach (KeyValuePair<string, Forms.Control> field in Fields(form).Where(f => f.Value.Visible))
+                        Console.WriteLine("  {0}: \"{1}\"", field.Key, field.Value.Text);
+                }
             }
         }
     }
