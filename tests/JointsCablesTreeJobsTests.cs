@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -113,6 +114,22 @@ public class JointsCablesTreeJobsTests
     Assert.Equal(ConstraintWrapper.ConstraintType.PRISMATIC, joint.CType);
     Assert.True(joint.Flipped);
     Assert.Equal(new[] { true, true, true }, new[] { joint.LinearMotorEnabled, joint.LinearRangeEnabled, joint.LinearLockEnabled });
+  }
+
+  // Job 18
+  [Fact]
+  public void AHooksPropertiesShowWhereItIsAndSetItsJoint()
+  {
+    SimulationController controller = OpenAndSplit();
+    Hinge(controller);
+    CustomObject hook = TestHost.Objects(controller.Document, CustomWrapper<HookWrapper>.Type).First();
+    Func<string, PropertyDisplay> display = name => Application.PropertyDisplays.First(d => d.GetType().Name == name);
+
+    Assert.Equal("100 mm", display("HookPositionXProperty").GetValue(hook));
+    bool set = false;
+    WriteBlock.ExecuteTask("property", () => set = ((SimplePropertyDisplay)display("ConstraintNameProperty")).SetValue(hook, "Pivot"));
+    Assert.True(set);
+    Assert.Equal("Pivot", StructureUtils.LoadDynamicsObjects(controller.Document).Constraints.Single().Name);
   }
 
   [Fact]

@@ -262,6 +262,7 @@ public class SettingsAndBodiesJobsTests
       agx.ContactMaterial contact = controller.Simulation.getMaterialManager().getOrCreateContactMaterial(
         materials.GetOrCreateAgXMaterial(pair.MaterialA), materials.GetOrCreateAgXMaterial(pair.MaterialB));
       Assert.Same(pair.Subject, materials.GetMaterialPair(contact).Subject);
+      Assert.Equal(pair.Friction, contact.getFrictionCoefficient(), 9);
     }
   }
 
