@@ -13,13 +13,6 @@ public class SessionJobsTests
 {
   private const string Model = "Floor box 0 0 0 0.4 0.4 0.02\nCube box 0 0 0.1 0.1 0.1 0.1\nPin cylinder 0.1 0 0.2 0.02 0.1\n";
 
-  /// <summary>The host's undo or redo: the session is rolled and the change has no name.</summary>
-  private static void UndoOrRedo()
-  {
-    Application.RaiseSessionRolled();
-    Application.RaiseSessionChanged("");
-  }
-
   /// <summary>
   /// A document as an older add-in left it (the stand-in opens no saved documents): activated, then
   /// given the older version keys and rigid conditions stored on. The controller stays, as it is
@@ -48,10 +41,7 @@ public class SessionJobsTests
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);
 
-    // The undo takes the activation's objects out of the document (the stand-in keeps no undo history).
-    foreach (CustomObject o in Host.CustomObjects(controller.Document).ToList())
-      o.Delete();
-    UndoOrRedo();
+    TestHost.Run("Undo");
 
     Assert.Null(SimulationController.ActiveSimulationOrNull);
     Assert.Null(StructureUtils.TryGetSimulationController(controller.Document));
@@ -63,11 +53,10 @@ public class SessionJobsTests
     SimulationController controller = TestHost.OpenAndActivate(Model);
     Document document = controller.Document;
     int objects = Host.CustomObjects(document).Count();
-    // Where the undo left it: deactivated, and the redo has brought the objects back.
-    TestHost.Call(controller, "Deactivate");
+    TestHost.Run("Undo");
 
-    // SessionRolled finds the simulation object and asks for reactivation: the licence gate stops it...
-    UndoOrRedo();
+    // SessionRolled finds the simulation object that the redo brought back and asks for reactivation: the licence gate stops it...
+    TestHost.Run("Redo");
     Assert.Null(SimulationController.ActiveSimulationOrNull);
 
     // ...behind the gate the document is reactivated from those objects, none added or upgraded.
@@ -81,11 +70,15 @@ public class SessionJobsTests
   public void UndoAfterRecordingGoesBackToTheFrameStoredInTheDocument()
   {
     SimulationController controller = TestHost.Record(Model, 0.1);
-    DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(controller.Document);
+    // Each jump stores its frame in the document in a write block, through work handed to the UI thread through an open form.
+    using (var form = new System.Windows.Forms.Form())
+    {
+      form.Show();
+      controller.JumpToFrame(12, false, true);
+      controller.JumpToFrame(20, false, true);
+    }
 
-    // The undone state (as the host restores it) stood at frame 12 of the same recording.
-    dos.SimWrapper.CurrentFrame = 12;
-    UndoOrRedo();
+    TestHost.Run("Undo");
 
     Assert.True(controller.PlaybackMode);
     Assert.Equal(12UL, controller.CurrentFrame);
@@ -96,10 +89,12 @@ public class SessionJobsTests
   {
     SimulationController controller = TestHost.Record(Model, 0.1);
 
-    StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.CurrentJournalPath = null;
-    UndoOrRedo();
+    // Write block by write block, back to before the recording's first.
+    for (int i = 0; i < 100 && controller.PlaybackMode; i++)
+      TestHost.Run("Undo");
 
     Assert.False(controller.PlaybackMode);
+    Assert.Null(StructureUtils.LoadDynamicsObjects(controller.Document).SimWrapper.CurrentJournalPath);
   }
 
   [Fact]

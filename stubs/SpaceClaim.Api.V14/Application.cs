@@ -50,8 +50,11 @@ namespace SpaceClaim.Api.V14
         static int depth;
         public static bool IsActive => depth > 0;
 
-        static void ExecuteTask(string text, Action task)
+        /// <summary>A write block of its own is a step that the host's Undo takes back; one appended adds to the last step.</summary>
+        static void ExecuteTask(string text, Action task, bool append = false)
         {
+            if (depth == 0 && !append)
+                Window.ActiveWindow?.Document.BeginWriteBlock();
             depth++;
             try
             {
@@ -72,7 +75,7 @@ namespace SpaceClaim.Api.V14
             if (IsActive)
                 task();
             else
-                ExecuteTask("Task", task);
+                ExecuteTask("Task", new Action(task), true);
         }
         static readonly List<Task> pending = new List<Task>();
         internal static void RunPending()

@@ -3,7 +3,7 @@
 // cylinders), design curves (polylines) and custom objects. An object found through a component is
 // the object itself: geometry stays local to its part and the component's placement maps it; a design
 // body's mass properties come placed. A saved document is kept as it was when saved (a copy), for the host
-// to open again.
+// to open again; an open one keeps its states before its write blocks, for the host's Undo and Redo.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -239,6 +239,42 @@ namespace SpaceClaim.Api.V14
         {
             var copy = new Document(Path);
             s_documents.Remove(copy);
+            CopyInto(copy);
+            return copy;
+        }
+
+        /// <summary>This document's states before its last write blocks, for the host's Undo, and after those undone, for its Redo.</summary>
+        readonly Stack<Document> undoStates = new Stack<Document>(), redoStates = new Stack<Document>();
+
+        /// <summary>Before a write block: the state to go back to; what was undone can no longer be redone.</summary>
+        internal void BeginWriteBlock()
+        {
+            undoStates.Push(Copy());
+            redoStates.Clear();
+        }
+
+        /// <summary>The host's Undo (Redo): the document goes back to its state before its last write block (forward to its
+        /// state after the last one undone), its objects copies under the same ids; false when there is none.</summary>
+        internal bool Roll(bool undo)
+        {
+            Stack<Document> from = undo ? undoStates : redoStates;
+            if (from.Count == 0)
+                return false;
+            (undo ? redoStates : undoStates).Push(Copy());
+            long now = update;
+            foreach (DocObject o in MainPart.Children.ToList())
+                o.Delete();
+            MainPart.textAttributes.Clear();
+            CustomProperties.Clear();
+            from.Pop().CopyInto(this);
+            update = now;
+            Changed();
+            return true;
+        }
+
+        /// <summary>Copies of this document's objects into the other one's main part, under the same ids.</summary>
+        void CopyInto(Document copy)
+        {
             var copies = new Dictionary<DocObject, DocObject>();
             CopyPart(MainPart, copy.MainPart, copies);
             foreach (KeyValuePair<DocObject, DocObject> pair in copies)
@@ -253,7 +289,6 @@ namespace SpaceClaim.Api.V14
                 DocumentMaterial.Copy(copy, material);
             foreach (KeyValuePair<string, CustomProperty> property in CustomProperties)
                 copy.CustomProperties[property.Key] = new CustomProperty(copy.CustomProperties, property.Key, property.Value.Value);
-            return copy;
         }
 
         static void CopyPart(Part from, Part to, IDictionary<DocObject, DocObject> copies)

@@ -1,7 +1,8 @@
 // Stand-in for the CAD host API (SpaceClaim.Api.V14): the host's own commands that add-ins run by name.
 // "Select" sets the host's select tool (no add-in tool is active), "LocateInTree" shows the selection in
 // the host's structure tree (here: prints it), and "Transform" puts the host's move handle on the
-// selection (MoveTool), which the start drags by a vector.
+// selection (MoveTool), which the start drags by a vector. "Undo" and "Redo" take the active window's document back
+// to its state before its last write block, or forward again (Document.Roll).
 using System;
 using System.Linq;
 using SpaceClaim.Api.V14.Geometry;
@@ -27,6 +28,27 @@ namespace SpaceClaim.Api.V14
             transform.Text = "Move";
             transform.IsWriteBlock = false;
             transform.Executing += (sender, e) => e.Context.Window?.SetTool(new MoveTool());
+
+            foreach (bool undo in new[] { true, false })
+            {
+                Command roll = Command.Create(undo ? "Undo" : "Redo");
+                roll.Text = roll.Name;
+                roll.IsWriteBlock = false;
+                roll.Executing += (sender, e) => Roll(e.Context.Window, undo);
+            }
+        }
+
+        /// <summary>The host's Undo (Redo) of the window's document, a write block back (forward), which it announces: the
+        /// session is rolled, then changed with no name.</summary>
+        static void Roll(Window window, bool undo)
+        {
+            if (window == null || !window.Document.Roll(undo))
+            {
+                Console.WriteLine("nothing to {0}", undo ? "undo" : "redo");
+                return;
+            }
+            Application.RaiseSessionRolled();
+            Application.RaiseSessionChanged("");
         }
     }
 

@@ -13,6 +13,7 @@
 // "panel TEXT" clicks the tree node or button with that text in an open panel or window tab; "panelmenu TEXT[/ITEM...]"
 // right-clicks it, prints the context menu that opens and clicks the item (in its sub-menus) if one is named.
 // "close" closes the active document; "open PATH" opens the document saved at PATH earlier in the run, as saved.
+// "Undo" and "Redo" are the host's commands: the document goes back to its state before its last write block, or forward.
 // "dialog TEXT" types the text into the text box of the next modal dialog that has one, before it is answered.
 // "type [NAME] TEXT" types the text into the first shown text box of the open window tabs and panels (of the one whose
 // command is NAME): it gets the focus, its text is replaced and the focus leaves it.
