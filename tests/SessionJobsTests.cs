@@ -197,12 +197,18 @@ public class SessionJobsTests
   [Fact]
   public void TheDynamicsObjectsOfADocumentInsertedIntoAnotherAreHidden()
   {
-    Document inserted = TestHost.OpenAndActivate(Model).Document;
+    string path = Path.Combine(Path.GetTempPath(), "ins-" + Guid.NewGuid().ToString("N") + ".scdoc");
+    TestHost.OpenAndActivate(Model).Document.Save(path);
     Document root = TestHost.Open("Table box 0 0 -0.1 1 1 0.05\n");
-    Component.Create(root.MainPart, inserted.MainPart);
 
-    var newDocument = typeof(SelsaToPlugin).Assembly.GetType("SelsaTo.Extensibility.ModificationManager").GetMethod("NewDocument", BindingFlags.NonPublic | BindingFlags.Static);
-    newDocument.Invoke(null, new object[] { inserted });
+    // The inserted document's opening is handled on the UI thread, through an open form.
+    Document inserted;
+    using (var form = new System.Windows.Forms.Form())
+    {
+      form.Show();
+      inserted = Host.InsertSaved(root, path);
+      System.Windows.Forms.Application.DoEvents();
+    }
 
     Assert.NotEmpty(Host.CustomObjects(inserted));
     Assert.All(Host.CustomObjects(inserted).Where(o => o.IsDynamicsObject()), o => Assert.False(o.IsVisible(null)));

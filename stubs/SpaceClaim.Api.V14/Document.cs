@@ -3,7 +3,7 @@
 // cylinders), design curves (polylines) and custom objects. An object found through a component is
 // the object itself: geometry stays local to its part and the component's placement maps it; a design
 // body's mass properties come placed. A saved document is kept as it was when saved (a copy), for the host
-// to open again; an open one keeps its states before its write blocks, for the host's Undo and Redo.
+// to open or insert again; an open one keeps its states before its write blocks, for the host's Undo and Redo.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -299,8 +299,10 @@ namespace SpaceClaim.Api.V14
                 to.textAttributes[name] = from.textAttributes[name];
             foreach (Component component in from.Components)
             {
-                var template = new Part(to.Document, component.Template.Name);
-                CopyPart(component.Template, template, copies);
+                // An inserted document's main part stays that document's: the copy refers to it.
+                Part template = component.Template.Document == from.Document ? new Part(to.Document, component.Template.Name) : component.Template;
+                if (template != component.Template)
+                    CopyPart(component.Template, template, copies);
                 Copied(component, new Component(to, template) { Placement = component.Placement }, copies);
             }
             foreach (DesignBody body in from.Bodies)
@@ -449,7 +451,8 @@ namespace SpaceClaim.Api.V14
         internal Component(Part parent, Part template) : base(parent.Document, parent)
         {
             Template = template;
-            template.Parent = this;
+            if (template.Parent == null || template.Parent.IsDeleted)
+                template.Parent = this;
             Name = template.Name;
             parent.components.Add(this);
         }

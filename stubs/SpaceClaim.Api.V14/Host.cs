@@ -1,7 +1,7 @@
 // Stand-in for the CAD host API: what the host program stand-in (the start) needs and the add-in
 // never calls, kept internal (InternalsVisibleTo "SpaceClaim"): opening a plain model file as a
-// document, closing a document and opening one saved earlier in the run, finding objects by name, and
-// listing a document's custom objects.
+// document, closing a document, opening one saved earlier in the run or inserting it into another,
+// finding objects by name, and listing a document's custom objects.
 //
 // Model file: one line per object, '#' starts a comment, commas count as spaces, lengths in metres.
 //   NAME box X Y Z SIZEX SIZEY SIZEZ        a component holding a box centred on (X, Y, Z)
@@ -76,6 +76,19 @@ namespace SpaceClaim.Api.V14
                 return null;
             Document.AllDocuments.Add(document);
             Window.Create(document);
+            document.RaiseCompleted();
+            return document;
+        }
+
+        /// <summary>Inserts the document saved at the path earlier in the run, as it was saved, into the document: in a write block,
+        /// a component of its main part holds the inserted document's main part; then the inserted document's completion is
+        /// raised. Null when nothing was saved there.</summary>
+        internal static Document InsertSaved(Document into, string path)
+        {
+            Document document = Document.Saved(path)?.Copy();
+            if (document == null)
+                return null;
+            WriteBlock.ExecuteTask("Insert", () => Component.Create(into.MainPart, document.MainPart));
             document.RaiseCompleted();
             return document;
         }

@@ -12,7 +12,8 @@
 // "move DX DY DZ" drags the host's move handle (its Transform command) on the selection by the vector.
 // "panel TEXT" clicks the tree node or button with that text in an open panel or window tab; "panelmenu TEXT[/ITEM...]"
 // right-clicks it, prints the context menu that opens and clicks the item (in its sub-menus) if one is named.
-// "close" closes the active document; "open PATH" opens the document saved at PATH earlier in the run, as saved.
+// "close" closes the active document; "open PATH" opens the document saved at PATH earlier in the run, as saved;
+// "insert PATH" inserts it into the active document, as a component of its main part. Hidden objects print as "(hidden)".
 // "Undo" and "Redo" are the host's commands: the document goes back to its state before its last write block, or forward.
 // "dialog TEXT" types the text into the text box of the next modal dialog that has one, before it is answered.
 // "type [NAME] TEXT" types the text into the first shown text box of the open window tabs and panels (of the one whose
@@ -261,7 +262,9 @@ namespace SpaceClaim
                     Host.CloseDocument(window.Document);
                     break;
                 case "open":
-                    Console.WriteLine(Host.OpenSaved(Path.GetFullPath(rest)) != null ? "open " + rest : "no document saved at " + rest);
+                case "insert":
+                    Document saved = verb == "open" ? Host.OpenSaved(Path.GetFullPath(rest)) : Host.InsertSaved(window.Document, Path.GetFullPath(rest));
+                    Console.WriteLine(saved != null ? verb + " " + rest : "no document saved at " + rest);
                     break;
                 case "dialog":
                     dialogText = rest;
@@ -733,7 +736,7 @@ namespace SpaceClaim
             var text = new System.Text.StringBuilder();
             foreach (CustomObject o in objects)
             {
-                text.AppendFormat("  {0} \"{1}\"", o.Type, o.Name).AppendLine();
+                text.AppendFormat("  {0} \"{1}\"{2}", o.Type, o.Name, o.IsVisible(null) ? "" : " (hidden)").AppendLine();
                 foreach (KeyValuePair<string, object> value in o.Values)
                     text.AppendFormat("    {0} = {1}", value.Key, Format(value.Value)).AppendLine();
             }
