@@ -21,15 +21,15 @@ namespace SelsaTo.Wrappers.V1
         /// </summary>
         public void UpdateRendering(DynamicsObjects dos, bool onlyHooks = false, bool saving = false)
         {
-            // Both bodies are looked up before the guard. dos may be null, and then the body
-            // checks in the guard are skipped.
+            // Both bodies are looked up before the guard. dos may be null, and then no body is
+            // found.
             RigidBodyWrapper rbBase = GetRigidBodyBase(dos), rbAttach = GetRigidBodyAttachment(dos);
             SimulationController controller = Controller;
 
-            // && binds tighter than ||, so the body-related checks apply only when dos is given.
-            // The hook and saving checks always apply. Any match clears the constraint symbol and
-            // the hook tints before any colour is chosen.
-            if (dos != null && !dos.SimWrapper.RenderConstraints || !IsAlive || dos != null && rbBase == null || GetBaseHook(true) == null || (GetAttachHook(true) == null && Attachment != null) || saving)
+            // && binds tighter than ||, so the render setting applies only when dos is given.
+            // Without a base body (always so without dos) the symbol has nowhere to be drawn. Any
+            // match clears the constraint symbol and the hook tints before any colour is chosen.
+            if (dos != null && !dos.SimWrapper.RenderConstraints || !IsAlive || rbBase == null || GetBaseHook(true) == null || (GetAttachHook(true) == null && Attachment != null) || saving)
             {
                 Rendering = null;
                 HookWrapper hook;
