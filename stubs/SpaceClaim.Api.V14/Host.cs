@@ -71,27 +71,20 @@ namespace SpaceClaim.Api.V14
         }
 
         /// <summary>Opens the document saved at the path earlier in the run, as it was saved, in a window that becomes the
-        /// active window, and raises its completion; null when nothing was saved there.</summary>
-        internal static Document OpenSaved(string path)
+        /// active window; or inserts it into the document given: in a write block, a component of that document's main part
+        /// holds the inserted document's main part. Then raises its completion; null when nothing was saved there.</summary>
+        internal static Document OpenSaved(string path, Document into = null)
         {
             Document document = Document.Saved(path)?.Copy();
             if (document == null)
                 return null;
-            Document.AllDocuments.Add(document);
-            Window.Create(document);
-            document.RaiseCompleted();
-            return document;
-        }
-
-        /// <summary>Inserts the document saved at the path earlier in the run, as it was saved, into the document: in a write block,
-        /// a component of its main part holds the inserted document's main part; then the inserted document's completion is
-        /// raised. Null when nothing was saved there.</summary>
-        internal static Document InsertSaved(Document into, string path)
-        {
-            Document document = Document.Saved(path)?.Copy();
-            if (document == null)
-                return null;
-            WriteBlock.ExecuteTask("Insert", () => Component.Create(into.MainPart, document.MainPart));
+            if (into == null)
+            {
+                Document.AllDocuments.Add(document);
+                Window.Create(document);
+            }
+            else
+                WriteBlock.ExecuteTask("Insert", () => Component.Create(into.MainPart, document.MainPart));
             document.RaiseCompleted();
             return document;
         }

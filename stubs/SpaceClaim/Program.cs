@@ -267,7 +267,7 @@ namespace SpaceClaim
                     break;
                 case "open":
                 case "insert":
-                    Document saved = verb == "open" ? Host.OpenSaved(Path.GetFullPath(rest)) : Host.InsertSaved(window.Document, Path.GetFullPath(rest));
+                    Document saved = Host.OpenSaved(Path.GetFullPath(rest), verb == "insert" ? window.Document : null);
                     Console.WriteLine(saved != null ? verb + " " + rest : "no document saved at " + rest);
                     break;
                 case "dialog":
