@@ -124,13 +124,12 @@ public class ActivationJobsTests
   public void ReloadingTheJournalKeepsTheRecordingAndTheFrame()
   {
     SimulationController controller = TestHost.Record(Model, 0.1);
-    // The model follows a jump through work handed to the UI thread through an open form.
-    using (var form = new System.Windows.Forms.Form())
+    // The model follows a jump through work handed to the UI thread.
+    TestHost.WithOpenForm(() =>
     {
-      form.Show();
       controller.JumpToFrame(7, false, true);
       TestHost.Run("SelsaTo.ReloadJournal");
-    }
+    });
 
     Assert.True(controller.PlaybackMode);
     Assert.Equal(30UL, controller.EndFrame);

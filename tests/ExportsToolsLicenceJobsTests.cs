@@ -140,14 +140,13 @@ public class ExportsToolsLicenceJobsTests
     Assert.Contains("frames 31 to 0.1", File.ReadAllText(bip));
     Assert.Equal(2, File.ReadLines(bip).Count(l => l.StartsWith("body ") && l.Contains(body)));
 
-    // The writer writes once the replay reaches its last frame, handed to the UI thread through an open form.
-    using (var form = new Forms.Form())
+    // The writer writes once the replay reaches its last frame, handed to the UI thread.
+    TestHost.WithOpenForm(() =>
     {
-      form.Show();
       SaveHandler("SelsaTo.FbxFileSaveHandler").SaveFile(fbx);
       for (DateTime end = DateTime.UtcNow.AddSeconds(20); !File.Exists(fbx) && DateTime.UtcNow < end; Thread.Sleep(20))
         Forms.Application.DoEvents();
-    }
+    });
     Assert.Contains("frames 31 from 0 to 0.1", File.ReadAllText(fbx));
     Assert.Equal(2, File.ReadLines(fbx).Count(l => l.StartsWith("body ") && l.Contains(body)));
   }

@@ -163,12 +163,8 @@ public class JointsCablesTreeJobsTests
     StructureUtils.LoadDynamicsObjects(document).SimWrapper.Duration = 0.1;
     TestHost.Run("SelsaTo.PlayStopSimulation");
     Assert.Equal(30UL, controller.EndFrame);
-    // Playback moves the model through work handed to the UI thread through an open form.
-    using (var form = new Form())
-    {
-      form.Show();
-      Assert.True(controller.Play(false));
-    }
+    // Playback moves the model through work handed to the UI thread.
+    TestHost.WithOpenForm(() => Assert.True(controller.Play(false)));
     Assert.Equal(30UL, StructureUtils.LoadDynamicsObjects(document).SimWrapper.CurrentFrame);
     Assert.All(Ends().Zip(before, (a, b) => (a - b).Magnitude), d => Assert.True(d < 1e-9));
 

@@ -70,13 +70,12 @@ public class SessionJobsTests
   public void UndoAfterRecordingGoesBackToTheFrameStoredInTheDocument()
   {
     SimulationController controller = TestHost.Record(Model, 0.1);
-    // Each jump stores its frame in the document in a write block, through work handed to the UI thread through an open form.
-    using (var form = new System.Windows.Forms.Form())
+    // Each jump stores its frame in the document in a write block, through work handed to the UI thread.
+    TestHost.WithOpenForm(() =>
     {
-      form.Show();
       controller.JumpToFrame(12, false, true);
       controller.JumpToFrame(20, false, true);
-    }
+    });
 
     TestHost.Run("Undo");
 
@@ -201,14 +200,13 @@ public class SessionJobsTests
     TestHost.OpenAndActivate(Model).Document.Save(path);
     Document root = TestHost.Open("Table box 0 0 -0.1 1 1 0.05\n");
 
-    // The inserted document's opening is handled on the UI thread, through an open form.
-    Document inserted;
-    using (var form = new System.Windows.Forms.Form())
+    // The inserted document's opening is handled on the UI thread.
+    Document inserted = null;
+    TestHost.WithOpenForm(() =>
     {
-      form.Show();
-      inserted = Host.InsertSaved(root, path);
+      inserted = Host.OpenSaved(path, root);
       System.Windows.Forms.Application.DoEvents();
-    }
+    });
 
     Assert.NotEmpty(Host.CustomObjects(inserted));
     Assert.All(Host.CustomObjects(inserted).Where(o => o.IsDynamicsObject()), o => Assert.False(o.IsVisible(null)));

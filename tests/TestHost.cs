@@ -94,6 +94,17 @@ internal static class TestHost
     return controller;
   }
 
+  /// <summary>Runs the action with a form open, as the host's window is: work that the add-in hands to the UI thread
+  /// goes through an open form.</summary>
+  public static void WithOpenForm(Action action)
+  {
+    using (var form = new System.Windows.Forms.Form())
+    {
+      form.Show();
+      action();
+    }
+  }
+
   /// <summary>Opens the model text and activates it behind the licence gate.</summary>
   public static SimulationController OpenAndActivate(string model) => Activate(Open(model));
 
