@@ -26,12 +26,14 @@ public class agxCFGDotNet {
     if (pNativeData == IntPtr.Zero) {
       return null;
     }
-    // This takes the byte count up to the first zero byte. For a single-byte ANSI code page, the
-    // string length equals that count.
-    int size = Marshal.PtrToStringAnsi(pNativeData).Length;
+    // This takes the byte count up to the first zero byte.
+    int size = 0;
+    while (Marshal.ReadByte(pNativeData, size) != 0) {
+      ++size;
+    }
     byte[] b = new byte[size];
     Marshal.Copy(pNativeData, b, 0, size);
-    // The bytes are decoded as UTF-8 here because the ANSI read above is used only for its length.
+    // The bytes are decoded as UTF-8 here.
     return System.Text.Encoding.UTF8.GetString(b);
   }
 
