@@ -106,9 +106,9 @@ public enum TrimeshOptionsFlags {
    */
   public Trimesh shallowCopy() {
     IntPtr cPtr = agxCollideDotNetPINVOKE.Trimesh_shallowCopy(swigCPtr);
-    // The copy is wrapped with ownership false, so neither Dispose nor the finalizer ever calls
+    // The copy is wrapped with ownership true, so Dispose or the finalizer calls
     // delete_Trimesh on it. A zero native pointer yields null.
-    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, false);
+    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, true);
     return ret;
   }
 
@@ -122,8 +122,8 @@ public enum TrimeshOptionsFlags {
    */
   public Trimesh deepCopy() {
     IntPtr cPtr = agxCollideDotNetPINVOKE.Trimesh_deepCopy(swigCPtr);
-    // As in shallowCopy, the wrapper does not own the copy and returns null for a zero pointer.
-    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, false);
+    // As in shallowCopy, the wrapper owns the copy and returns null for a zero pointer.
+    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, true);
     return ret;
   }
 
