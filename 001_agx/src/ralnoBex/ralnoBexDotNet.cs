@@ -27,7 +27,9 @@ public class ralnoBexDotNet {
   {
     if (pNativeData == IntPtr.Zero)
       return null;
-    int nLength = Marshal.PtrToStringAnsi(pNativeData).Length;
+    int nLength = 0;
+    while (Marshal.ReadByte(pNativeData, nLength) != 0)
+      ++nLength;
     byte[] dest = new byte[nLength];
     Marshal.Copy(pNativeData, dest, 0, nLength);
     return System.Text.Encoding.UTF8.GetString(dest);
