@@ -12,11 +12,11 @@ namespace SelsaTo
     internal static class ApplicationValues
     {
         /// <summary>
-        /// Each key constant holds the setting name of the opposite property: the surface key names
-        /// the angle setting and the angle key names the surface setting.
+        /// Each key constant holds the setting name of its own property: the surface key names
+        /// the surface setting and the angle key names the angle setting.
         /// </summary>
-        public const string MeshSurfaceDeviationKey = "DefaultAngleDeviation";
-        public const string MeshAngleDeviationKey = "DefaultSurfaceDeviation";
+        public const string MeshSurfaceDeviationKey = "DefaultSurfaceDeviation";
+        public const string MeshAngleDeviationKey = "DefaultAngleDeviation";
         public const string MeshAspectRatioKey = "DefaultMaxAspectRatio";
         public const string MeshMaxEdgeLengthKey = "DefaultMaxEdgeLength";
         public const string MaxNumberOfVerticesKey = "DefaultMaxNumberOfVertices";
