@@ -32,6 +32,7 @@ namespace SelsaTo
 
         private IDictionary<string, Unit> m_objectUnitMap;
         private IDictionary<string, CallTreeNode> m_objectNodes;
+        private HashSet<CallTreeNode> m_traversalPath = new HashSet<CallTreeNode>();
 
         /// <summary>
         /// A unit's range, inclusivity and default value as parsed from a unit element.
@@ -264,6 +265,9 @@ namespace SelsaTo
         /// </summary>
         private void TraverseNodes(CallTreeNode callTreeNode, string currentCallString, List<string> callStrings)
         {
+            if (!m_traversalPath.Add(callTreeNode))
+                return;
+
             foreach (CallTreeNode child in callTreeNode.ChildNodes)
             {
                 CallTreeNode objectNode = child;
@@ -285,6 +289,8 @@ namespace SelsaTo
                     TraverseNodes(child, newCallString, callStrings);
                 }
             }
+
+            m_traversalPath.Remove(callTreeNode);
         }
 
         public List<string> GetAllCallStringsUnderObjectType(string objectType)
@@ -494,7 +500,8 @@ namespace SelsaTo
 
 
         /// <summary>
-        /// Accepts "+inf" and "-inf" on top of the ordinary numbers that double.TryParse reads.
+        /// Accepts "+inf" and "-inf" on top of ordinary numbers, read with the invariant culture
+        /// like the default value.
         /// </summary>
         private bool ParseRanges(string value,out double result)
         {
@@ -510,7 +517,7 @@ namespace SelsaTo
             }
 
             double r;
-            bool ret = double.TryParse(value, out r);
+            bool ret = double.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out r);
             result = r;
             return ret;
         }
@@ -534,9 +541,9 @@ namespace SelsaTo
                     ret = ParseRanges(childNode.Attributes["rangeMax"].Value, out unit.RangeMax);
                     ret = bool.TryParse(childNode.Attributes["minInclusive"].Value, out unit.MinInclusive);
                     ret = bool.TryParse(childNode.Attributes["maxInclusive"].Value, out unit.MaxInclusive);
-                    // Dots are swapped for commas, so the result depends on the current culture's
-                    // decimal separator.
-                    ret = double.TryParse(childNode.Attributes["default"].Value.Replace(".", ","), out unit.DefaultValue);
+                    // The default value is read with the invariant culture, so a dot is the decimal
+                    // separator.
+                    ret = double.TryParse(childNode.Attributes["default"].Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out unit.DefaultValue);
                     unit.UnitString = childNode.Attributes["text"].Value;
 
                     m_objectUnitMap[unit.Name] = unit;
