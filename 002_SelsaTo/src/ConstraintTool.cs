@@ -1158,7 +1158,7 @@ namespace SelsaTo
           }
         }
         IDesignFace face = docObject as IDesignFace;
-        if (face != null)
+        if (face != null || docObject is IDesignAxis)
         {
           // m_line set means AdjustSelection recognised a face of revolution; m_axis set means a
           // design axis was preselected. In that case docObject is replaced by the axis so that
