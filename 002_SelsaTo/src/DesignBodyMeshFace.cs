@@ -67,9 +67,8 @@ namespace SelsaTo
             {
                 if (IsBodyFace)
                 {
-                    // Takes the vertices of the face's whole master shell, not only this face's
-                    // own corners. The list is rebuilt on every read.
-                    return new List<DesignBodyMeshVertex>(BodyFace.Master.Shape.Shell.Vertices.Select(v => v.ToDesignBodyMeshVertex()));
+                    // Takes the vertices of the face's master shape. The list is rebuilt on every read.
+                    return new List<DesignBodyMeshVertex>(BodyFace.Master.Shape.Vertices.Select(v => v.ToDesignBodyMeshVertex()));
                     
                 }
                 else if (IsMeshFace)

@@ -85,6 +85,7 @@ namespace SpaceClaim.Api.V14.Modeler
         public BoxUV BoxUV { get; }
         public ICollection<Edge> Edges => edges;
         public ICollection<Face> AdjacentFaces => edges.SelectMany(e => e.Faces).Where(f => f != this).Distinct().ToList();
+        public ICollection<Vertex> Vertices => edges.SelectMany(e => new[] { e.StartPoint, e.EndPoint }).Distinct().Select(p => new Vertex(p)).ToList();
         public T GetGeometry<T>() where T : Surface => Geometry as T;
         public SurfaceEvaluation ProjectPoint(Point point) => Geometry.ProjectPoint(point);
         public double Area { get; internal set; }
