@@ -28,12 +28,14 @@ namespace SelsaTo
             {
                 if (!sampleOne)
                 {
-                    Group = StructureViewWrapper.GetStructureView().GetParentOfCustomObject(dos.GetRigidBodyWrapperFromSubRigidBody(sub).Subject);
+                    var firstBody = dos.GetRigidBodyWrapperFromSubRigidBody(sub);
+                    Group = firstBody == null ? null : StructureViewWrapper.GetStructureView().GetParentOfCustomObject(firstBody.Subject);
                     sampleOne = true;
                 }
                 else
                 {
-                    if ((Group == null) || (StructureViewWrapper.GetStructureView().GetParentOfCustomObject(dos.GetRigidBodyWrapperFromSubRigidBody(sub).Subject) == null) ||
+                    if ((Group == null) || (dos.GetRigidBodyWrapperFromSubRigidBody(sub) == null) ||
+                        (StructureViewWrapper.GetStructureView().GetParentOfCustomObject(dos.GetRigidBodyWrapperFromSubRigidBody(sub).Subject) == null) ||
                         (Group.Subject != StructureViewWrapper.GetStructureView().GetParentOfCustomObject(
                         dos.GetRigidBodyWrapperFromSubRigidBody(sub.Subject).Subject).Subject))
                     {
@@ -150,8 +152,9 @@ namespace SelsaTo
                 merge.Group.AddBody(newBody);
 
             SimulationController sim = StructureUtils.TryGetSimulationController(doc);
-            // Throws if the document has no simulation controller.
-            sim.OnRigidBodiesChanged();
+            // Skipped if the document has no simulation controller.
+            if (sim != null)
+                sim.OnRigidBodiesChanged();
 
 
             return newBody;
