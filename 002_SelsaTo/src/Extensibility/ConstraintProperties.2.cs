@@ -185,6 +185,11 @@ namespace SelsaTo.Extensibility
             // This resolves the owning body for the attachment side, just as Body1 does for the
             // base side.
             RigidBodyWrapper body2 = dos.GetRigidBodyWrapperFromSubRigidBody(sub2);
+            if (body2 == null)
+            {
+                return null;
+            }
+
             if (body2.GetHierarchicalEnable(dos))
             {
                 return body2.Name;
