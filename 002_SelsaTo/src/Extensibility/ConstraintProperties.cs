@@ -68,7 +68,8 @@ namespace SelsaTo.Extensibility
       (Wrappers.V1.ConstraintWrapper wrapper, double value)
     {
       // Check if the min or max is negative or positive infinity, which has caused problems in the past and does also not make sense
-      if (BadForceValues(value, wrapper.MotorMaxForce, wrapper))
+      if (m_isMin ? BadForceValues(value, GetMaxDoubleValue(wrapper), wrapper)
+                  : BadForceValues(GetMinDoubleValue(wrapper), value, wrapper))
       {
         return false;
       }
