@@ -185,7 +185,7 @@ namespace SelsaTo.Extensibility
                 var comp = srb.Component;
                 if (comp.IsValid())
                 {
-                  selectedComponentsToSubRigidBodies.Add(comp, srb);
+                  selectedComponentsToSubRigidBodies[comp] = srb;
                 }
               }
             }
