@@ -655,6 +655,8 @@ namespace SelsaTo.Extensibility
                 // Hook events  
                 ModificationManager.UpdateDetectConstraintsButton.Command.Executing += UpdateDetectConstraintsButton_Executing;
                 ModificationManager.ResetDetectConstraintsButton.Command.Executing += ResetDetectConstraintsButton_Executing;
+                SetJointEventHooks(false);
+                SetJointEventHooks(true);
 
             }
             else
@@ -668,6 +670,7 @@ namespace SelsaTo.Extensibility
                 // Un-Hook events  
                 ModificationManager.UpdateDetectConstraintsButton.Command.Executing -= UpdateDetectConstraintsButton_Executing;
                 ModificationManager.ResetDetectConstraintsButton.Command.Executing -= ResetDetectConstraintsButton_Executing;
+                SetJointEventHooks(false);
 
 
             }
@@ -677,6 +680,26 @@ namespace SelsaTo.Extensibility
         private void UpdateDetectConstraintsButton_Executing(object sender, CommandExecutingEventArgs e)
         {
             Refresh();
+        }
+
+        private void SetJointEventHooks(bool attach)
+        {
+            if (attach)
+            {
+                m_menu.SelectionChanged += m_menu_SelectionChanged;
+                ModificationManager.CreateHingeFromSelectionCapsule.Command.Executed += Command_Executed;
+                ModificationManager.CreatePrismaticFromSelectionCapsule.Command.Executed += Command_Executed;
+                ModificationManager.CreateCylindricalFromSelectionCapsule.Command.Executed += Command_Executed;
+                ModificationManager.CreateLockJointFromSelectionCapsule.Command.Executed += Command_Executed;
+            }
+            else
+            {
+                m_menu.SelectionChanged -= m_menu_SelectionChanged;
+                ModificationManager.CreateHingeFromSelectionCapsule.Command.Executed -= Command_Executed;
+                ModificationManager.CreatePrismaticFromSelectionCapsule.Command.Executed -= Command_Executed;
+                ModificationManager.CreateCylindricalFromSelectionCapsule.Command.Executed -= Command_Executed;
+                ModificationManager.CreateLockJointFromSelectionCapsule.Command.Executed -= Command_Executed;
+            }
         }
 
 
