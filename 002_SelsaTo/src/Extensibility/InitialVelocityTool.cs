@@ -57,6 +57,17 @@ namespace SelsaTo.Extensibility
 			UpdateRendering();
 		}
 
+		protected override void OnEnable(bool enable)
+		{
+			Window.SelectionChanged -= Window_SelectionChanged;
+			LinearChanged -= InitialVelocityTool_LinearChanged;
+			if (enable)
+			{
+				Window.SelectionChanged += Window_SelectionChanged;
+				LinearChanged += InitialVelocityTool_LinearChanged;
+			}
+		}
+
 		void InitialVelocityTool_LinearChanged(object sender, EventArgs e)
 		{
 			SetStatusText();
