@@ -42,14 +42,14 @@ namespace SelsaTo.Extensibility
 				Task task = null;
 
 				{
-					// First() throws if the preselection holds no rigid body; only a preselection
-					// point is checked above.
+					// FirstOrDefault() yields null if the preselection holds no rigid body; only a
+					// preselection point is checked above.
 					var rigidBody =
 						StructureUtils.LoadDynamicsObjectsPreselection( Window ).
-                        RigidBodiesWithRigidBodiesFromDesignObjects.First();
+                        RigidBodiesWithRigidBodiesFromDesignObjects.FirstOrDefault();
                     var sc = SimulationController.ActiveSimulationOrNull;
 
-					if ( sc != null )
+					if ( sc != null && rigidBody != null )
 					{
 						task = task ?? new Task( () =>
 							{
