@@ -50,9 +50,10 @@ namespace SelsaTo.Extensibility
       if (value != null)
       {
         m_point = value.Value;
-        // Assumes the preselection resolves to at least one rigid body; First throws on an empty
-        // collection.
-        m_rigidBody = StructureUtils.LoadDynamicsObjectsPreselection(Window).RigidBodiesWithRigidBodiesFromDesignObjects.First();
+        // The preselection may resolve to no rigid body; the drag is then not handled.
+        m_rigidBody = StructureUtils.LoadDynamicsObjectsPreselection(Window).RigidBodiesWithRigidBodiesFromDesignObjects.FirstOrDefault();
+        if (m_rigidBody == null)
+          return false;
 
         var sim = SimulationController.ActiveSimulationOrNull;
         if (sim != null)
