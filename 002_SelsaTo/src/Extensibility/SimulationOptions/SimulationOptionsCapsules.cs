@@ -100,6 +100,7 @@ namespace SelsaTo.Extensibility.SimulationOptions
             double duration;
 
             SimulationController   controller = SimulationController.ActiveSimulationOrNull;
+            if (controller == null) { return; }
             SimulationWrapper wrapper = StructureUtils.LoadSimulationWrapper(controller.Document);
 
             base.Command.Text.Split(' ');
