@@ -39,12 +39,15 @@ namespace SelsaTo.Extensibility
             }
             domainComboBox.Items.Add(Properties.Resources.AllNewDocumentsOptionsText);
             // Setting the selection raises SelectedIndexChanged, which runs UpdateInputs. The
-            // fields are filled from stored values here, before the thread count below is
-            // computed.
+            // fields are filled from stored values here; the thread count below is computed only
+            // when none was stored.
             domainComboBox.SelectedIndex = 0;
 
             //Init number of threads
-            CalculateNumberofThreads();
+            if (m_numThreads <= 0)
+            {
+                CalculateNumberofThreads();
+            }
             UpdateNumThreadsComboBox();
 
             ModificationManager.SimulationViewCapsule.Command.TextChanged += DebugViewTextChanged;
