@@ -1,6 +1,6 @@
 using System.Linq;
-using SpaceClaim.Api.V13;
-using SpaceClaim.Api.V13.Extensibility;
+using SpaceClaim.Api.V14;
+using SpaceClaim.Api.V14.Extensibility;
 
 namespace SelsaTo.Extensibility
 {
