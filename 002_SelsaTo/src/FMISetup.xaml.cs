@@ -178,8 +178,8 @@ namespace SelsaTo
             // When Alt is held, WPF reports Key.System and puts the real key in SystemKey.
             Key key = ((keyEvent.Key == Key.System) ? keyEvent.SystemKey : keyEvent.Key);
 
-            // Modifier presses are only recorded and never forwarded. Nothing shown resets these
-            // flags, so once a modifier has been seen it is added to every later forwarded key.
+            // Modifier presses are only recorded and never forwarded. The flags are refreshed from
+            // the current keyboard state before a key is forwarded.
             if (key == Key.LeftCtrl || key == Key.RightCtrl)
             {
                 m_ctrlHeld = true;
@@ -198,6 +198,10 @@ namespace SelsaTo
             // The WPF key is converted to a Win32 virtual key and combined with the modifier flags
             // into a Forms Keys value, for example Ctrl+S gives Keys.S | Keys.Control. That is the
             // form Command.GetCommand looks up.
+            System.Windows.Input.ModifierKeys modifiers = System.Windows.Input.Keyboard.Modifiers;
+            m_ctrlHeld = (modifiers & System.Windows.Input.ModifierKeys.Control) != 0;
+            m_altHeld = (modifiers & System.Windows.Input.ModifierKeys.Alt) != 0;
+            m_shiftHeld = (modifiers & System.Windows.Input.ModifierKeys.Shift) != 0;
             var commandKey = (System.Windows.Forms.Keys)System.Windows.Input.KeyInterop.VirtualKeyFromKey(key);
             if (m_ctrlHeld)
             {
@@ -262,9 +266,9 @@ namespace SelsaTo
         {
 
             // Return moves focus from the object box to the active binding list so a binding can
-            // be chosen by keyboard. This needs an object selected first, or m_activeBindingsList
-            // is null.
-            if (e.Key == Key.Return)
+            // be chosen by keyboard. With no object selected there is no list, and nothing
+            // happens.
+            if (e.Key == Key.Return && m_activeBindingsList != null)
             {
                 m_activeBindingsList.FocusList();
             }
@@ -371,8 +375,11 @@ namespace SelsaTo
             FMIWrapper fmiWrapper = fmiObjects.FMI;
 
             // The default name uses the current count, for example "fmiVar3" when three variables
-            // exist. It does not check for an existing variable with that name.
-            IFMIVariable variable = CreateFMIVariable(fmiWrapper, "fmiVar" + fmiWrapper.Variables.Count(), "",
+            // exist, and counts upward while a variable with that name already exists.
+            int varIndex = fmiWrapper.Variables.Count();
+            while (fmiWrapper.VariableExists("fmiVar" + varIndex))
+                varIndex++;
+            IFMIVariable variable = CreateFMIVariable(fmiWrapper, "fmiVar" + varIndex, "",
                 FMIWrapper.DefaultCausality,
                 FMIWrapper.DefaultVariability, "", null);
 
