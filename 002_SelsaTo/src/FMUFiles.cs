@@ -38,12 +38,14 @@ namespace SelsaTo
         }
 
         /// <summary>
-        /// Reads the active simulation without a null check, so it must only run while a simulation
-        /// is open.
+        /// Reads the active simulation. With no simulation open nothing is written and it returns
+        /// false.
         /// </summary>
         public static bool CreateXmlBindingFile(string fmuDir)
         {
             var simulationController = SimulationController.ActiveSimulationOrNull;
+            if (simulationController == null)
+                return false;
             var engineer = StructureUtils.LoadDynamicsObjects(simulationController.Document);
             var fmi = engineer.FMI;
             var xmlBindingsFileName = fmuDir + Path.DirectorySeparatorChar + "bindings.xml";
@@ -101,11 +103,11 @@ namespace SelsaTo
                 proc.StartInfo = si;
                 proc.Start();
 
-                // Standard output is drained before standard error so the child cannot block on a
-                // full output pipe. Error is read afterwards, so a large error stream could still
-                // stall.
+                // Standard error is drained in the background while standard output is read, so
+                // the child cannot block on either full pipe.
+                var errorTask = proc.StandardError.ReadToEndAsync();
                 proc.StandardOutput.ReadToEnd();
-                error = proc.StandardError.ReadToEnd();
+                error = errorTask.Result;
 
                 proc.WaitForExit();
 
