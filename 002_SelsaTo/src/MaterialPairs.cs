@@ -233,6 +233,7 @@ namespace SelsaTo
             var window = Window.ActiveWindow;
             if (window != null)
                 window.SelectionChanged += SelectionChanged;
+            m_window = window;
 
             Application.SessionRolled += SessionRolled;
 
@@ -423,9 +424,10 @@ namespace SelsaTo
             s_indexA = MaterialAList.SelectedIndex;
             s_indexB = MaterialBList.SelectedIndex;
 
-            var window = Window.ActiveWindow;
+            var window = m_window;
             if (window != null)
                 window.SelectionChanged -= SelectionChanged;
+            m_window = null;
 
             Application.SessionRolled -= SessionRolled;
             SimulationController.ActiveSimulationControllerChanged -= ActiveSimulationControllerChanged;
@@ -927,5 +929,6 @@ namespace SelsaTo
         private static bool s_lastRenderRigidBodies = false;
         private static ColorByType s_lastColorByType = ColorByType.MATERIAL;
         private static SimulationController s_simulationController = null;
+        private Window m_window = null;
     }
 }
