@@ -948,18 +948,16 @@ namespace SelsaTo
 			// the id value.
 			startIndex += 7;
 
-			// The end index backs off two characters from the last "/>", one for the closing quote
-			// and one for the space or other character before "/>". For <localRef
-			// refId="it2du07dwb"/> this ends the result just before the closing quote.
-			int stopIndex = monikerString.LastIndexOf("/>") - 2;
+			// The result ends at the id's closing quote, whether "/>" follows it directly or after a
+			// space. For <localRef refId="it2du07dwb"/> this ends the result just before the
+			// closing quote.
+			int stopIndex = monikerString.LastIndexOf("/>") < 0 ? -1 : monikerString.IndexOf('"', startIndex);
 			if (stopIndex < 0)
 			{
 				Logger.Warning(null, "Unable to locate string '/>' in moniker string: {0}", monikerString);
 				return monikerString;
 			}
 
-			// If the "/>" found lies before refId=, the length comes out negative and Substring
-			// throws ArgumentOutOfRangeException.
 			string result = monikerString.Substring(startIndex, stopIndex - startIndex);
 			return result;
 		}
