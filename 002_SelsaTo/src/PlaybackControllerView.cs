@@ -717,9 +717,9 @@ namespace SelsaTo
           if (!int.TryParse(sss[0], out s)) success = false;
           if (sss.Length > 1 && !int.TryParse(sss[1], out ms)) success = false;
 
-          // The part after the dot is read as a whole number of milliseconds, so "1:02.5" gives 60
-          // + 2 + 5 / 1000 = 62.005 s.
-          if (success) time = (m * 60) + s + ms / 1000.0;
+          // The part after the dot is read as a decimal fraction of a second, so "1:02.5" gives 60
+          // + 2 + 5 / 10 = 62.5 s.
+          if (success) time = (m * 60) + s + (sss.Length > 1 ? ms / Math.Pow(10, sss[1].Length) : 0);
         }
         if (success == true)
         {
