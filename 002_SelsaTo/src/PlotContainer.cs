@@ -60,8 +60,8 @@ namespace SelsaTo
             SimulationController simController = SimulationController.ActiveSimulationOrNull;
             // Uses the active simulation, not the one the tab was created with, and reads its web
             // plot port.
-            if (IsTabValid())
-                m_plotForm.ChangePorts(simController.Port, simController.SimulationData.WebPlot.getPort());
+            if (IsTabValid() && simController != null)
+                m_plotForm.ChangePorts(simController.Port, simController.SimulationData.WebPlot == null ? 0 : simController.SimulationData.WebPlot.getPort());
         }
     }
 }
