@@ -11,6 +11,7 @@ using System.Windows.Forms.Integration;
 using System.Windows.Controls;
 using System.Windows;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace SelsaTo
 {
@@ -125,11 +126,12 @@ namespace SelsaTo
                 // StructuralChange is called before the lock and running checks, so it also runs
                 // for edits that are rejected.
                 SimulationController controller = StructureUtils.TryGetSimulationController(doc);
-                controller.StructuralChange();
+                if (controller != null)
+                    controller.StructuralChange();
 
                 // Edits are refused while the document is locked or the simulation is running. The
                 // return of false tells the panel the value was not applied.
-                if (SpaceClaimUtils.CheckAndJumpBackIfLocked(doc) || controller.IsRunning)
+                if (SpaceClaimUtils.CheckAndJumpBackIfLocked(doc) || (controller != null && controller.IsRunning))
                     return false;
 
                 // load dynamics objects
@@ -589,10 +591,15 @@ namespace SelsaTo
                 // The format is row-major with commas between columns and semicolons between rows,
                 // which is the format the string parser below expects.
                 return "[ " +
-                       mat[0, 0] + ", " + mat[0, 1] + ", " + mat[0, 2] + ", " + mat[0, 3] + "; " +
-                       mat[1, 0] + ", " + mat[1, 1] + ", " + mat[1, 2] + ", " + mat[1, 3] + "; " +
-                       mat[2, 0] + ", " + mat[2, 1] + ", " + mat[2, 2] + ", " + mat[2, 3] + "; " +
-                       mat[3, 0] + ", " + mat[3, 1] + ", " + mat[3, 2] + ", " + mat[3, 3] + " ]";
+                       Inv(mat[0, 0]) + ", " + Inv(mat[0, 1]) + ", " + Inv(mat[0, 2]) + ", " + Inv(mat[0, 3]) + "; " +
+                       Inv(mat[1, 0]) + ", " + Inv(mat[1, 1]) + ", " + Inv(mat[1, 2]) + ", " + Inv(mat[1, 3]) + "; " +
+                       Inv(mat[2, 0]) + ", " + Inv(mat[2, 1]) + ", " + Inv(mat[2, 2]) + ", " + Inv(mat[2, 3]) + "; " +
+                       Inv(mat[3, 0]) + ", " + Inv(mat[3, 1]) + ", " + Inv(mat[3, 2]) + ", " + Inv(mat[3, 3]) + " ]";
+            }
+
+            private static string Inv(double d)
+            {
+                return d.ToString(CultureInfo.InvariantCulture);
             }
 
             /// <summary>
@@ -613,9 +620,9 @@ namespace SelsaTo
                 double[] newValuesD = new double[16];
                 for (int i = 0; i < 16; i++)
                 {
-                    // This uses the current culture, so a comma decimal separator would clash with
+                    // This uses the invariant culture, so the decimal separator does not clash with
                     // the comma delimiter.
-                    if (!double.TryParse(newValues[i].Trim(new[] { ' ', ',', ';' }), out newValuesD[i]))
+                    if (!double.TryParse(newValues[i].Trim(new[] { ' ', ',', ';' }), NumberStyles.Float, CultureInfo.InvariantCulture, out newValuesD[i]))
                     {
                         hasChanged = false;
                         return oldValue;
