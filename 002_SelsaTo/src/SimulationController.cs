@@ -2200,8 +2200,8 @@ namespace SelsaTo
           // and keeps frame 50 and its step.
           flag = this.m_simulationData.SimulationController.truncate(lastValidFrame + this.m_cachedStride);
           this.m_simulationData.SimulationController.startTrack();
-          if (currentFrame > (ulong) lastValidFrame)
-            this.JumpToFrame((ulong) lastValidFrame, true, true);
+          if (currentFrame > (ulong) (lastValidFrame / this.m_cachedStride))
+            this.JumpToFrame((ulong) (lastValidFrame / this.m_cachedStride), true, true);
         }
         if (!flag || !raiseEvent)
           return;
