@@ -133,6 +133,7 @@ namespace SelsaTo
       m_bufferedDataSeries.Clear();
       // Map Curve wrapper id to agxPlot object
       m_curveIdToCurve = new Dictionary<string, Curve>();
+      m_storage = null;
       m_actions = new List<Action>();
 
       allDynamicsCurves = dos.Plot.Curves.ToList();
@@ -689,7 +690,7 @@ namespace SelsaTo
 
     private CurvesStorage ReadStorage()
     {
-      // The parsed storage is cached for the life of this instance, so later journal changes are
+      // The parsed storage is cached until the next NewSimulation, so later journal changes are
       // not re-read; an empty string from the journal means nothing was stored yet and starts an
       // empty map.
       if ( m_storage == null )
