@@ -70,8 +70,10 @@ namespace SelsaTo
             }
             else
             {
-                m_simulationReport.Hide();
-                Command.IsChecked = false;
+                AddIn.ExecuteWindowsFormsCode(() => {
+                    m_simulationReport.Hide();
+                    Command.IsChecked = false;
+                });
             }
         }
 
