@@ -407,16 +407,16 @@ namespace SelsaTo
                 bool first = false;
                 foreach (var srbw in subs)
                 {
+                    RigidBodyWrapper owner = co.GetRigidBodyWrapperFromSubRigidBody(srbw.Subject);
+                    BodyGroupWrapper parent = owner == null ? null :
+                        StructureViewWrapper.GetStructureView().GetParentOfCustomObject(owner.Subject);
                     if (!first)
                     {
-                        Group = StructureViewWrapper.GetStructureView().GetParentOfCustomObject(
-                            co.GetRigidBodyWrapperFromSubRigidBody(srbw.Subject).Subject);
+                        Group = parent;
                         first = true;
                     }
-                    else if (Group == null ||
-                        Group.Subject !=
-                        StructureViewWrapper.GetStructureView().GetParentOfCustomObject(
-                            co.GetRigidBodyWrapperFromSubRigidBody(srbw.Subject).Subject).Subject)
+                    else if (Group == null || parent == null ||
+                        Group.Subject != parent.Subject)
                     {
                         Group = null;
                     }
