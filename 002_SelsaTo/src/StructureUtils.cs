@@ -245,6 +245,11 @@ namespace SelsaTo
             if (unfoundGroupKeys.Count > 0)
             {
                 dirtyGroupOrGeom = true;
+
+                foreach (CustomObject unfoundGroupKey in unfoundGroupKeys)
+                {
+                    oldGroupUpdateStates.Remove(unfoundGroupKey);
+                }
             }
 
             nonDestructiveChangesToStructure = dirtyGroupOrGeom;
