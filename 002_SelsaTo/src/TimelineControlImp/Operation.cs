@@ -301,6 +301,10 @@ namespace SelsaTo.TimelineControlImp
                     // within the 500 ms window armed by the previous click.
                     m_recentClickTimer.Stop();
                     m_doubleClick = false;
+                    m_clicking = false;
+                    if (m_dragTimer != null)
+                        m_dragTimer.Stop();
+                    m_dragTimer = null;
                     m_owner.SelectedOperation = this;
                     // Send CurrentTime for this operation.
                     var ePosition = e.GetPosition(m_timeline);
