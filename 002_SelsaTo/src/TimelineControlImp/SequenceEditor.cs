@@ -356,7 +356,7 @@ namespace SelsaTo.TimelineControlImp
     /// <summary>
     /// A sub-row of a Field holding the timed operations of one attribute.
     /// </summary>
-    public class FieldAttribute
+    public class FieldAttribute : INotifyPropertyChanged
     {
         private List<Operation> m_operations;
         private Field parent;
