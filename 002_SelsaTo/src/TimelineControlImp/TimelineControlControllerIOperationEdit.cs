@@ -123,15 +123,18 @@ namespace SelsaTo.TimelineControlImp
         DragEnd();
         e.Handled = true;
       }
-      else if (e.ChangedButton == System.Windows.Input.MouseButton.Left && m_clicking)
+      else if (m_clicking)
       {
-        IsSelected = true;
+        if (e.ChangedButton == System.Windows.Input.MouseButton.Left)
+          IsSelected = true;
         m_dragging = false;
         m_clicking = false;
 
         m_dragTimer.Stop();
         m_dragTimer = null;
-        e.Handled = true;
+        // Another button's release is left to the window, which opens the row's context menu.
+        if (e.ChangedButton == System.Windows.Input.MouseButton.Left)
+          e.Handled = true;
       }
     }
 
