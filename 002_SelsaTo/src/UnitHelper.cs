@@ -257,7 +257,7 @@ namespace SelsaTo
 
     public bool TryParse(string text, out numeric value)
     {
-      bool success = UnitHelper.TryParse(text, m_symbol, out value);
+      bool success = UnitHelper.TryParse(text, m_symbol, out value) || UnitHelper.TryParse(text, m_symbol.ToLower(), out value);
       return success;
     }
   }
@@ -369,14 +369,18 @@ namespace SelsaTo
           result = 0;
           return false;
         }
-        // The length unit is parsed once, without a cube. A value like "g/mm^3" therefore fails
-        // here or is not cubed.
+        // The length unit is parsed without its exponent, written as ^3 or ³, and then cubed.
+        if (units[1].EndsWith("^3"))
+          units[1] = units[1].Substring(0, units[1].Length - 2).Trim();
+        else if (units[1].EndsWith("³"))
+          units[1] = units[1].Substring(0, units[1].Length - 1).Trim();
         success = m_lengthUnit.TryParse("1" + units[1], out lengthUnit);
         if (!success)
         {
           result = 0;
           return false;
         }
+        lengthUnit = Math.Pow(lengthUnit, 3);
       }
 
       result = nr * massUnit / lengthUnit;
