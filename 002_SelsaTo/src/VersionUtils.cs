@@ -214,7 +214,7 @@ namespace SelsaTo
         /// <summary>
         /// Brings a document's dynamics data to CURRENT_SERIALIZATION and makes sure the default
         /// simulation, geometry group manager, plot and FMI objects exist. The version attributes
-        /// are rewritten at the end on every path.
+        /// are rewritten at the end unless the document is newer or was not fully upgraded.
         /// </summary>
         public static void UpdateDynamicsForDocument(Document document)
         {
@@ -224,7 +224,7 @@ namespace SelsaTo
             {
                 SerializationVersion docSerV, currentSerV;
                 if (ParseSerializationVersion(serialization, out docSerV) &&
-                    ParseSerializationVersion(version, out currentSerV))
+                    (ParseSerializationVersion(version, out currentSerV) || version == ""))
                 {
                     Logger.Info(document, "Document has serialization version {0}, saved with version {1} of the add-in.", docSerV, currentSerV);
                     // A document from a newer serialization is reported and left without upgrades
@@ -232,6 +232,7 @@ namespace SelsaTo
                     if (docSerV > CURRENT_SERIALIZATION)
                     {
                         Logger.ErrorUser(document, Properties.Resources.NewerDynamicsObjectsNotDowngradedText, currentSerV, CURRENT_VERSION);
+                        return;
                     }
                     else
                     {
@@ -248,6 +249,7 @@ namespace SelsaTo
                         {
                             string text = String.Format(Properties.Resources.OutdatedDynamicsObjectsNotUpdatedText, currentSerV, CURRENT_VERSION);
                             Logger.ErrorUser(document, text);
+                            return;
                         }
                         else
                         {
