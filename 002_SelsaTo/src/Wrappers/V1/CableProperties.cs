@@ -399,6 +399,10 @@ namespace SelsaTo.Wrappers.V1
             {
                 var groupWrapper1 = GetGroupByName(gpp.G1.Name);
                 var  groupWrapper2 = GetGroupByName(gpp.G2.Name);
+                if (groupWrapper1 == null || groupWrapper2 == null)
+                {
+                    continue;
+                }
                 
                 if (!CheckIfPairExists(groupWrapper1.Subject, groupWrapper2.Subject))
                 {
