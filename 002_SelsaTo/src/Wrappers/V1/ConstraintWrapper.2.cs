@@ -394,14 +394,18 @@ namespace SelsaTo.Wrappers.V1
             // become {-1, 1, 3}, and only the first entry is removed.
             for (int i = 0; i < m_sequenceTimes.Count; ++i)
             {
-                // The shifted times are written straight into the list and are not committed here.
-                // Only the removals below commit, so with no removals the shifted times stay
-                // uncommitted.
+                // The shifted times are written straight into the list and are committed after
+                // the loop, before the removals below.
                 m_sequenceTimes[i] -= time;
                 if (m_sequenceTimes[i] < 0)
                 {
                     indexes.Add(i);
                 }
+            }
+
+            using (new ScopeDocumentUnlocker(Controller))
+            {
+                CommitWithoutDestroyingUpdateState();
             }
 
             RemoveOperations(dos, indexes);
@@ -880,9 +884,10 @@ namespace SelsaTo.Wrappers.V1
 
         public void UpdatePosition(Matrix newPlacement)
         {
-            // The line is transformed by the previous stored placement before that placement is
-            // replaced. Later solver offsets are then measured from the new placement.
-            LineTransform(m_origTransform);
+            // The line is transformed by the change from the previous stored placement to the new
+            // one before that placement is replaced. Later solver offsets are then measured from
+            // the new placement.
+            LineTransform(newPlacement * m_origTransform.Inverse);
             m_origTransform = newPlacement;
         }
 
