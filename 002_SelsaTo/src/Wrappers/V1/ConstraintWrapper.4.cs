@@ -239,9 +239,9 @@ namespace SelsaTo.Wrappers.V1
                 if (m_type == ConstraintType.LOCK)
                 {
                     Graphic lg = Graphic.Create(null, null, new[] { SelsaToPlugin.LockGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
-                    Graphic gz = Graphic.Create(new GraphicStyle() { FillColor = m_zAxisColor }, null, new[] { SelsaToPlugin.XGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
-                    Graphic gx = Graphic.Create(new GraphicStyle() { FillColor = m_xAxisColor }, null, new[] { SelsaToPlugin.YGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
-                    Graphic gy = Graphic.Create(new GraphicStyle() { FillColor = m_yAxisColor }, null, new[] { SelsaToPlugin.ZGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
+                    Graphic gz = Graphic.Create(new GraphicStyle() { FillColor = m_zAxisColor }, null, new[] { SelsaToPlugin.ZGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
+                    Graphic gx = Graphic.Create(new GraphicStyle() { FillColor = m_xAxisColor }, null, new[] { SelsaToPlugin.XGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
+                    Graphic gy = Graphic.Create(new GraphicStyle() { FillColor = m_yAxisColor }, null, new[] { SelsaToPlugin.YGraphic }, Matrix.Identity, MeshEdgeDisplay.None);
                     Graphic lock0 = Graphic.Create(s2, null, new[] { lg }, ms, MeshEdgeDisplay.None);
                     graphs.Add(lock0);
                     Graphic glock0 = Graphic.Create(s2, null, new[] { gz, gx, gy }, ms, MeshEdgeDisplay.None);
@@ -374,7 +374,7 @@ namespace SelsaTo.Wrappers.V1
                     graphs.Add(cogboth);
                     scale = new GraphicStyle()
                     {
-                        ShowWhen = ShowWhen.AlwaysHide,
+                        ShowWhen = ShowWhen.AlwaysShow,
                         IsPixelSpace = true
                     };
                     cogboth = Graphic.Create(scale, null, new[] { COGhiddenZg, COGhiddenYg, COGhiddenXg, COGhiddenOrigog, mcogx, mcogy, mcogz }, Matrix.CreateTranslation(hook.Location.Vector), MeshEdgeDisplay.None);
