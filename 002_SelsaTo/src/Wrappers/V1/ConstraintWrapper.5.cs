@@ -216,10 +216,10 @@ namespace SelsaTo.Wrappers.V1
             // measures how far the lines miss each other along that axis.
             double tr = k[dominant_index] * alpha - l[dominant_index] * beta - r[dominant_index];
 
-            // The return value is true when the residual exceeds 1e-6. It is also false for
+            // The return value is true when the residual is at most 1e-6. It is also false for
             // parallel input, so callers cannot tell the two cases apart from the result alone.
             double tolerance = 1e-6;
-            bool ret = Math.Abs(tr) > tolerance;
+            bool ret = Math.Abs(tr) <= tolerance;
             return ret;
         }
 
@@ -360,10 +360,9 @@ namespace SelsaTo.Wrappers.V1
         }
 
         /// <summary>
-        /// Returns the value of the last matching entry in list order whose time lies strictly
-        /// between 0 and time, or valueAtT0 if none matches. tempTime is never advanced, so entries
-        /// are not compared against one another by time; an entry with a later time that comes
-        /// earlier in the list loses to one listed after it.
+        /// Returns the value of the matching entry with the latest time that lies strictly
+        /// between 0 and time, or valueAtT0 if none matches. tempTime tracks the latest time seen,
+        /// so entries are compared against one another by time and list order does not matter.
         /// </summary>
         private double GetValueAtTime(double time, double valueAtT0, int attribute)
         {
@@ -376,6 +375,7 @@ namespace SelsaTo.Wrappers.V1
                 if (m_sequenceAttributes[i] == attribute && m_sequenceTimes[i] < time && m_sequenceTimes[i] > tempTime)
                 {
                     value = m_sequenceValues[i];
+                    tempTime = m_sequenceTimes[i];
                 }
             }
             return value;
@@ -400,6 +400,7 @@ namespace SelsaTo.Wrappers.V1
                     if (m_sequenceTimes[i] < time && m_sequenceTimes[i] > tempTime)
                     {
                         value = m_sequenceValues[i];
+                        tempTime = m_sequenceTimes[i];
                     }
                 }
             }
@@ -628,15 +629,15 @@ namespace SelsaTo.Wrappers.V1
         }
 
         /// <summary>
-        /// When Flipped is set and an attached node is already cached, the roles swap and the
-        /// attached node is reported as the base. The moniker lookup inside that branch cannot run,
-        /// because m_attachedNode is known to be non-null there.
+        /// When Flipped is set and an attached node is cached or stored as a moniker, the roles
+        /// swap and the attached node is reported as the base. The moniker lookup inside that
+        /// branch loads the attached node when it is not cached yet.
         /// </summary>
         public SpaceClaim.Api.V14.IComponent Base
         {
             get
             {
-                if (Flipped && m_attachedNode != null)
+                if (Flipped && (m_attachedNode != null || m_attachedNodeMoniker != ""))
                 {
                     if (m_attachedNode == null && m_attachedNodeMoniker != "")
                     {
@@ -663,7 +664,7 @@ namespace SelsaTo.Wrappers.V1
         {
             get
             {
-                if (Flipped && m_attachedNode != null)
+                if (Flipped && (m_attachedNode != null || m_attachedNodeMoniker != ""))
                 {
                     if (m_baseNode == null)
                     {
