@@ -153,14 +153,13 @@ namespace SelsaTo.Wrappers.V1
 
             /// <summary>
             /// Queues the previously visited entry of the same group for removal. A last value of
-            /// -1 means nothing has been visited yet, so nothing is queued. Because the operations
-            /// are visited latest first, currTime is never greater than oldTime. The difference is
-            /// therefore zero or negative and always below the threshold, so every earlier-visited
-            /// entry is queued once a later one in the group arrives.
+            /// -1 means nothing has been visited yet, so nothing is queued. Only an entry at the
+            /// same time as the current one is queued, so min and max pairs at one time merge
+            /// while entries of the group at other times are kept.
             /// </summary>
             private void AddIfShouldRemove(double currTime, double oldTime, int last, List<int> toRemove)
             {
-                bool remove = (currTime - oldTime) < 10000000000;
+                bool remove = currTime == oldTime;
 
                 if (remove && last >= 0)
                 {
