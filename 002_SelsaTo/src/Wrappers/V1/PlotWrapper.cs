@@ -604,7 +604,7 @@ namespace SelsaTo.Wrappers.V1
 
             public static PlotAxis GetLast(PlotWrapper plot)
             {
-                return Get(plot, plot.m_color.Count - 1);
+                return Get(plot, plot.m_axisNames.Count - 1);
             }
 
             /// <summary>
