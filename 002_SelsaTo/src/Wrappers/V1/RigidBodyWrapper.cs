@@ -410,6 +410,9 @@ namespace SelsaTo.Wrappers.V1 {
             if (!IsBoundingBoxCacheValid()) {
                 box = Box.Empty;
                 foreach (SubRigidBodyWrapper subRigidBodyWrapper in SubRigidBodyWrappers) {
+                    if (subRigidBodyWrapper.Component == null) {
+                        continue;
+                    }
                     foreach (DesignBodyMesh designBodyMesh in subRigidBodyWrapper.Component.BodyMeshes()) {
                         box |= designBodyMesh.GetBoundingBox(false);
                     }
@@ -739,7 +742,7 @@ namespace SelsaTo.Wrappers.V1 {
                     // Update the object reference if in the document
                     using (new ScopeDocumentUnlocker(Controller)) {
                         Subject.Name = value;
-                        if (Controller.IsSimulating) {
+                        if (Controller != null && Controller.IsSimulating) {
                             agx.RigidBody agxRigidBody = Controller.SimulationData.GetAgxBody(Subject);
                             if (agxRigidBody != null) {
                                 agxRigidBody.setName(Subject.Name);
