@@ -475,7 +475,7 @@ namespace SelsaTo.Wrappers.V1
         {
             // While simulating, this returns the value stored by SetStride. The initial -1 would
             // become uint.MaxValue if SetStride was never called.
-            get { return Controller.IsSimulating ? (uint)m_stride : GuessStride; }
+            get { return Controller != null && Controller.IsSimulating ? (uint)m_stride : GuessStride; }
         }
 
         public void SetStride(double journalFreq, double simFreq)
