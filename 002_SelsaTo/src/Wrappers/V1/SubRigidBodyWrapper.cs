@@ -52,9 +52,11 @@ namespace SelsaTo.Wrappers.V1
         if (subRigidBody == null)
           SetChildDeltaTransform(child, bodyDeltaWorld, dos);
         else
+        {
           subRigidBody.m_antiParentTransform = bodyDeltaWorld.Inverse * subRigidBody.m_antiParentTransform;
-        // Set once per child, so it stays unset when the component has no children.
-        m_changedTransform = true;
+          // Set on the child sub-rigid-body so its correction is applied on its next UpdateTransform.
+          subRigidBody.m_changedTransform = true;
+        }
       }
     }
 
