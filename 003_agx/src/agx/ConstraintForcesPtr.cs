@@ -55,6 +55,7 @@ public class ConstraintForcesPtr : agxData.EntityPtr {
           agxSWIGPINVOKE.delete_ConstraintForcesPtr(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Called after native release and before the base cleanup, so the finalizer never runs again
       // on an object already disposed.
       GC.SuppressFinalize(this);
