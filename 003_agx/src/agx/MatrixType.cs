@@ -45,6 +45,7 @@ public class MatrixType : CSBase, IDisposable {
         if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero) {
           swigCMemOwn = false;
           agxSWIGPINVOKE.delete_MatrixType(swigCPtr);
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
       }
       // After an explicit dispose the finalizer has nothing left to do, so it is suppressed.
