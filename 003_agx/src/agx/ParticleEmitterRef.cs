@@ -61,6 +61,7 @@ public class ParticleEmitterRef : CSBase, System.IDisposable {
           agxSWIGPINVOKE.delete_ParticleEmitterRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Suppresses finalization once native release has been handled, so the finalizer does not
       // enter Dispose again.
       System.GC.SuppressFinalize(this);
