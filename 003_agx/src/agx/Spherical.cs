@@ -41,6 +41,7 @@ namespace agx {
           // and base.Dispose is skipped.
           throw new MethodAccessException("C++ destructor does not have public access");
         }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
         System.GC.SuppressFinalize(this);
         base.Dispose();
       }
