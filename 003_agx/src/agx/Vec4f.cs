@@ -51,11 +51,13 @@ namespace agx {
                             unreference();
                         } catch(AccessViolationException) {
                         }
+                        swigCPtr = new HandleRef(null, IntPtr.Zero);
                     }
                 } else {
                     if (swigCMemOwn && (swigCPtr.Handle != IntPtr.Zero)) {
                         swigCMemOwn = false;
                       agxSWIGPINVOKE.delete_Vec4f(swigCPtr);
+                      swigCPtr = new HandleRef(null, IntPtr.Zero);
                     }
                 }
 
