@@ -8,8 +8,8 @@ public class CharVector : CSBase, System.IDisposable, System.Collections.Generic
   protected bool swigCMemOwn;
 
   /// <summary>
-  /// cMemoryOwn decides whether Dispose frees the native vector. Wrappers handed out by other calls
-  /// in this class pass false.
+  /// cMemoryOwn decides whether Dispose frees the native vector. Wrappers handed out by GetRange and
+  /// Repeat pass true.
   /// </summary>
   public CharVector(global::System.IntPtr cPtr, bool cMemoryOwn) : base(false) {
     swigCMemOwn = cMemoryOwn;
@@ -235,9 +235,9 @@ public class CharVector : CSBase, System.IDisposable, System.Collections.Generic
 
   public CharVector GetRange(int index, int count) {
     global::System.IntPtr cPtr = agxSWIGPINVOKE.CharVector_GetRange(swigCPtr, index, count);
-    // The returned wrapper is created with cMemoryOwn false, so disposing it never frees its
+    // The returned wrapper is created with cMemoryOwn true, so disposing it frees its
     // native vector. A zero pointer yields null.
-    CharVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CharVector(cPtr, false);
+    CharVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CharVector(cPtr, true);
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -264,8 +264,8 @@ public class CharVector : CSBase, System.IDisposable, System.Collections.Generic
 
   public static CharVector Repeat(char value, int count) {
     global::System.IntPtr cPtr = agxSWIGPINVOKE.CharVector_Repeat(value, count);
-    // As in GetRange, the result is a non-owning wrapper, or null for a zero pointer.
-    CharVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CharVector(cPtr, false);
+    // As in GetRange, the result is an owning wrapper, or null for a zero pointer.
+    CharVector ret = (cPtr == global::System.IntPtr.Zero) ? null : new CharVector(cPtr, true);
     if (agxSWIGPINVOKE.SWIGPendingException.Pending) throw agxSWIGPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
