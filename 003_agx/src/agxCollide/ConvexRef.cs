@@ -65,6 +65,7 @@ namespace agxCollide
             // most once.
             swigCMemOwn = false;
             agxCollideSWIGPINVOKE.delete_ConvexRef(swigCPtr);
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
           }
         }
         GC.SuppressFinalize(this);
