@@ -92,11 +92,11 @@ public class Geometry : agx.Referenced {
   }
 
   /// <summary>
-  /// The clone is wrapped with ownership false, so this wrapper never releases it.
+  /// The clone is wrapped with ownership true, so this wrapper releases it.
   /// </summary>
   public Geometry clone() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.Geometry_clone(swigCPtr);
-    Geometry ret = (cPtr == IntPtr.Zero) ? null : new Geometry(cPtr, false);
+    Geometry ret = (cPtr == IntPtr.Zero) ? null : new Geometry(cPtr, true);
     return ret;
   }
 
