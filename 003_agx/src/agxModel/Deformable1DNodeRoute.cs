@@ -42,6 +42,7 @@ public class Deformable1DNodeRoute : Deformable1DRoute {
           throw new System.MethodAccessException("C++ destructor does not have public access");
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }
