@@ -41,6 +41,7 @@ public class RenderManager : agx.Referenced {
           throw new System.MethodAccessException("C++ destructor does not have public access");
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Once the native side is released the finalizer has nothing left to do, so it is suppressed
       // to keep it from running Dispose again.
       System.GC.SuppressFinalize(this);
