@@ -47,6 +47,7 @@ public class StatisticsData : agx.Referenced {
       }
       }
 
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }
