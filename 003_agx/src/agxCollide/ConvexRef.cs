@@ -186,13 +186,13 @@ namespace agxCollide
     
     public Convex shallowCopy() {
       IntPtr cPtr = agxCollideSWIGPINVOKE.ConvexRef_shallowCopy(swigCPtr);
-      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, false);
+      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, true);
       return ret;
     }
     
     public Convex deepCopy() {
       IntPtr cPtr = agxCollideSWIGPINVOKE.ConvexRef_deepCopy(swigCPtr);
-      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, false);
+      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, true);
       return ret;
     }
     
@@ -201,7 +201,7 @@ namespace agxCollide
     /// </summary>
     public Shape clone() {
       IntPtr cPtr = agxCollideSWIGPINVOKE.ConvexRef_clone(swigCPtr);
-      Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, false);
+      Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, true);
       return ret;
     }
     
