@@ -72,9 +72,8 @@ namespace SelsaTo
             {
                 if (IsBodyEdge)
                 {
-                    // Like the face version, this returns every vertex of the master shell, not
-                    // just the edge's two ends.
-                    return new List<DesignBodyMeshVertex>(BodyEdge.Master.Shape.Shell.Vertices.Select(v => v.ToDesignBodyMeshVertex()));
+                    // Takes the vertices of the edge's master shape, its two ends.
+                    return new List<DesignBodyMeshVertex>(BodyEdge.Master.Shape.Vertices.Select(v => v.ToDesignBodyMeshVertex()));
 
                 }
                 else if (IsMeshEdge)
