@@ -94,6 +94,22 @@ public class JointsCablesTreeJobsTests
     SimulationController controller = OpenAndSplit();
     Window.ActiveWindow.ActiveContext.Selection = new[] { Host.FindObject(controller.Document, "Shaft"), Host.FindObject(controller.Document, "Bushing") };
 
+    AssertDetectionOffersTheShaftAndBushingPair();
+  }
+
+  [Fact]
+  public void DetectionWithABodyAndItsSubBodySelectedInTheTreeOffersTheirCoaxialPair()
+  {
+    SimulationController controller = OpenAndSplit();
+    RigidBodyWrapper shaft = TestHost.Body(controller.Document, "Shaft");
+    Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] {
+      shaft.Subject, shaft.SubRigidBodyWrappers.Single().Subject, TestHost.Body(controller.Document, "Bushing").Subject };
+
+    AssertDetectionOffersTheShaftAndBushingPair();
+  }
+
+  static void AssertDetectionOffersTheShaftAndBushingPair()
+  {
     TestHost.Run("SelsaTo.DetectConstraintsCapsule");
     DetectConstraintsTool tool = Assert.IsType<DetectConstraintsTool>(Window.ActiveWindow.ActiveTool);
     var axes = (List<DetectConstraintsCapsule.AxisInformation>)typeof(DetectConstraintsTool)
@@ -135,6 +151,26 @@ public class JointsCablesTreeJobsTests
     WriteBlock.ExecuteTask("property", () => set = ((SimplePropertyDisplay)display("ConstraintNameProperty")).SetValue(hook, "Pivot"));
     Assert.True(set);
     Assert.Equal("Pivot", StructureUtils.LoadDynamicsObjects(controller.Document).Constraints.Single().Name);
+  }
+
+  [Fact]
+  public void AJointsLockTorqueLimitTypedBackToInfinityIsKeptBesideAnUnlimitedMotor()
+  {
+    SimulationController controller = OpenAndSplit();
+    ConstraintWrapper joint = Hinge(controller);
+    Func<string, SimplePropertyDisplay> display = name => (SimplePropertyDisplay)Application.PropertyDisplays.First(d => d.GetType().Name == name);
+    Func<string, string, bool> set = (name, text) =>
+    {
+      bool done = false;
+      WriteBlock.ExecuteTask("property", () => done = display(name).SetValue(joint.Subject, text));
+      return done;
+    };
+
+    Assert.True(set("ConstraintMotor1DMaxTorqueProperty", "inf"));
+    Assert.True(set("ConstraintLock1DMaxTorqueProperty", new TorqueMeasurementUnit(controller.Document.Units).Format(5)));
+    Assert.True(set("ConstraintLock1DMaxTorqueProperty", "inf"));
+    joint = Assert.Single(StructureUtils.LoadDynamicsObjects(controller.Document).Constraints);
+    Assert.True(double.IsPositiveInfinity(joint.LockMaxForce));
   }
 
   [Fact]
