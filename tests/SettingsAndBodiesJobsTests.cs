@@ -87,6 +87,24 @@ public class SettingsAndBodiesJobsTests
   }
 
   [Fact]
+  public void AShorterDurationCutsARecordingAboveTheJournalsFrequencyAndPlaybackGoesBackToItsEnd()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    Type("SelsaTo.SimulationOptions.TextBoxes.Frequency", "600 Hz");
+    Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "0.1 s");
+    TestHost.Run("SelsaTo.PlayStopSimulation");
+    Assert.True(controller.Play(false));
+    Assert.Equal(30UL, controller.CurrentFrame);
+
+    // The model follows a jump through work handed to the UI thread.
+    TestHost.WithOpenForm(() => Type("SelsaTo.SimulationOptions.TextBoxes.Duration", "0.05 s"));
+
+    Assert.Equal(15UL, controller.EndFrame);
+    Assert.Equal(15UL, controller.CurrentFrame);
+    Assert.Equal(15UL, Sim(controller.Document).CurrentFrame);
+  }
+
+  [Fact]
   public void SettingsTextThatDoesNotParseOrIsOutOfRangeKeepsTheValueAndShowsItAgain()
   {
     Document document = TestHost.OpenAndActivate(Model).Document;
