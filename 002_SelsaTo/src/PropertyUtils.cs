@@ -666,9 +666,18 @@ namespace SelsaTo
             public string GetDynamicsValue(double[] mat)
             {
                 return "[ " +
-                       UnitHelper.Format(mat[0]) + ", " + UnitHelper.Format(mat[1]) + ", " + UnitHelper.Format(mat[2]) + "; " +
-                       UnitHelper.Format(mat[3]) + ", " + UnitHelper.Format(mat[4]) + ", " + UnitHelper.Format(mat[5]) + "; " +
-                       UnitHelper.Format(mat[6]) + ", " + UnitHelper.Format(mat[7]) + ", " + UnitHelper.Format(mat[8]) + " ]" + InertiaUnitSymbol;
+                       Inv(mat[0]) + ", " + Inv(mat[1]) + ", " + Inv(mat[2]) + "; " +
+                       Inv(mat[3]) + ", " + Inv(mat[4]) + ", " + Inv(mat[5]) + "; " +
+                       Inv(mat[6]) + ", " + Inv(mat[7]) + ", " + Inv(mat[8]) + " ]" + InertiaUnitSymbol;
+            }
+
+            /// <summary>
+            /// As UnitHelper.Format, in the invariant culture, so a decimal comma does not clash
+            /// with the comma delimiter.
+            /// </summary>
+            private static string Inv(double d)
+            {
+                return ((int)d == d) ? UnitHelper.Format(d) : d.ToString("g5", CultureInfo.InvariantCulture).ToLower();
             }
 
             public double[] GetDynamicsValue(string value, double[] oldValue, out bool hasChanged)
@@ -692,7 +701,7 @@ namespace SelsaTo
                     {
                         // Index j*3+i walks the nine values in row order, the same as a plain 0..8
                         // loop.
-                        if (!double.TryParse(newValues[j * 3 + i].Trim(new[] { ' ', ',', ';' }), out newValuesD[j * 3 + i]))
+                        if (!double.TryParse(newValues[j * 3 + i].Trim(new[] { ' ', ',', ';' }), NumberStyles.Float, CultureInfo.InvariantCulture, out newValuesD[j * 3 + i]))
                         {
                             hasChanged = false;
                             return oldValue;
