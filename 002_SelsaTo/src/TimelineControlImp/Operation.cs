@@ -331,6 +331,15 @@ namespace SelsaTo.TimelineControlImp
                 }
                 e.Handled = true;
             }
+            else if (m_clicking)
+            {
+                // The release of another button ends the press too, so its drag timer cannot
+                // start a drag.
+                m_clicking = false;
+                if (m_dragTimer != null)
+                    m_dragTimer.Stop();
+                m_dragTimer = null;
+            }
         }
 
         public void OnLostFocus(object sender, EventArgs e)
