@@ -180,11 +180,26 @@ public class SessionJobsTests
   }
 
   [Fact]
+  public void ASerializationWithoutAVersionKeyIsUpgradedAndKeepsItsObjects()
+  {
+    Document document = OlderDocument("6", null);
+    CustomObject old = Sim(document);
+
+    Upgrade(document);
+
+    Assert.False(old.IsDeleted);
+    Assert.Same(old, Sim(document));
+    Assert.Equal(false, old.Values["m_useRigidConditions"]);
+  }
+
+  [Fact]
   public void ANewerSerializationIsLeftAsItIsAndAnUnreadableOneIsReplacedByDefaults()
   {
     Document newer = OlderDocument("12", "2.0.0.0");
     Upgrade(newer);
     Assert.Equal(true, Sim(newer).Values["m_useRigidConditions"]);
+    Assert.True(newer.MainPart.TryGetTextAttribute(VersionUtils.DYNAMICS_ADDIN_SERIALIZATION_KEY, out string serialization));
+    Assert.Equal("12", serialization);
 
     Document unreadable = OlderDocument("1.2", "1.2");
     CustomObject old = Sim(unreadable);
