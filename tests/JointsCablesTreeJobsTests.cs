@@ -211,6 +211,26 @@ public class JointsCablesTreeJobsTests
   }
 
   [Fact]
+  public void ACablesDensityIsTypedInTheUnitItIsShownIn()
+  {
+    Document document = OpenAndSplit().Document;
+    // Behind the cable licence gate, as above; the density is shown and typed per cubic document length.
+    Command.GetCommand("SelsaTo.CableTool").Execute();
+    Click(Host.FindObject(document, "Rope"));
+    CustomObject cable = StructureUtils.LoadDynamicsObjects(document).Cables.Single().Subject;
+    Func<string, SimplePropertyDisplay> display = name => (SimplePropertyDisplay)Application.PropertyDisplays.First(d => d.GetType().Name == name);
+    WriteBlock.ExecuteTask("property", () => display("CableMaterialNameProperty").SetValue(cable, "Steel"));
+    // Behind the basic licence gate of GetValue: the value that the display shows.
+    DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
+    Assert.Equal("7.85e-06 kg/mm^3", TestHost.Call(display("CableMaterialDensityProperty"), "GetDynamicsValue", dos.Cables.Single(), dos));
+
+    bool set = false;
+    WriteBlock.ExecuteTask("property", () => set = display("CableMaterialDensityProperty").SetValue(cable, "8e-06 kg/mm^3"));
+    Assert.True(set);
+    Assert.Equal(8000, document.Materials["Steel"].Density, 6);
+  }
+
+  [Fact]
   public void AClickOnTheCableAfterACommandStillAttachesIt()
   {
     Document document = OpenAndSplit().Document;
