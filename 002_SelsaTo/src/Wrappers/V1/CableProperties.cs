@@ -429,6 +429,10 @@ namespace SelsaTo.Wrappers.V1
         {
             var g1 = GetGroupByName(name1);
             var g2 = GetGroupByName(name2);
+            if (g1 == null || g2 == null)
+            {
+                return false;
+            }
             return AddPairFromObjects(g1.Subject, g2.Subject);
         }
 
