@@ -137,6 +137,20 @@ public class JointsCablesTreeJobsTests
     Assert.Equal(new[] { true, true, true }, new[] { joint.LinearMotorEnabled, joint.LinearRangeEnabled, joint.LinearLockEnabled });
   }
 
+  [Fact]
+  public void AFlippedJointStaysFlippedWhenItsDocumentIsOpenedAgain()
+  {
+    SimulationController controller = OpenAndSplit();
+    Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { Hinge(controller).Subject };
+    TestHost.Run("SelsaTo.FlipConstraint");
+    string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jf-" + Guid.NewGuid().ToString("N") + ".scdoc");
+    controller.Document.Save(path);
+
+    ConstraintWrapper joint = Assert.Single(StructureUtils.LoadDynamicsObjects(Host.OpenSaved(path)).Constraints);
+    Assert.True(joint.Flipped);
+    Assert.Equal(new[] { "Block", "Shaft" }, new[] { joint.Base.Master.Name, joint.Attachment.Master.Name });
+  }
+
   // Job 18
   [Fact]
   public void AHooksPropertiesShowWhereItIsAndSetItsJoint()

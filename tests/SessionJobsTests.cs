@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,6 +28,16 @@ public class SessionJobsTests
     else
       document.MainPart.RemoveTextAttribute(VersionUtils.DYNAMICS_ADDIN_VERSION_KEY);
     Sim(document).Values["m_useRigidConditions"] = true;
+    return document;
+  }
+
+  /// <summary>An older document that has only the alpha version property.</summary>
+  private static Document AlphaDocument(string alphaVersion)
+  {
+    Document document = OlderDocument("", null);
+    document.MainPart.RemoveTextAttribute(VersionUtils.DYNAMICS_ADDIN_SERIALIZATION_KEY);
+    document.CustomProperties[VersionUtils.DYNAMICS_ADDIN_ALPHA_VERSION_KEY] =
+      new CustomProperty(document.CustomProperties, VersionUtils.DYNAMICS_ADDIN_ALPHA_VERSION_KEY, alphaVersion);
     return document;
   }
 
@@ -164,10 +175,7 @@ public class SessionJobsTests
   [Fact]
   public void AnAlphaVersionPropertyRunsTheDottedStepsAfterItAndIsRemoved()
   {
-    Document document = OlderDocument("", null);
-    document.MainPart.RemoveTextAttribute(VersionUtils.DYNAMICS_ADDIN_SERIALIZATION_KEY);
-    document.CustomProperties[VersionUtils.DYNAMICS_ADDIN_ALPHA_VERSION_KEY] =
-      new CustomProperty(document.CustomProperties, VersionUtils.DYNAMICS_ADDIN_ALPHA_VERSION_KEY, "1.2.5");
+    Document document = AlphaDocument("1.2.5");
     Sim(document).Values["m_frequenzy"] = 250.0;
     Sim(document).Values["m_journalFrequency"] = 30.0;
 
@@ -190,6 +198,28 @@ public class SessionJobsTests
     Assert.False(old.IsDeleted);
     Assert.Same(old, Sim(document));
     Assert.Equal(false, old.Values["m_useRigidConditions"]);
+  }
+
+  [Fact]
+  public void AnOlderJointsMinAndMaxEntriesMergeAndItsEntriesAtOtherTimesStay()
+  {
+    Document document = AlphaDocument("1.2.8");
+    SimulationController controller = StructureUtils.TryGetSimulationController(document);
+    IDesignFace pin = Host.FindObject(document, "Pin").GetDescendants<IDesignBody>().First().Faces.First();
+    ConstraintWrapper created = null;
+    WriteBlock.ExecuteTask("joint", () => created = ConstraintWrapper.Create(pin, (IComponent)Host.FindObject(document, "Cube"),
+      controller, ConstraintWrapper.ConstraintType.HINGE, StructureUtils.LoadDynamicsObjects(document)));
+    CustomObject joint = created.Subject;
+    // A motor force change at 1 s stored as a minimum and a maximum entry, and another at 2 s.
+    joint.Values["m_sequenceAttributes"] = new List<int> { 3, 4, 3 };
+    joint.Values["m_sequenceTimes"] = new List<double> { 1, 1, 2 };
+    joint.Values["m_sequenceValues"] = new List<double> { -5, 5, -7 };
+    joint.Values["m_sequenceUseStates"] = new List<bool> { false, false, false };
+
+    Upgrade(document);
+
+    Assert.Equal(new[] { 3, 3 }, (List<int>)joint.Values["m_sequenceAttributes"]);
+    Assert.Equal(new[] { 1.0, 2.0 }, ((List<double>)joint.Values["m_sequenceTimes"]).OrderBy(t => t));
   }
 
   [Fact]
