@@ -86,17 +86,17 @@ namespace agxCollide
     }
 
     /// <summary>
-    /// Copies come back unowned, so this wrapper never releases them. A zero pointer yields null.
+    /// Copies come back owned, so their wrappers release them. A zero pointer yields null.
     /// </summary>
     public Convex shallowCopy() {
       IntPtr cPtr = agxCollideSWIGPINVOKE.Convex_shallowCopy(swigCPtr);
-      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, false);
+      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, true);
       return ret;
     }
 
     public Convex deepCopy() {
       IntPtr cPtr = agxCollideSWIGPINVOKE.Convex_deepCopy(swigCPtr);
-      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, false);
+      Convex ret = (cPtr == IntPtr.Zero) ? null : new Convex(cPtr, true);
       return ret;
     }
 
@@ -105,7 +105,7 @@ namespace agxCollide
     /// </summary>
     public override Shape clone() {
       IntPtr cPtr = agxCollideSWIGPINVOKE.Convex_clone(swigCPtr);
-      Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, false);
+      Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, true);
       return ret;
     }
   }

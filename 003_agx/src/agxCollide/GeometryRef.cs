@@ -182,11 +182,11 @@ public class GeometryRef : agx.CSBase, IDisposable {
   }
 
   /// <summary>
-  /// The clone is wrapped without ownership, so disposing the result does not free it.
+  /// The clone is wrapped with ownership, so disposing the result releases it.
   /// </summary>
   public Geometry clone() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.GeometryRef_clone(swigCPtr);
-    Geometry ret = (cPtr == IntPtr.Zero) ? null : new Geometry(cPtr, false);
+    Geometry ret = (cPtr == IntPtr.Zero) ? null : new Geometry(cPtr, true);
     return ret;
   }
 

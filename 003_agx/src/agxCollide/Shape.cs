@@ -63,7 +63,7 @@ public class Shape : agx.Referenced {
 
   public virtual Shape clone() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.Shape_clone(swigCPtr);
-    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, false);
+    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, true);
     return ret;
   }
 

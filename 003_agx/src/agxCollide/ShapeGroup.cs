@@ -43,12 +43,12 @@ public class ShapeGroup : Shape {
   }
 
   /// <summary>
-  /// The clone comes back typed as a plain Shape, not a ShapeGroup. Its wrapper does not own the
-  /// native object, and it is null when the native call returns zero.
+  /// The clone comes back typed as a plain Shape, not a ShapeGroup. Its wrapper owns the native
+  /// object, and it is null when the native call returns zero.
   /// </summary>
   public override Shape clone() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.ShapeGroup_clone(swigCPtr);
-    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, false);
+    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, true);
     return ret;
   }
 

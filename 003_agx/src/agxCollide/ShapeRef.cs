@@ -138,7 +138,7 @@ public class ShapeRef : agx.CSBase, IDisposable {
 
   public Shape clone() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.ShapeRef_clone(swigCPtr);
-    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, false);
+    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, true);
     return ret;
   }
 

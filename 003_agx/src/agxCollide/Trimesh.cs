@@ -56,27 +56,27 @@ public class Trimesh : Mesh {
   }
 
   /// <summary>
-  /// The copy is wrapped as a plain Shape without ownership, so disposing it releases nothing. A
-  /// zero native pointer gives null.
+  /// The copy is wrapped as a plain Shape that owns it, so disposing it releases it. A zero native
+  /// pointer gives null.
   /// </summary>
   public override Shape clone() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.Trimesh_clone(swigCPtr);
-    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, false);
+    Shape ret = (cPtr == IntPtr.Zero) ? null : new Shape(cPtr, true);
     return ret;
   }
 
   /// <summary>
-  /// shallowCopy and deepCopy follow the same rule: no ownership, and null for a zero pointer.
+  /// shallowCopy and deepCopy follow the same rule: ownership, and null for a zero pointer.
   /// </summary>
   public Trimesh shallowCopy() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.Trimesh_shallowCopy(swigCPtr);
-    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, false);
+    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, true);
     return ret;
   }
 
   public Trimesh deepCopy() {
     IntPtr cPtr = agxCollideSWIGPINVOKE.Trimesh_deepCopy(swigCPtr);
-    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, false);
+    Trimesh ret = (cPtr == IntPtr.Zero) ? null : new Trimesh(cPtr, true);
     return ret;
   }
 
