@@ -37,10 +37,11 @@ public class telvaVo {
     if( pNativeData == IntPtr.Zero ) {
       return null;
     }
-    // The Marshal class is used to locate where the native data structure ends.
-    int numBytes = Marshal.PtrToStringAnsi(pNativeData).Length;
-    // The Length of that decoded string is taken as the byte count, and the terminating zero is
-    // left out of the copy.
+    // Count the bytes before the terminating zero, which is left out of the copy.
+    int numBytes = 0;
+    while( Marshal.ReadByte( pNativeData, numBytes ) != 0 ) {
+      ++numBytes;
+    }
     byte[] nativeData = new byte[numBytes];
     // The native buffer is only copied from and is not released here, so its lifetime stays with
     // the native side.

@@ -24,7 +24,9 @@ public class agxCollideDotNet {
     if(pNativeData == IntPtr.Zero)
       return null;
   // Count how many bytes are before '\0'.
-    int length = Marshal.PtrToStringAnsi(pNativeData).Length;
+    int length = 0;
+    while (Marshal.ReadByte(pNativeData, length) != 0)
+      ++length;
     byte[] bytes = new byte[length];
     Marshal.Copy(pNativeData, bytes, 0, length);
     return Encoding.UTF8.GetString(bytes);
