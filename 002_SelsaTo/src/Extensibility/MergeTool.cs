@@ -55,6 +55,7 @@ namespace SelsaTo.Extensibility
 
 
         first = false;
+        Window.WindowSelectionChanged -= Window_WindowSelectionChanged;
       }
     }
 
