@@ -1,472 +1,341 @@
-using Org.Dna.Aurora.UIFramework.Wpf.Timeline;
-using SelsaTo.Wrappers.V1;
-using SpaceClaim.Api.V14;
-using SpaceClaim.Api.V14.Display;
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
-using System.Windows;
-
+using System.Drawing;
+using System.Runtime.InteropServices;
 namespace SelsaTo.TimelineControlImp
 {
     /// <summary>
-    /// A timeline row for one FieldType of a sequence object. Its block spans the operations of all
-    /// its FieldAttributes.
+    /// Control that hosts the WPF timeline window inside Windows Forms. It keeps the current
+    /// right-click selection for the context menu commands, and it remembers its own placement
+    /// between openings.
     /// </summary>
-    public class Field : BlockTimeLineItem
+    public class SequenceEditor : System.Windows.Forms.Control
     {
-        IList<FieldAttribute> attributes;
-        private bool isChildrenVisible;
-        private SequenceObject parent;
+        /// <summary>
+        /// Single shared instance. GetSequenceEditor creates it and replaces it once it is
+        /// disposed.
+        /// </summary>
+        private static SequenceEditor m_current = null;
+        private Operation m_selectedOperation = null;
+        private Field m_selectedField = null;
+        private FieldAttribute m_selectedAttribute = null;
+        private SequenceObject m_selectedSequence = null;
+        private System.Windows.Forms.Integration.ElementHost m_ctrlHost;
+        private TimelineControlWindow m_timeLine;
+        private SpaceClaim.Api.V14.PanelTab m_tab;
 
-        private int m_fieldID;
-
-        public Field(SequenceObject parent, TimelineControl timeline, SequenceEditor owner, int fieldID)
+        #region Constructor / destructor
+        public SequenceEditor(DynamicsObjects dos)
+            : base()
         {
-            attributes = new List<FieldAttribute>();
+            // This call is required by the Windows.Forms Designer.
+            InitializeComponent();
 
-            m_owner = owner;
-            m_fieldID = fieldID;
+            m_ctrlHost = new DynamicsElementHost();
+            m_timeLine = new TimelineControlWindow(this, dos);
+            m_ctrlHost.Child = m_timeLine;
+            m_ctrlHost.Size = new System.Drawing.Size(800, 600);
+            this.Size = new System.Drawing.Size(800, 600);
+            this.SizeChanged += SequenceEditor_SizeChanged;
+            this.KeyDown += SequenceEditor_KeyDown;
+            m_ctrlHost.KeyPress += m_ctrlHost_KeyPress;
+            m_ctrlHost.KeyDown += m_ctrlHost_KeyDown;
+            m_ctrlHost.KeyUp += m_ctrlHost_KeyUp;
+            SetChildSize();
+            this.Controls.Add(m_ctrlHost);
+            // Both moving and resizing store the placement, so the last one is kept for the next
+            // editor.
+            this.Resize += SequenceEditor_StorePlacement;
+            this.Move += SequenceEditor_StorePlacement;
+            this.Text = SelsaTo.Properties.Resources.SequenceEditorText;
 
-            this.parent = parent;
-            m_timeline = timeline;
-            // The expanded state is kept on the constraint wrapper rather than only in this
-            // object.
-            isChildrenVisible = this.GetExpandedFromField();
+
+            //if available, get the previously used size of the sequence editor
+            System.Drawing.Rectangle? seqEditorSize = ApplicationValues.SequenceEditorSize;
+            // A stored placement is used only when X, Y, width and height are all above zero. For
+            // example, a window stored at (0, 120) with size 800x600 is ignored and opens at the
+            // default 800x600 size.
+            if (seqEditorSize.HasValue)
+                if (seqEditorSize.Value.X > 0 && seqEditorSize.Value.Y > 0 && seqEditorSize.Value.Width > 0 && seqEditorSize.Value.Height > 0) //ensure that the rectangle is on screen
+                {
+                    this.Location = new System.Drawing.Point(seqEditorSize.Value.X, seqEditorSize.Value.Y);
+                    this.Size = new System.Drawing.Size(seqEditorSize.Value.Width, seqEditorSize.Value.Height);
+                }
+        }
+
+        private void SequenceEditor_LostFocus(object sender, EventArgs e)
+        {
+            m_timeLine.OnLostFocus(sender,e);
+        }
+
+        private void m_ctrlHost_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+        }
+
+        private void m_ctrlHost_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+        }
+        #endregion
+
+        void SequenceEditor_StorePlacement(object sender, EventArgs e)
+        {
+            System.Drawing.Point position = Location;
+            ApplicationValues.SequenceEditorSize = new System.Drawing.Rectangle(position.X, Location.Y, this.Width, this.Height);
+        }
+
+        private void m_ctrlHost_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+        }
+
+        private void SequenceEditor_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            // Any key other than Delete is looked up as a SpaceClaim command shortcut and run if
+            // one is bound.
+            if (e.KeyCode != System.Windows.Forms.Keys.Delete)
+            {
+                SpaceClaim.Api.V14.Command cmd = SpaceClaim.Api.V14.Command.GetCommand(e.KeyData);
+                if (cmd != null)
+                {
+                    cmd.Execute();
+                }
+            }
+        }
+
+        #region Private methods
+        private void SetChildSize()
+        {
+            int width = this.Size.Width - 15;
+            int height = this.Size.Height - 37;
+            if (width < 0) width = 0;
+            if (height < 0) height = 0;
+            // The host and the timeline follow the full control size.
+            m_ctrlHost.Size = this.Size;
+            m_timeLine.RenderSize = new System.Windows.Size(this.Size.Width, this.Size.Height);
+        }
+
+        private void SequenceEditor_SizeChanged(object sender, EventArgs e)
+        {
+            SetChildSize();
+        }
+
+        private void ContextMenuStrip_Opening(object sender, CancelEventArgs e)
+        {
+            e.Cancel = true;
+        }
+        #endregion
+
+        #region Public methods
+
+        public void SetFromData(SimulationController controller, DynamicsObjects dos)
+        {
+            m_timeLine.SetFromData(controller, dos);
+            // If the host had focus before the rebuild, keyboard focus goes back to the Gantt
+            // element.
+            if (m_ctrlHost.Focused)
+            {
+                System.Windows.Input.Keyboard.Focus(m_timeLine.TheGantt);
+            }
+        }
+
+        public void UnselectAll()
+        {
+            m_timeLine.UnselectAll();
+        }
+
+        public void TimeChanged()
+        {
+            m_timeLine.UpdateTime();
+        }
+
+        public DateTime SnapToDate(double offset, Operation sender)
+        {
+            return m_timeLine.SnapToDate(offset, sender);
         }
 
         /// <summary>
-        /// Maps the field id to its stored flag, and unknown ids read as false. The id list must
-        /// stay in step with SetExpandedFromField and FieldType.
+        /// A click on empty space clears every selection level, so the commands act on nothing
+        /// selected.
         /// </summary>
-        private bool GetExpandedFromField()
+        public void OpenContextMenuNoItem(System.Drawing.Point location, double time)
         {
-            ConstraintWrapper wrapper = ConstraintWrapper.GetWrapper(parent.Constraint.Master);
-
-            if (m_fieldID == FieldType.MOTOR)
-            {
-                return wrapper.SequenceMotorExpanded;
-            }
-            else if (m_fieldID == FieldType.MOTOR_LINEAR)
-            {
-                return wrapper.SequenceMotorLinearExpanded;
-            }
-            else if (m_fieldID == FieldType.MOTOR_ANGULAR)
-            {
-                return wrapper.SequenceMotorAngularExpanded;
-            }
-            else if (m_fieldID == FieldType.LOCK)
-            {
-                return wrapper.SequenceLockExpanded;
-            }
-            else if (m_fieldID == FieldType.LOCK_LINEAR)
-            {
-                return wrapper.SequenceLockLinearExpanded;
-            }
-            else if (m_fieldID == FieldType.LOCK_ANGULAR)
-            {
-                return wrapper.SequenceLockAngularExpanded;
-            }
-            else if (m_fieldID == FieldType.RANGE)
-            {
-                return wrapper.SequenceRangeExpanded;
-            }
-            else if (m_fieldID == FieldType.RANGE_LINEAR)
-            {
-                return wrapper.SequenceRangeLinearExpanded;
-            }
-            else if (m_fieldID == FieldType.RANGE_ANGULAR)
-            {
-                return wrapper.SequenceRangeAngularExpanded;
-            }
-            else if (m_fieldID == FieldType.GENERAL)
-            {
-                return wrapper.SequenceGeneralExpanded;
-            }
-            return false;
+            m_selectedOperation = null;
+            m_selectedField = null;
+            m_selectedSequence = null;
+            m_selectedAttribute = null;
+            OpenContextMenu(location, time);
         }
 
         /// <summary>
-        /// Unknown field ids are ignored, so nothing is stored for them.
+        /// The parent chain is FieldAttribute to Field to SequenceObject. The levels below the
+        /// clicked item are cleared.
         /// </summary>
-        private void SetExpandedFromField(bool expanded)
+        public void OpenContextMenu(System.Drawing.Point location, FieldAttribute attribute, double time)
         {
-            ConstraintWrapper wrapper = ConstraintWrapper.GetWrapper(parent.Constraint.Master);
-
-            if (m_fieldID == FieldType.MOTOR)
-            {
-                wrapper.SequenceMotorExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.MOTOR_LINEAR)
-            {
-                wrapper.SequenceMotorLinearExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.MOTOR_ANGULAR)
-            {
-                wrapper.SequenceMotorAngularExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.LOCK)
-            {
-                wrapper.SequenceLockExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.LOCK_LINEAR)
-            {
-                wrapper.SequenceLockLinearExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.LOCK_ANGULAR)
-            {
-                wrapper.SequenceLockAngularExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.RANGE)
-            {
-                wrapper.SequenceRangeExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.RANGE_LINEAR)
-            {
-                wrapper.SequenceRangeLinearExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.RANGE_ANGULAR)
-            {
-                wrapper.SequenceRangeAngularExpanded = expanded;
-            }
-            else if (m_fieldID == FieldType.GENERAL)
-            {
-                wrapper.SequenceGeneralExpanded = expanded;
-            }
-        }
-
-        public string Name
-        { get; set; }
-
-        public int DisplayOrder
-        { get; set; }
-
-        public SequenceObject Parent
-        {
-            get { return parent; }
-        }
-
-        public bool IsListening
-        {
-            get { return m_clicking || m_dragging; }
-        }
-
-        public bool IsChildrenVisible
-        {
-            // Children show only when both this row and its parent sequence object are expanded.
-            get { return isChildrenVisible && parent.IsChildrenVisible; }
-            set
-            {
-                isChildrenVisible = value;
-                OnPropertyChanged("IsChildrenVisible");
-                // Each operation re-evaluates its collapsed state once the flag has changed.
-                foreach (FieldAttribute fa in attributes)
-                {
-                    foreach (Operation o in fa.Operations)
-                    {
-                        o.NotifyIsCollapsed();
-                    }
-                }
-
-                // The local flag changes at once, but the write to the wrapper is queued as a
-                // task. The delegate captures the new value.
-                SpaceClaimUtils.AppendTask(new SpaceClaim.Api.V14.Task(delegate()
-                {
-                    SetExpandedFromField(value);
-                }), false);
-
-                // With no simulation controller, the editor is not rebuilt and only the local
-                // state and the queued write apply.
-                SimulationController sim = StructureUtils.TryGetSimulationController(parent.Constraint.Document);
-                if (sim != null)
-                {
-                    DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(sim.Document);
-                    m_owner.SetFromData(sim, dynamicsObjects);
-                }
-            }
-        }
-
-        public DateTime Start
-        {
-            get
-            {
-                // The earliest start over every attribute's operations. With no operations it
-                // returns DateTime.MinValue.
-                IEnumerable<DateTime> values = attributes.SelectMany(t => t.Operations, (t, s) => s.Start);
-                if (values.Count() == 0)
-                    return DateTime.MinValue;
-                return values.Min();
-
-            }
-        }
-
-        public DateTime End
-        {
-            get
-            {
-                // The latest end over every attribute's operations. With no operations it returns
-                // DateTime.MinValue.
-                IEnumerable<DateTime> values = attributes.SelectMany(t => t.Operations, (t, s) => s.End);
-                if (values.Count() == 0)
-                    return DateTime.MinValue;
-                return values.Max();
-
-            }
-        }
-
-        public string FieldImage
-        {
-            get
-            {
-                // With no wrapper, both stay false and a plain LOCK field gets no image.
-                bool isRotationalAxis = false;
-                bool isLinearAxis = false;
-                ConstraintWrapper wrapper = ConstraintWrapper.GetWrapper(parent.Constraint.Master);
-                if (wrapper != null)
-                {
-                    isRotationalAxis = wrapper.CType == ConstraintWrapper.ConstraintType.HINGE;
-                    isLinearAxis = wrapper.CType == ConstraintWrapper.ConstraintType.PRISMATIC;
-                }
-                string path = "";
-                if (m_fieldID == FieldType.GENERAL)
-                {
-                    path = Parent.ConstraintImage;
-                }
-                else
-                {
-                    // && binds tighter than ||, so LOCK takes this image only on a prismatic
-                    // joint, while LOCK_LINEAR always does.
-                    if (m_fieldID == FieldType.LOCK && isLinearAxis || m_fieldID == FieldType.LOCK_LINEAR)
-                    {
-                        System.Drawing.Bitmap bm = Properties.Resources.LinearSpring16x16Image;
-                        // The image must be built as a resource of this assembly at this path for
-                        // the pack URI to resolve.
-                        path = @"pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + @";component/Resources/images/common/LinearSpring16x16.png";
-
-                    }
-                    else if (m_fieldID == FieldType.LOCK && isRotationalAxis || m_fieldID == FieldType.LOCK_ANGULAR)
-                    {
-                        System.Drawing.Bitmap bm = Properties.Resources.TorsionSpring16x16Image;
-                        path = @"pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + @";component/Resources/images/common/TorsionSpring16x16.png";
-                    }
-                    else if (m_fieldID == FieldType.MOTOR || m_fieldID == FieldType.MOTOR_LINEAR || m_fieldID == FieldType.MOTOR_ANGULAR)
-                    {
-                        System.Drawing.Bitmap bm = Properties.Resources.MotorOptionsImage;
-                        path = @"pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + @";component/Resources/images/options/Motor.png";
-                    }
-                    else if (m_fieldID == FieldType.RANGE || m_fieldID == FieldType.RANGE_LINEAR || m_fieldID == FieldType.RANGE_ANGULAR)
-                    {
-                        System.Drawing.Bitmap bm = Properties.Resources.RangeOptionsImage;
-                        path = @"pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + @";component/Resources/images/options/Range.png";
-                    }
-                }
-
-                return path;
-            }
-        }
-
-        public string ImagePath
-        {
-            get
-            {
-                System.Drawing.Bitmap bm = Properties.Resources.ExpandImage;
-                string path = @"pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + @";component/Resources/images/common/Expand.png";
-                return path;
-            }
-        }
-
-        public IList<FieldAttribute> FieldAttributes
-        {
-            get { return attributes; }
-        }
-
-        public IList<FieldAttribute> TreeTasks
-        {
-            get { return attributes; }
-        }
-
-        internal void NotifyIsCollapsed()
-        {
-            OnPropertyChanged("IsCollapsed");
-        }
-
-        public bool IsCollapsed
-        {
-            // This depends only on the parent's visibility, not on this row's own flag.
-            get { return !parent.IsChildrenVisible; }
+            m_selectedOperation = null;
+            m_selectedField = attribute.Parent;
+            m_selectedSequence = attribute.Parent.Parent;
+            m_selectedAttribute = attribute;
+            OpenContextMenu(location, time);
         }
 
         /// <summary>
-        /// Moves every operation by the same delta, clamped so the block stays between offset 0 and
-        /// the maximum date. For example, with start 2, end 8 and max 10, a delta of -5 becomes -2
-        /// and +5 becomes +2. With no maximum date, nothing moves.
+        /// Operation.Parent is its FieldAttribute. The field and the sequence are reached through
+        /// the further parents.
         /// </summary>
-        public override void MoveWithDelta(double delta, bool updateTime)
+        public void OpenContextMenu(System.Drawing.Point location, Operation operation, double time)
         {
-            DateTime? maxDate = m_timeline.MaximumDate;
-            if (maxDate.HasValue)
-            {
-                double start = Timeline.DateToOffset(Start, m_timeline);
-                double end = Timeline.DateToOffset(End, m_timeline);
-                double dMaxDate = Timeline.DateToOffset(maxDate.Value, m_timeline);
-
-                // If the block is wider than the range, the start clamp wins.
-                if (start + delta < 0) delta = -start;
-                else if (end + delta > dMaxDate) delta = dMaxDate - end;
-
-                foreach (FieldAttribute t in attributes)
-                {
-                    t.MoveWithDelta(delta, updateTime);
-                }
-            }
-
+            m_selectedOperation = operation;
+            m_selectedField = operation.Parent.Parent;
+            m_selectedSequence = operation.Parent.Parent.Parent;
+            m_selectedAttribute = operation.Parent;
+            OpenContextMenu(location, time);
         }
 
-        public override void OnPropertyChangedTimeLine(string name)
+        public void OpenContextMenu(System.Drawing.Point location, Field field, double time)
         {
-            if (HasPropertyChanged == true)
-            {
-                CallPropertyChanged(this, new PropertyChangedEventArgs(name));
-                // The same property name is also raised on the parent sequence object.
-                this.parent.OnPropertyChanged(name);
-            }
+            m_selectedOperation = null;
+            m_selectedField = field;
+            m_selectedSequence = field.Parent;
+            m_selectedAttribute = null;
+            OpenContextMenu(location, time);
+        }
+
+        public void OpenContextMenu(System.Drawing.Point location, SequenceObject seqObj, double time)
+        {
+            m_selectedOperation = null;
+            m_selectedField = null;
+            m_selectedSequence = seqObj;
+            m_selectedAttribute = null;
+            OpenContextMenu(location, time);
+        }
+
+        private void OpenContextMenu(System.Drawing.Point location, double time)
+        {
+            // The add command reads the clicked time from this static value, so it must be set
+            // before the menu is built.
+            Extensibility.ModificationManager.AddNewOperationCapsule.CurrentTime = time;
+            CreateContextMenuStrip(location);
+        }
+
+
+        private void CreateContextMenuStrip(System.Drawing.Point location)
+        {
+            // A new strip is built for every opening. The command items added to it depend on the
+            // selection set just before.
+            ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
+
+            Extensibility.ModificationManager.AddCommandToContextMenuStrip(Extensibility.ModificationManager.AddNewOperationCapsule, ContextMenuStrip);
+            Extensibility.ModificationManager.AddCommandToContextMenuStrip(Extensibility.ModificationManager.EditCurrentOperationCapsule, ContextMenuStrip);
+            Extensibility.ModificationManager.AddCommandToContextMenuStrip(Extensibility.ModificationManager.RemoveCurrentOperationCapsule, ContextMenuStrip);
+            Extensibility.ModificationManager.AddCommandToContextMenuStrip(Extensibility.ModificationManager.RemoveFromSequenceEditorCapsule, ContextMenuStrip);
+
+            ContextMenuStrip.Show(this, location);
+            ContextMenuStrip.Opening += ContextMenuStrip_Opening;
         }
 
         /// <summary>
-        /// Field ids 1–4 are the base groups and 5–10 their linear and angular variants. The
-        /// numbers are not grouped by kind, so compare against the named constants.
+        /// Interaction is disabled when there is no active simulation or while the simulation is
+        /// running.
         /// </summary>
-        public static class FieldType 
-        {
-            public const int MOTOR = 1;
-            public const int MOTOR_LINEAR = 5;
-            public const int MOTOR_ANGULAR = 6;
-            public const int LOCK = 2;
-            public const int LOCK_LINEAR = 7;
-            public const int LOCK_ANGULAR = 8;
-            public const int RANGE = 3;
-            public const int RANGE_LINEAR = 9;
-            public const int RANGE_ANGULAR = 10;
-            public const int GENERAL = 4;
-        }
-    }
-
-    /// <summary>
-    /// A sub-row of a Field holding the timed operations of one attribute.
-    /// </summary>
-    public class FieldAttribute : INotifyPropertyChanged
-    {
-        private List<Operation> m_operations;
-        private Field parent;
-        private int m_order;
-        private int m_attributeID;
-        private string m_name;
-        private bool m_isSelected;
-        private SequenceEditor m_owner;
-
-        public FieldAttribute(Field parent, SequenceEditor owner)
-        {
-            this.parent = parent;
-            this.m_owner = owner;
-            m_operations = new List<Operation>();
-        }
-
-        public string Name
-        {
-            get { return m_name; }
-            set { m_name = value; }
-        }
-
-        public int DisplayOrder
-        {
-            get { return m_order; }
-            set { m_order = value; }
-        }
-
-        public int AttributeID
-        {
-            get { return m_attributeID; }
-            set { m_attributeID = value; }
-        }
-
-        public List<Operation> Operations
-        {
-            get { return m_operations; }
-        }
-
-        public void MoveWithDelta(double delta, bool updateTime)
-        {
-            foreach (Operation op in m_operations)
-            {
-                op.MoveWithDelta(delta, updateTime);
-            }
-        }
-
-        public bool IsCollapsed
-        {
-            // Collapsed whenever the parent field is not showing its children.
-            get { return !parent.IsChildrenVisible; }
-        }
-
-        public bool IsChildrenVisible
-        {
-            get { return !IsCollapsed; }
-            // Writes are ignored, so visibility always follows the parent field.
-            set { }
-        }
-
-        public Field Parent
-        {
-            get { return parent; }
-        }
-
-        public DateTime Start
-        {
-            // Always DateTime.MinValue; the Field computes the real span from the operations.
-            get { return DateTime.MinValue; }
-        }
-
-        public DateTime End
-        {
-            get { return DateTime.MinValue; }
-        }
-
-        public bool IsSelected
-        {
-            get { return m_isSelected; }
-            set
-            {
-                // UnselectAll runs before the flag is set, so it cannot clear this item's new
-                // selection.
-                if (value == true) m_owner.UnselectAll();
-                m_isSelected = value;
-                this.OnPropertyChanged("IsSelected");
-            }
-        }
-
-        public string ImagePath
+        public bool InteractionEnabled
         {
             get
             {
-                System.Drawing.Bitmap bm = Properties.Resources.EmptyImage;
-                string path = @"pack://application:,,,/" + Assembly.GetExecutingAssembly().GetName().Name + @";component/Resources/images/common/Empty.bmp";
-                return path;
+                SimulationController controller = SimulationController.ActiveSimulationOrNull;
+                
+                //if there is no simulation or the simulation is running, return false
+                return (controller != null && !controller.IsRunning) ;
             }
         }
 
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public void OnPropertyChanged(string name)
+        public Operation SelectedOperation
         {
-            // Copied to a local so an unsubscribe between the null check and the call cannot leave
-            // it null.
-            PropertyChangedEventHandler handler = this.PropertyChanged;
-            if (handler != null)
-            {
-                handler(this, new PropertyChangedEventArgs(name));
-            }
+            get { return m_selectedOperation; }
+            set { m_selectedOperation = value; }
         }
+
+        public Field SelectedField
+        {
+            get { return m_selectedField; }
+        }
+
+        public SequenceObject SelectedSequence
+        {
+            get { return m_selectedSequence; }
+        }
+
+        public FieldAttribute SelectedFieldAttribute
+        {
+            get { return m_selectedAttribute; }
+        }
+
+        public SpaceClaim.Api.V14.PanelTab Tab
+        {
+            get { return m_tab; }
+            set { m_tab = value; }
+        }
+        #endregion
+
+        /// <summary>
+        /// Creates the editor on first use or after disposal. With no active simulation, the
+        /// timeline is created with null DynamicsObjects.
+        /// </summary>
+        public static SequenceEditor GetSequenceEditor()
+        {
+            if (!HasSequenceEditor())
+            {
+                SimulationController controller = SimulationController.ActiveSimulationOrNull;
+                DynamicsObjects dos = null;
+                if (controller != null)
+                    dos = StructureUtils.LoadDynamicsObjects(controller.Document);
+                m_current = new SequenceEditor(dos);
+            }
+            return m_current;
+        }
+
+        public static bool HasSequenceEditor()
+        {
+            return (m_current != null && !m_current.IsDisposed);
+        }
+
+        #region Import from user32.dll
+        [DllImport("user32.dll")]
+        static extern IntPtr GetFocus();
+        #endregion
+
+        #region Windows Form Designer generated code
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // SequenceEditor
+            // 
+            this.Name = "SequenceEditor";
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.ComponentModel.IContainer components;
     }
 }
