@@ -17,7 +17,7 @@ using Xunit;
 using Forms = System.Windows.Forms;
 using Resources = SelsaTo.Properties.Resources;
 
-/// <summary>Jobs 32-38: exports and render, FMU, interaction and pick tools, help, licence, update check, log.</summary>
+/// <summary>Exports and render, FMU, interaction and pick tools, help, licence, update check, log.</summary>
 public class ExportsToolsLicenceJobsTests
 {
   private static readonly Assembly AddInAssembly = typeof(SelsaToPlugin).Assembly;

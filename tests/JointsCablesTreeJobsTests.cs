@@ -151,7 +151,7 @@ public class JointsCablesTreeJobsTests
     Assert.Equal(new[] { "Block", "Shaft" }, new[] { joint.Base.Master.Name, joint.Attachment.Master.Name });
   }
 
-  // Job 18
+  // Property panel
   [Fact]
   public void AHooksPropertiesShowWhereItIsAndSetItsJoint()
   {

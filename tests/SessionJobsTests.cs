@@ -9,7 +9,7 @@ using SpaceClaim.Api.V14;
 using SpaceClaim.Api.V14.Geometry;
 using Xunit;
 
-/// <summary>Job 7: undo, redo and selection; older documents; inserted documents (and job 6's purge of old journals).</summary>
+/// <summary>Undo, redo and selection; older documents; inserted documents (and the purge of old journals).</summary>
 public class SessionJobsTests
 {
   private const string Model = "Floor box 0 0 0 0.4 0.4 0.02\nCube box 0 0 0.1 0.1 0.1 0.1\nPin cylinder 0.1 0 0.2 0.02 0.1\n";

@@ -8,7 +8,7 @@ using SpaceClaim.Api.V14.Geometry;
 using Xunit;
 using Resources = SelsaTo.Properties.Resources;
 
-/// <summary>Jobs 8-18 of JOBS.md: settings, gravity, options page, units, material pairs and the bodies' jobs.</summary>
+/// <summary>Settings, gravity, options page, units, material pairs and the bodies' jobs.</summary>
 public class SettingsAndBodiesJobsTests
 {
   private const string Model = "Floor box 0 0 0 0.4 0.4 0.02\nCube box 0 0 0.1 0.1 0.1 0.1\nPin cylinder 0.1 0 0.2 0.02 0.1\n";
@@ -49,7 +49,7 @@ public class SettingsAndBodiesJobsTests
   private static PropertyDisplay Display(string typeName) =>
     Application.PropertyDisplays.First(d => d.GetType().Name == typeName);
 
-  // Job 8
+  // Simulation settings
   [Fact]
   public void SimulationSettingsFromTheRibbonAreStoredOnTheSimulation()
   {
@@ -155,7 +155,7 @@ public class SettingsAndBodiesJobsTests
     Assert.False(Sim(document).UseRigidConditions);
   }
 
-  // Job 9
+  // Gravity
   [Fact]
   public void GravityDirectionKeepsTheStrengthAndStrengthKeepsTheDirection()
   {
@@ -187,7 +187,7 @@ public class SettingsAndBodiesJobsTests
     Assert.Equal(new double[] { 0, 0, -2 }, Sim(document).Gravity);
   }
 
-  // Job 10
+  // Options page
   [Fact]
   public void OptionsPageSavesDefaultsForTheApplicationAndTessellationForTheDocument()
   {
@@ -217,7 +217,7 @@ public class SettingsAndBodiesJobsTests
     }
   }
 
-  // Job 11
+  // Joint tool units
   [Fact]
   public void JointToolUnitsFollowTheDefaultJointType()
   {
@@ -234,7 +234,7 @@ public class SettingsAndBodiesJobsTests
     Window.ActiveWindow.SetTool(null);
   }
 
-  // Job 12
+  // Material pairs
   [Fact]
   public void MaterialPairsDialogEditsTheSelectedPairAndAutoColourIsStored()
   {
@@ -286,7 +286,7 @@ public class SettingsAndBodiesJobsTests
     }
   }
 
-  // Job 13
+  // Motion control
   [Fact]
   public void MotionControlCommandsSetTheSelectedBodies()
   {
@@ -321,7 +321,7 @@ public class SettingsAndBodiesJobsTests
     }
   }
 
-  // Job 14
+  // Split and merge
   [Fact]
   public void SplitGivesEachSelectedComponentABodyAndMergeJoinsThem()
   {
@@ -357,7 +357,7 @@ public class SettingsAndBodiesJobsTests
     Assert.Null(Window.ActiveWindow.ActiveTool);
   }
 
-  // Job 15
+  // Groups
   [Fact]
   public void GroupsAreCreatedAndTheSelectionIsAddedToThem()
   {
@@ -379,7 +379,7 @@ public class SettingsAndBodiesJobsTests
     Assert.Equal(new[] { TestHost.Body(document, "Pin") }, groups.Single(g => !g.GetRigidBodies().Contains(TestHost.Body(document, "Cube"))).GetRigidBodies());
   }
 
-  // Job 16
+  // Enable, disable and delete
   [Fact]
   public void DisableAndEnableForSimulationAndDeleteAGroup()
   {
@@ -404,7 +404,7 @@ public class SettingsAndBodiesJobsTests
     Assert.Empty(TestHost.Objects(document, CustomWrapper<BodyGroupWrapper>.Type));
   }
 
-  // Job 17
+  // Initial velocity
   [Fact]
   public void InitialVelocityToolSetsTheAxisOfThePickedBodyFromAnEdge()
   {
@@ -427,7 +427,7 @@ public class SettingsAndBodiesJobsTests
     window.SetTool(null);
   }
 
-  // Job 18
+  // Property panel
   [Fact]
   public void PropertyPanelSetsBodyAndGeometryValues()
   {
