@@ -343,9 +343,9 @@ namespace SelsaTo
                                     fbxNormals.Add(vec);
                                 }
 
-                                bool isSRBMirrored;
-                                AffineMatrix4x4 toWorldMatrix = ConversionUtils.ConvertMatrix(subwrap.PlacementChain, out isSRBMirrored);
-                                if (!isSRBMirrored)
+                                bool isSRBRigid;
+                                AffineMatrix4x4 toWorldMatrix = ConversionUtils.ConvertMatrix(subwrap.PlacementChain, out isSRBRigid);
+                                if (!isSRBRigid)
                                 {
                                     SpaceClaimUtils.ReportDocObj(
                                         simController,
@@ -825,9 +825,9 @@ namespace SelsaTo
                                 v.y *= 32;
                             }
 
-                            bool isSRBMirrored;
-                            AffineMatrix4x4 toWorldMatrix = ConversionUtils.ConvertMatrix(subwrap.PlacementChain, out isSRBMirrored);
-                            if(!isSRBMirrored)
+                            bool isSRBRigid;
+                            AffineMatrix4x4 toWorldMatrix = ConversionUtils.ConvertMatrix(subwrap.PlacementChain, out isSRBRigid);
+                            if(!isSRBRigid)
                             {
                                 SpaceClaimUtils.ReportDocObj(
                                     simController,

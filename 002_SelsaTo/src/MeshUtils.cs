@@ -148,14 +148,14 @@ namespace SelsaTo
             }
 
             /// <summary>
-            /// A pure translation to the centre. The handedness flag is not used.
+            /// A pure translation to the centre. The conversion's success flag is not used.
             /// </summary>
             public agx.AffineMatrix4x4 CenterMatrix
             {
                 get
                 {
-                    bool isLeftHanded;
-                    return ConversionUtils.ConvertMatrix(Matrix.CreateTranslation(m_center.Vector), out isLeftHanded);
+                    bool success;
+                    return ConversionUtils.ConvertMatrix(Matrix.CreateTranslation(m_center.Vector), out success);
                 }
             }
         }
