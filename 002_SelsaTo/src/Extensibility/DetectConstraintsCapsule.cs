@@ -591,13 +591,13 @@ namespace SelsaTo.Extensibility
         var startPointB = cylinderB.Axis.Evaluate(rangeB.Start).Point;
         var endPointB = cylinderB.Axis.Evaluate(rangeB.End).Point;
 
-        double diameterA = (endPointA - startPointA).Magnitude;
-        double diameterB = (endPointB - startPointB).Magnitude;
+        double axialLengthA = (endPointA - startPointA).Magnitude;
+        double axialLengthB = (endPointB - startPointB).Magnitude;
 
         // The smaller value goes into SolidA, so AxisInformation's first side is the one judged
         // inner.
         CylinderFace innerFace, outerFace;
-        if (diameterA < diameterB)
+        if (axialLengthA < axialLengthB)
         {
           innerFace = faceA;
           outerFace = faceB;
