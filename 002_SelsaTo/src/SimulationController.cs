@@ -482,8 +482,7 @@ namespace SelsaTo
       {
         this.m_structureMode = value;
         // Reloads the objects so that Changed listeners redraw the structure in the new mode.
-        DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(this.Document);
-        this.OnChanged(dynamicsObjects, false);
+        this.OnChanged(StructureUtils.LoadDynamicsObjects(this.Document), false);
       }
     }
 
@@ -523,7 +522,7 @@ namespace SelsaTo
       get
       {
         if (this.m_simulationData == null)
-          return (agxSDK.Simulation) null;
+          return null;
         return this.m_simulationData.Simulation;
       }
     }
@@ -682,7 +681,7 @@ namespace SelsaTo
         }
         catch (Exception ex)
         {
-          string str = string.Format(Resources.CriticalExceptionMessage, (object) Resources.ErrorInitalizingSimulation);
+          string str = string.Format(Resources.CriticalExceptionMessage, Resources.ErrorInitalizingSimulation);
           Logger.Warning(document, str + "\n" + ex.Message);
           if (!SelsaToPlugin.IsTestMode)
             MessageBox.Show(str, "Error during initialization", MessageBoxButtons.OK);
@@ -713,7 +712,7 @@ namespace SelsaTo
       SimulationController simulationController = StructureUtils.TryGetSimulationController(this.Document);
       if (!this.ValidSimulation || this.Document.IsRemoved || simulationController == null)
         return 0;
-      using (new ScopeLogger((object) this, LogLevel.Spam, "SimulationController.Advance(sc-animation-frame: {0})", frame))
+      using (new ScopeLogger(this, LogLevel.Spam, "SimulationController.Advance(sc-animation-frame: {0})", frame))
       {
         DateTime now1 = DateTime.Now;
         // timeSpan1 is the time since the last view sync. timeSpan2 is the time since the previous
@@ -726,7 +725,7 @@ namespace SelsaTo
         if (frame == 1)
         {
           StructureUtils.BufferDynamicsObjects(this.Document, true);
-          Logger.Info((object) this, "SimulationController.Advance(sc-animation-frame: {0})", frame);
+          Logger.Info(this, "SimulationController.Advance(sc-animation-frame: {0})", frame);
           this.m_usedFrameLength = SimulationController.TARGET_FRAME_LENGTH;
           timeSpan1 = now1 - now1;
           timeSpan2 = timeSpan1;
@@ -792,9 +791,9 @@ namespace SelsaTo
           ulong currentFrameIndex1 = this.CurrentFrame;
           // A lower frame than at the last sync means playback wrapped around or jumped back.
           bool flag1 = this.m_lastFrame > currentFrameIndex1;
-          Logger.Spam((object) this, "sim frame:         {0}", currentFrameIndex1);
-          Logger.Spam((object) this, "sim time:          {0}", timeStamp);
-          Logger.Spam((object) this, "sim frames / sec:  {0}", (currentFrameIndex1 - this.m_lastFrame) / timeSpan1.TotalSeconds);
+          Logger.Spam(this, "sim frame:         {0}", currentFrameIndex1);
+          Logger.Spam(this, "sim time:          {0}", timeStamp);
+          Logger.Spam(this, "sim frames / sec:  {0}", (currentFrameIndex1 - this.m_lastFrame) / timeSpan1.TotalSeconds);
           bool flag2 = false;
           lock (this)
           {
@@ -874,23 +873,23 @@ namespace SelsaTo
       // Interactive tools step often, so their logs are lowered to spam level.
       if (StructureUtils.LoadActiveDynamicsObjectsSelection().InteractionWrapper != null || SpaceClaimUtils.ActiveTool is PickTool)
         level = LogLevel.Spam;
-      using (new ScopeLogger((object) this, level, "SimulationController.StepFinished"))
+      using (new ScopeLogger(this, level, "SimulationController.StepFinished"))
       {
         if (this.m_singleSteps == 1U && !this.m_playbackMode)
         {
-          Logger.Log((object) this, level, "No more steps are to be taken, go into PlaybackMode");
+          Logger.Log(this, level, "No more steps are to be taken, go into PlaybackMode");
           // Stop(false) keeps the current frame rather than jumping back to the start.
           this.Stop(false);
-          SpaceClaimUtils.AppendTask(new Task((Action) (() => this.UpdatePlots(dos))), false);
+          SpaceClaimUtils.AppendTask(new Task(() => this.UpdatePlots(dos)), false);
         }
         if (this.m_singleSteps == 1U && this.m_playbackMode)
         {
-          Logger.Log((object) this, level, "Updating view, since we are jumping or done stepping");
+          Logger.Log(this, level, "Updating view, since we are jumping or done stepping");
           this.UpdateViewAndPush(dos, false);
         }
         // Must run after the checks above, which test for the value 1 before the decrement.
         --this.m_singleSteps;
-        Logger.Log((object) this, level, "Decreasing single steps to {0}", (object) this.m_singleSteps);
+        Logger.Log(this, level, "Decreasing single steps to {0}", this.m_singleSteps);
       }
     }
 
@@ -902,7 +901,7 @@ namespace SelsaTo
     /// </summary>
     public void PushTransforms(DynamicsObjects dos, out bool success)
     {
-      using (new ScopeLogger((object) this, LogLevel.Spam, "SimulationController.PushTransforms"))
+      using (new ScopeLogger(this, LogLevel.Spam, "SimulationController.PushTransforms"))
       {
         this.m_isPushingTransforms = true;
         success = true;
@@ -920,7 +919,7 @@ namespace SelsaTo
               // design transform.
               if (!rigidBodyWrapper.IsEmpty(false))
               {
-                agx.RigidBody agxBody = this.m_simulationData.GetAgxBody((ICustomObject) rigidBodyWrapper.Subject);
+                agx.RigidBody agxBody = this.m_simulationData.GetAgxBody(rigidBodyWrapper.Subject);
                 if (agxBody != null && agxBody.getEnable())
                 {
                   bool transform;
@@ -968,8 +967,7 @@ namespace SelsaTo
             {
               foreach (ConstraintWrapper constraintWrapper in dos.Constraints)
               {
-                agx.Constraint agxConstraint = this.m_simulationData.GetConstraint(constraintWrapper);
-                constraintWrapper.PushTransform(agxConstraint, dos);
+                constraintWrapper.PushTransform(this.m_simulationData.GetConstraint(constraintWrapper), dos);
                 constraintWrapper.UpdateRendering(dos, false, false);
               }
             }
@@ -987,7 +985,7 @@ namespace SelsaTo
     /// </summary>
     private void Activate(bool reactivation, bool isRedoStep)
     {
-      using (new ScopeLogger((object) this, "SimulationController.Activate"))
+      using (new ScopeLogger(this, "SimulationController.Activate"))
       {
         UpdaterUtils.CheckForUpdates();
         if (!reactivation && StructureUtils.CheckForDependentComponents(this.Document) == Result.Abort)
@@ -1000,9 +998,9 @@ namespace SelsaTo
           {
             string path = this.Document.Path;
             if (path == string.Empty)
-              Logger.Info((object) this, "Activate called on '{0}'. Document has never been saved", (object) StructureUtils.FindGoodName(this.Document));
+              Logger.Info(this, "Activate called on '{0}'. Document has never been saved", StructureUtils.FindGoodName(this.Document));
             else
-              Logger.Info((object) this, "Activate called on '{0}' at {1}", (object) StructureUtils.FindGoodName(this.Document), (object) path);
+              Logger.Info(this, "Activate called on '{0}' at {1}", StructureUtils.FindGoodName(this.Document), path);
             this.SimulationData.SimulationController.startRunLoopThread();
             if (this.Document.IsLocked)
               this.Document.IsLocked = false;
@@ -1034,13 +1032,13 @@ namespace SelsaTo
       this.m_isSynchronizing = true;
       try
       {
-        SpaceClaimUtils.AppendTask(new Task((Action) (() => this.StructureSynchronization())), false);
+        SpaceClaimUtils.AppendTask(new Task(() => this.StructureSynchronization()), false);
         StructureUtils.BufferDynamicsObjects(this.Document, false);
         StructureUtils.BufferDynamicsObjects(this.Document, true);
       }
       catch (Exception ex)
       {
-        Logger.Error((object) this, ex.ToString());
+        Logger.Error(this, ex.ToString());
         throw;
       }
       finally
@@ -1067,7 +1065,7 @@ namespace SelsaTo
       // detaches itself.
       if (dos.SimWrapper == null)
       {
-        Logger.Warning((object) this, "SessionChanged: SimWrapper suddenly missing. Deactivating.");
+        Logger.Warning(this, "SessionChanged: SimWrapper suddenly missing. Deactivating.");
         this.Deactivate();
         this.m_isSynchronizing = true;
         this.m_hasStructureSynced = false;
@@ -1079,10 +1077,10 @@ namespace SelsaTo
         this.WithWpfView(() => ModificationManager.PlotSetupCapsule.PlotSetup.Update());
         // Keeps the simulation object visible. It is queued because visibility cannot be changed
         // during this callback.
-        if (!dos.SimWrapper.Subject.IsVisible((IAppearanceContext) null))
+        if (!dos.SimWrapper.Subject.IsVisible(null))
         {
           using (new ScopeDocumentUnlocker(this))
-            SpaceClaimUtils.AppendTask(new Task((Action) (() => dos.SimWrapper.Subject.SetVisibility((IAppearanceContext) null, new bool?(true)))), false);
+            SpaceClaimUtils.AppendTask(new Task(() => dos.SimWrapper.Subject.SetVisibility(null, true)), false);
         }
         if (this.ShouldSynchronizeChange(e.Name))
         {
@@ -1104,8 +1102,7 @@ namespace SelsaTo
             double num1 = Math.Min(this.StoredAcceptableEndTime, dos.SimWrapper.AcceptableEndTime);
             if (num1 < this.EndTime)
             {
-              uint num2 = Convert.ToUInt32(Math.Ceiling(num1 * dos.SimWrapper.Frequency / (double) dos.SimWrapper.Stride));
-              this.Truncate(num2, true);
+              this.Truncate(Convert.ToUInt32(Math.Ceiling(num1 * dos.SimWrapper.Frequency / (double) dos.SimWrapper.Stride)), true);
             }
             this.StoredAcceptableEndTime = dos.SimWrapper.AcceptableEndTime;
             if (SequenceEditor.HasSequenceEditor())
@@ -1171,7 +1168,7 @@ namespace SelsaTo
     {
       if (this.m_simulationData.HasActiveSimulation)
         return true;
-      using (new ScopeLogger((object) this, "PhysicsSynchronization"))
+      using (new ScopeLogger(this, "PhysicsSynchronization"))
       {
         DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(this.Document);
         if (!isUndoOrRedoStep)
@@ -1196,18 +1193,18 @@ namespace SelsaTo
         {
           if (comp != null)
           {
-            if (!comp.IsDeleted && SpaceClaimUtils.IsValid((IDeletable) comp.Content) && SpaceClaimUtils.IsValid((IDeletable) comp.Content.Master))
-              SpaceClaimUtils.ReportDocObj(this, (IDocObject) comp, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+            if (!comp.IsDeleted && SpaceClaimUtils.IsValid(comp.Content) && SpaceClaimUtils.IsValid(comp.Content.Master))
+              SpaceClaimUtils.ReportDocObj(this, comp, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
               {
-                (object) comp.Content.Master.Name
+                comp.Content.Master.Name
               });
             else
-              SpaceClaimUtils.ReportDocObj(this, (IDocObject) comp, StatusMessageType.Warning, Resources.MirroredUnknownObjectMessage, new object[0]);
+              SpaceClaimUtils.ReportDocObj(this, comp, StatusMessageType.Warning, Resources.MirroredUnknownObjectMessage, new object[0]);
           }
           else
-            SpaceClaimUtils.ReportDocObj(this, (IDocObject) rigidBody1.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+            SpaceClaimUtils.ReportDocObj(this, rigidBody1.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
             {
-              (object) rigidBody1.Name
+              rigidBody1.Name
             });
           this.Pause();
           this.SceneChanged(dos, false, false);
@@ -1219,14 +1216,14 @@ namespace SelsaTo
         if (constraint != null || rigidBody2 != null)
         {
           if (constraint != null)
-            SpaceClaimUtils.ReportDocObj(this, (IDocObject) constraint.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+            SpaceClaimUtils.ReportDocObj(this, constraint.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
             {
-              (object) constraint.Name
+              constraint.Name
             });
           else
-            SpaceClaimUtils.ReportDocObj(this, (IDocObject) rigidBody2.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
+            SpaceClaimUtils.ReportDocObj(this, rigidBody2.Subject, StatusMessageType.Warning, Resources.MirroredObjectMessage, new object[1]
             {
-              (object) rigidBody2.Name
+              rigidBody2.Name
             });
           this.Pause();
           this.SceneChanged(dos, false, false);
@@ -1270,7 +1267,7 @@ namespace SelsaTo
     public bool Save(string path)
     {
       bool flag;
-      using (new ScopeLogger((object) this, "SimulationController.Save(path : '{0}')", (object) path))
+      using (new ScopeLogger(this, "SimulationController.Save(path : '{0}')", path))
       {
         using (ProgressTracker progressTracker = ProgressTracker.Create(1))
         {
@@ -1297,7 +1294,7 @@ namespace SelsaTo
       }
       catch (Exception ex) when (Type.GetType("Mono.Runtime") != null)
       {
-        Logger.Warning((object) this, "WPF view not updated: " + ex.Message);
+        Logger.Warning(this, "WPF view not updated: " + ex.Message);
       }
     }
 
@@ -1317,9 +1314,8 @@ namespace SelsaTo
       uint num1 = this.m_simulationData.SimulationController.calculateDirectSolvedContacts();
       if (num1 <= 1000U)
         return true;
-      string text = string.Format("There are currently {0} contacts with the direct solver generated in the simulated system. \r\n                     Simulation can be very time consuming. \r\n                     We recommend the following:\r\n\r\n                       - Add constraints between RigidBodies.\r\n                       - Disable collision for solids.\r\n                       - Use iterative contacts for large scale systems.\r\n\r\n                     Would you still like to continue the simulation?", (object) num1);
-      DialogResult result = MessageBox.Show(Application.MainWindow, text, Resources.SingleBodySplitCaption, MessageBoxButtons.YesNo);
-      return result == DialogResult.Yes;
+      string text = string.Format("There are currently {0} contacts with the direct solver generated in the simulated system. \r\n                     Simulation can be very time consuming. \r\n                     We recommend the following:\r\n\r\n                       - Add constraints between RigidBodies.\r\n                       - Disable collision for solids.\r\n                       - Use iterative contacts for large scale systems.\r\n\r\n                     Would you still like to continue the simulation?", num1);
+      return MessageBox.Show(Application.MainWindow, text, Resources.SingleBodySplitCaption, MessageBoxButtons.YesNo) == DialogResult.Yes;
     }
 
     /// <summary>
@@ -1334,11 +1330,11 @@ namespace SelsaTo
       LogLevel level = asynchronous ? LogLevel.Spam : LogLevel.Info;
       if (asynchronous)
         this.OnBeforeStep();
-      using (new ScopeLogger((object) this, level, "SimulationController.Step"))
+      using (new ScopeLogger(this, level, "SimulationController.Step"))
       {
         if (!this.IsEndOfPlayBack && !this.m_playbackMode)
         {
-          Logger.Log((object) this, level, "New simulation, synchronize physics");
+          Logger.Log(this, level, "New simulation, synchronize physics");
           this.m_simulationData.EndSimulation();
           if (!this.PhysicsSynchronization(false, true))
             return;
@@ -1347,13 +1343,13 @@ namespace SelsaTo
         }
         if (this.IsEndOfPlayBack)
         {
-          Logger.Log((object) this, level, "At end of playback, switching to RecordMode");
+          Logger.Log(this, level, "At end of playback, switching to RecordMode");
           this.EndPlayback(dos, false, this.IsEndOfPlayBack);
         }
         this.m_isRunningRecording = true;
         // StepFinished counts these down. The view updates once all of them have arrived.
         this.m_singleSteps += this.m_cachedStride;
-        Logger.Log((object) this, level, "Increasing single steps to {0}", (object) this.m_singleSteps);
+        Logger.Log(this, level, "Increasing single steps to {0}", this.m_singleSteps);
         for (uint index = 0; index < this.m_cachedStride; ++index)
           this.m_simulationData.SimulationController.singleStep(asynchronous);
       }
@@ -1385,7 +1381,7 @@ namespace SelsaTo
         if (!this.PlaybackMode)
           return false;
       }
-      Logger.BigBreak((object) this, "Play");
+      Logger.BigBreak(this, "Play");
       DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(this.Document);
       if (endSimulation)
       {
@@ -1405,17 +1401,17 @@ namespace SelsaTo
       string affectedRegion;
       if (isRecording)
       {
-        Logger.Info((object) this, "Animation.Start: Simulating");
+        Logger.Info(this, "Animation.Start: Simulating");
         affectedRegion = Resources.SimulatingMessage;
       }
       else
       {
-        Logger.Info((object) this, "Animation.Start: Playback");
+        Logger.Info(this, "Animation.Start: Playback");
         affectedRegion = Resources.PlaybackMessage;
       }
       this.StateSynchronization();
       // An empty task flushes the pending document work before the animation takes over.
-      SpaceClaimUtils.AppendTask(new Task((Action) (() => {})), false);
+      SpaceClaimUtils.AppendTask(new Task(() => {}), false);
       if (isRecording)
         this.OnRecording();
       Window activeWindow = Window.ActiveWindow;
@@ -1423,7 +1419,7 @@ namespace SelsaTo
       {
         // The selection is cleared during animation and restored in OnCompleted.
         this.m_savedSelection = activeWindow.ActiveContext.Selection;
-        activeWindow.ActiveContext.SingleSelection = (IDocObject) null;
+        activeWindow.ActiveContext.SingleSelection = null;
       }
       this.m_savedWindowTab = WindowTab.ActiveTab;
       this.m_animiationContinued = false;
@@ -1449,13 +1445,13 @@ namespace SelsaTo
       this.m_simulationSpeed = dynamicsObjects.SimWrapper.SpeedFactor;
       if (isRecording)
         this.SimulationData.PlotSystem.refresh();
-      Animation.Start(affectedRegion, (Animator) this, ModificationManager.AllowedCommands(this.PlotContainer.Command));
+      Animation.Start(affectedRegion, this, ModificationManager.AllowedCommands(this.PlotContainer.Command));
       return true;
     }
 
     public void ReportRigidConditionError()
     {
-      Logger.ErrorUser((object) this, new Task((Action) (() => ModificationManager.SimulationReportCapsule.Command.Execute())), Resources.RigidConditionErrorReport);
+      Logger.ErrorUser(this, new Task(() => ModificationManager.SimulationReportCapsule.Command.Execute()), Resources.RigidConditionErrorReport);
     }
 
     /// <summary>
@@ -1492,7 +1488,7 @@ namespace SelsaTo
         dos.SimWrapper.LuaScriptErrorMessage = str;
         ModificationManager.ScriptEditorWindowTabHandler.HighlightErrorLine(result, str);
       }
-      Logger.ErrorUser((object) this, new Task((Action) (() => ModificationManager.ScriptEditorWindowTabHandler.ShowIfActiveSimulation())), "Lua: " + errorMessage);
+      Logger.ErrorUser(this, new Task(() => ModificationManager.ScriptEditorWindowTabHandler.ShowIfActiveSimulation()), "Lua: " + errorMessage);
     }
 
     /// <summary>
@@ -1504,7 +1500,7 @@ namespace SelsaTo
       if (!this.m_isRunning)
         return;
       StructureUtils.BufferDynamicsObjects(this.Document, false);
-      Logger.Info((object) this, "SimulationController.Pause");
+      Logger.Info(this, "SimulationController.Pause");
       this.m_videoCapture = false;
       // m_isPausing stops Advance and SessionChanged from restarting the engine. OnCompleted
       // clears it.
@@ -1512,12 +1508,11 @@ namespace SelsaTo
       Animation.Stop();
       this.m_isRunning = false;
       this.m_simulationData.SimulationController.pause();
-      Logger.BigBreak((object) this, "Stop");
-      WriteBlock.AppendTask(new Task((Action) (() =>
+      Logger.BigBreak(this, "Stop");
+      WriteBlock.AppendTask(new Task(() =>
       {
-        DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(this.Document);
-        dynamicsObjects.SimWrapper.SpeedFactor = this.m_simulationSpeed;
-      })));
+        StructureUtils.LoadDynamicsObjects(this.Document).SimWrapper.SpeedFactor = this.m_simulationSpeed;
+      }));
       this.OnPaused();
     }
 
@@ -1527,7 +1522,7 @@ namespace SelsaTo
     /// </summary>
     public bool Stop(bool jumpBack = true)
     {
-      Logger.Spam((object) this, "SimulationController.Stop(jumpBack: {0})", (object) jumpBack);
+      Logger.Spam(this, "SimulationController.Stop(jumpBack: {0})", jumpBack);
       if (this.m_isRunning)
       {
         agxSDK.SimulationStatisticsListener statisticsListener = this.m_simulationData.Simulation.getSimulationStatisticsListener();
@@ -1560,7 +1555,7 @@ namespace SelsaTo
       if (!this.ValidSimulation)
         return;
       this.OnBeforeJump();
-      using (new ScopeLogger((object) this, "SimulationController.JumpToFrame( frame: {0} shouldBeSimulationUndoStep: {1} pushTransforms: {2}", (object) frame, (object) isRecording, (object) pushTransforms))
+      using (new ScopeLogger(this, "SimulationController.JumpToFrame( frame: {0} shouldBeSimulationUndoStep: {1} pushTransforms: {2}", frame, isRecording, pushTransforms))
       {
         frame *= (ulong) this.m_cachedStride;
         if (!this.m_isRunning)
@@ -1569,7 +1564,7 @@ namespace SelsaTo
         if (pushTransforms && !this.m_isRunning)
         {
           ++this.m_singleSteps;
-          Logger.Info((object) this, "Increasing single steps to {0}", (object) this.m_singleSteps);
+          Logger.Info(this, "Increasing single steps to {0}", this.m_singleSteps);
         }
         // If the target engine index reaches uint.MaxValue or more, the current frame is kept.
         uint frameNumber = (uint) this.CurrentFrame;
@@ -1579,12 +1574,11 @@ namespace SelsaTo
         if (!this.m_simulationData.SimulationController.jumpToFrame(frameNumber) && pushTransforms && !this.m_isRunning)
         {
           --this.m_singleSteps;
-          Logger.Info((object) this, "Could not jump, decreasing single steps to {0}", (object) this.m_singleSteps);
+          Logger.Info(this, "Could not jump, decreasing single steps to {0}", this.m_singleSteps);
         }
         else
         {
-          SimulationReportCapsule simulationReportCapsule = ModificationManager.SimulationReportCapsule;
-          simulationReportCapsule.UpdateReport();
+          ModificationManager.SimulationReportCapsule.UpdateReport();
         }
         // Restores the default so engine callbacks keep pushing transforms.
         this.m_pushTransforms = true;
@@ -1598,12 +1592,11 @@ namespace SelsaTo
     /// </summary>
     public void LoadJournal(string path, DynamicsObjects dos, bool isUndoOrRedoStep = false)
     {
-      using (new ScopeLogger((object) this, "SimulationController.LoadJournal: {0}", (object) path))
+      using (new ScopeLogger(this, "SimulationController.LoadJournal: {0}", path))
       {
         if (!this.ValidSimulation)
         {
-          string message = string.Format(Resources.ErrorLoadingSimulationMessage, (object) path);
-          Logger.ShowErrorPopup((object) this, message, Resources.ErrorLoadingSimulationCaption);
+          Logger.ShowErrorPopup(this, string.Format(Resources.ErrorLoadingSimulationMessage, path), Resources.ErrorLoadingSimulationCaption);
         }
         else
         {
@@ -1639,15 +1632,14 @@ namespace SelsaTo
                 // An empty document GUID skips the comparison, so older documents still load.
                 if (journalGuid != Guid.Empty)
                 {
-                  Logger.Info((object) this, "SimulationController.LoadJournal: Document GUID \"{0}\"", (object) journalGuid.ToString());
-                  Logger.Info((object) this, "SimulationController.LoadJournal:  Journal GUID \"{0}\"", (object) str1);
+                  Logger.Info(this, "SimulationController.LoadJournal: Document GUID \"{0}\"", journalGuid.ToString());
+                  Logger.Info(this, "SimulationController.LoadJournal:  Journal GUID \"{0}\"", str1);
                   Guid result;
                   if (!Guid.TryParse(str1, out result) || journalGuid == Guid.Empty || journalGuid != result)
                   {
                     validSimulation = false;
-                    string str2 = "SimulationController.LoadJournal: GUID mismatched between document and journal.";
-                    Logger.Info((object) this, str2);
-                    Logger.WarnUser((object) this, Resources.RecordedSimulationInvalid);
+                    Logger.Info(this, "SimulationController.LoadJournal: GUID mismatched between document and journal.");
+                    Logger.WarnUser(this, Resources.RecordedSimulationInvalid);
                   }
                 }
                 this.m_currentSession = "Recording";
@@ -1661,17 +1653,16 @@ namespace SelsaTo
               else
               {
                 validSimulation = false;
-                string str = "SimulationController.LoadJournal: Sanity check of journal failed.";
-                Logger.Info((object) this, str);
-                Logger.WarnUser((object) this, Resources.RecordedSimulationInvalid);
+                Logger.Info(this, "SimulationController.LoadJournal: Sanity check of journal failed.");
+                Logger.WarnUser(this, Resources.RecordedSimulationInvalid);
               }
               if (validSimulation)
               {
-                Logger.Info((object) this, "SimulationController.LoadJournal: Journal successfully loaded.");
+                Logger.Info(this, "SimulationController.LoadJournal: Journal successfully loaded.");
               }
               else
               {
-                Logger.Info((object) this, "SimulationController.LoadJournal: Discarding the journal.");
+                Logger.Info(this, "SimulationController.LoadJournal: Discarding the journal.");
                 this.m_simulationData.EndSimulation();
                 this.EndPlayback(dos, false, false);
               }
@@ -1679,14 +1670,14 @@ namespace SelsaTo
               // allowed here. A discarded journal stores a null path.
               if (!isUndoOrRedoStep)
               {
-                SpaceClaimUtils.AppendTask(new Task((Action) (() =>
+                SpaceClaimUtils.AppendTask(new Task(() =>
                 {
-                  string str = (string) null;
+                  string str = null;
                   if (validSimulation)
                     str = this.m_journalPath;
                   dos.SimWrapper.CurrentJournalPath = str;
                   dos.SimWrapper.SimulationStructureRevisionGUID = journalGuid;
-                })), false);
+                }), false);
               }
               this.OnChanged(dos, false);
             }
@@ -1718,18 +1709,18 @@ namespace SelsaTo
     /// </summary>
     public void BeforeSaveJournal(DynamicsObjects dos)
     {
-      using (new ScopeLogger((object) this, "SimulationController.BeforeSaveJournal"))
+      using (new ScopeLogger(this, "SimulationController.BeforeSaveJournal"))
       {
-        SpaceClaimUtils.AppendTask(new Task((Action) (() =>
+        SpaceClaimUtils.AppendTask(new Task(() =>
         {
           using (new ScopeDocumentUnlocker(this))
           {
             string str = dos.SimWrapper.SimulationStructureRevisionGUID.ToString();
-            Logger.Info((object) this, "SimulationController.BeforeSaveJournal: Saving GUID to document \"{0}\"", (object) str);
+            Logger.Info(this, "SimulationController.BeforeSaveJournal: Saving GUID to document \"{0}\"", str);
             this.Document.MainPart.SetTextAttribute("SimulationStructureRevisionGUID", str);
-            dos.SimWrapper.CurrentJournalPath = (string) null;
+            dos.SimWrapper.CurrentJournalPath = null;
           }
-        })), false);
+        }), false);
         if (this.IsSimulating)
         {
           if (this.ValidSimulation && !this.IsRunning && this.m_playbackMode)
@@ -1738,17 +1729,17 @@ namespace SelsaTo
             this.m_beforeSavingTime = this.m_simulationData.SimulationController.getTime();
             if (this.m_beforeSavingFrame != this.m_simulationData.SimulationController.getFirstFrameIndex())
             {
-              Logger.Info((object) this, "SimulationController.BeforeSaveJournal: Jumping to frame 0");
+              Logger.Info(this, "SimulationController.BeforeSaveJournal: Jumping to frame 0");
               this.JumpToFrame(0UL, false, false);
               this.UpdateViewAndPush(dos, false);
             }
             this.RecordGUIDToJournal(dos);
           }
           else
-            Logger.Info((object) this, "SimulationController.BeforeSaveJournal: No session to save (not in playback mode or in middle of playback).");
+            Logger.Info(this, "SimulationController.BeforeSaveJournal: No session to save (not in playback mode or in middle of playback).");
         }
         else
-          Logger.Info((object) this, "SimulationController.BeforeSaveJournal: No simulation to save.");
+          Logger.Info(this, "SimulationController.BeforeSaveJournal: No simulation to save.");
         this.UpdateRendering(dos, true);
       }
     }
@@ -1767,18 +1758,16 @@ namespace SelsaTo
       this.m_rigidErrors = new List<RigidConditionError>();
       foreach (agxCollide.GeometryContact geometryContact in this.Simulation.getSpace().getGeometryContacts())
       {
-        agx.ContactMaterial material = geometryContact.getMaterial();
-        MaterialPairWrapper materialPair = this.m_materialManager.GetMaterialPair(material);
+        MaterialPairWrapper materialPair = this.m_materialManager.GetMaterialPair(geometryContact.getMaterial());
         if (materialPair.UseRigidContacts)
         {
           for (uint index = 0; index < geometryContact.points().size(); ++index)
           {
-            agxCollide.ContactPoint contactPoint = geometryContact.points().at(index);
             // Each point past the threshold adds an error, so one contact can add several.
-            if (((agx.ContactPointPtr) contactPoint).depth > materialPair.PenetrationThreshold)
+            if (((agx.ContactPointPtr) geometryContact.points().at(index)).depth > materialPair.PenetrationThreshold)
             {
               flag = true;
-              this.m_rigidErrors.Add((RigidConditionError) new RigidContactError(this.CurrentTime, geometryContact.getGeometryPair().first, geometryContact.getGeometryPair().second));
+              this.m_rigidErrors.Add(new RigidContactError(this.CurrentTime, geometryContact.getGeometryPair().first, geometryContact.getGeometryPair().second));
             }
           }
         }
@@ -1792,8 +1781,8 @@ namespace SelsaTo
           if (violation > constraintWrapper.ViolationThreshold)
           {
             flag = true;
-            agx.Constraint agxConstraint = this.SimulationData.GetAgxConstraint((ICustomObject) constraintWrapper.Subject);
-            this.m_rigidErrors.Add((RigidConditionError) new RigidJointError(this.CurrentTime, agxConstraint));
+            agx.Constraint agxConstraint = this.SimulationData.GetAgxConstraint(constraintWrapper.Subject);
+            this.m_rigidErrors.Add(new RigidJointError(this.CurrentTime, agxConstraint));
           }
         }
       }
@@ -1808,7 +1797,7 @@ namespace SelsaTo
         foreach (ICustomObject rigidBodyWrapper1 in rigidBodyWrapper.SubRigidBodies(true))
         {
           foreach (GeometryWrapper geometryWrapper in dos.GetGeometriesFromSubRigidBody(rigidBodyWrapper1))
-            geometryWrapper.DesignBodyMesh.SetColor((Window) null, color);
+            geometryWrapper.DesignBodyMesh.SetColor(null, color);
         }
       }
     }
@@ -1820,25 +1809,24 @@ namespace SelsaTo
     /// </summary>
     public void SaveJournal(string path, DynamicsObjects dos)
     {
-      using (new ScopeLogger((object) this, "SaveJournal {0}", (object) path))
+      using (new ScopeLogger(this, "SaveJournal {0}", path))
       {
         this.UpdateRendering(dos, false);
         if (Directory.Exists(path))
         {
-          Logger.Info((object) this, "Deleting directory at {0}", (object) path);
+          Logger.Info(this, "Deleting directory at {0}", path);
           Directory.Delete(path, true);
         }
         if (File.Exists(path))
         {
-          Logger.Info((object) this, "Overwriting old journal at {0}", (object) path);
+          Logger.Info(this, "Overwriting old journal at {0}", path);
           File.Delete(path);
         }
         if (!this.IsSimulating)
           return;
         if (!this.ValidSimulation)
         {
-          string message = string.Format(Resources.ErrorSavingSimulationMessage, (object) path);
-          Logger.ShowErrorPopup((object) this, message, Resources.ErrorSavingSimulationCaption);
+          Logger.ShowErrorPopup(this, string.Format(Resources.ErrorSavingSimulationMessage, path), Resources.ErrorSavingSimulationCaption);
         }
         else
         {
@@ -1855,7 +1843,7 @@ namespace SelsaTo
             // Writing and then deleting a test file finds an unwritable path before the copy.
             File.WriteAllText(path, "FooBar");
             File.Delete(path);
-            using (new ScopeLogger((object) this, "copyRecording({0}, {1})", (object) this.m_currentSession, (object) path))
+            using (new ScopeLogger(this, "copyRecording({0}, {1})", this.m_currentSession, path))
               File.Copy(this.m_journalPath, path);
           }
           catch (Exception)
@@ -1864,8 +1852,7 @@ namespace SelsaTo
           }
           if (!flag)
           {
-            string message = string.Format(Resources.CouldNotSaveJournalWarningMessage, (object) path);
-            Logger.WarnUser((object) this, message);
+            Logger.WarnUser(this, string.Format(Resources.CouldNotSaveJournalWarningMessage, path));
           }
           // If reopening fails, playback mode stays off and there is no jump back.
           if (!this.LoadRecording("Recording", false))
@@ -1876,8 +1863,8 @@ namespace SelsaTo
           if (this.m_beforeSavingFrame == simulationController.getFirstFrameIndex())
             return;
           if (flag)
-            Logger.InfoUser((object) this, Resources.SaveSucceededButPlayBackJumped, (object) ConversionUtils.FormatTime(this.m_beforeSavingTime));
-          Logger.Info((object) this, "SimulationController.BeforeSaveJournal: Jumping back to frame \"{0}\"", (object) this.m_beforeSavingFrame);
+            Logger.InfoUser(this, Resources.SaveSucceededButPlayBackJumped, ConversionUtils.FormatTime(this.m_beforeSavingTime));
+          Logger.Info(this, "SimulationController.BeforeSaveJournal: Jumping back to frame \"{0}\"", this.m_beforeSavingFrame);
           this.JumpToFrame(this.m_beforeSavingFrame, false, true);
         }
       }
@@ -1921,7 +1908,7 @@ namespace SelsaTo
     {
       if (this.Changed == null)
         return;
-      this.Changed((object) this, new ChangedEventArgs()
+      this.Changed(this, new ChangedEventArgs()
       {
         IsUndoOrRedoStep = isUndoOrRedoStep
       });
@@ -1989,7 +1976,7 @@ namespace SelsaTo
     /// </summary>
     public void OnDurationChanged(uint endFrame)
     {
-      using (new ScopeLogger((object) this, LogLevel.Info, "OnDurationChanged(endFrame: {0})", (object) endFrame))
+      using (new ScopeLogger(this, LogLevel.Info, "OnDurationChanged(endFrame: {0})", endFrame))
       {
         this.Truncate(endFrame, false);
         this.HandleOnEvent(this.DurationChanged);
@@ -2033,21 +2020,21 @@ namespace SelsaTo
     {
       if (handler == null)
         return;
-      handler((object) this, EventArgs.Empty);
+      handler(this, EventArgs.Empty);
     }
 
     public static void OnActiveSimulationControllerChanged(SimulationController controller)
     {
       if (SimulationController.ActiveSimulationControllerChanged == null)
         return;
-      SimulationController.ActiveSimulationControllerChanged((object) controller, EventArgs.Empty);
+      SimulationController.ActiveSimulationControllerChanged(controller, EventArgs.Empty);
     }
 
     public void OnRigidBodiesChanged()
     {
       if (this.RigidBodiesChanged == null)
         return;
-      this.RigidBodiesChanged((object) this, EventArgs.Empty);
+      this.RigidBodiesChanged(this, EventArgs.Empty);
     }
 
     public static void OnActiveSimulationControllerChanged()
@@ -2064,13 +2051,13 @@ namespace SelsaTo
     public static SimulationController TryGetSimulationFromDocument(Document document)
     {
       if (document == null || document.MainPart == null)
-        return (SimulationController) null;
+        return null;
       foreach (SimulationController simulationController in SimulationController.s_simulationControllers)
       {
         if (simulationController.Document == document)
           return simulationController;
       }
-      return (SimulationController) null;
+      return null;
     }
 
     /// <summary>
@@ -2084,7 +2071,7 @@ namespace SelsaTo
         if (simulationController.m_simulationData.SimulationController == sim)
           return simulationController;
       }
-      return (SimulationController) null;
+      return null;
     }
 
     /// <summary>
@@ -2095,21 +2082,21 @@ namespace SelsaTo
     /// </summary>
     public void UpdateViewAndPush(DynamicsObjects dos, bool fromApply)
     {
-      using (new ScopeLogger((object) this, LogLevel.Spam, "SimulationController.UpdateViewAndPush"))
+      using (new ScopeLogger(this, LogLevel.Spam, "SimulationController.UpdateViewAndPush"))
       {
         this.UpdateSimulationView();
         this.WithWpfView(() => SequenceEditor.GetSequenceEditor().TimeChanged());
-        using (new TimedLog((object) this, LogLevel.Spam, "requestExclusiveAccess"))
+        using (new TimedLog(this, LogLevel.Spam, "requestExclusiveAccess"))
           this.m_simulationData.SimulationController.requestExclusiveAccess();
         if (!fromApply)
         {
-          using (new TimedLog((object) this, LogLevel.Spam, "BufferDynamicsObjects"))
+          using (new TimedLog(this, LogLevel.Spam, "BufferDynamicsObjects"))
             StructureUtils.BufferDynamicsObjects(this.Document, true);
         }
         bool success = true;
         try
         {
-          Task task = new Task((Action) (() =>
+          Task task = new Task(() =>
           {
             this.PushTransforms(dos, out success);
             if (success)
@@ -2118,7 +2105,7 @@ namespace SelsaTo
             this.Pause();
             this.JumpToFrame(0UL, false, true);
             this.SceneChanged(dos2, false, false);
-          }));
+          });
           // The first push of a run opens a named undo step. Later pushes are added to it, so a
           // run undoes in one step.
           if (this.m_isRunningRecording && Application.UndoSteps.FirstOrDefault<string>() != Resources.SimulateTaskText)
@@ -2182,7 +2169,7 @@ namespace SelsaTo
     /// </summary>
     public void Truncate(uint lastValidFrame, bool raiseEvent = true)
     {
-      using (new ScopeLogger((object) this, LogLevel.Info, "Truncate(lastValidFrame: {0}, raiseEvent: {1})", (object) lastValidFrame, (object) raiseEvent))
+      using (new ScopeLogger(this, LogLevel.Info, "Truncate(lastValidFrame: {0}, raiseEvent: {1})", lastValidFrame, raiseEvent))
       {
         bool flag = true;
         DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(this.Document);
@@ -2214,7 +2201,7 @@ namespace SelsaTo
     /// </summary>
     public void AcceptableEndTimeCalculate(DynamicsObjects dos, double from, double to)
     {
-      using (new ScopeLogger((object) this, LogLevel.Info, "AcceptableEndTimeCalculate(from: {0}, to: {1})", (object) from, (object) to))
+      using (new ScopeLogger(this, LogLevel.Info, "AcceptableEndTimeCalculate(from: {0}, to: {1})", from, to))
         this.AcceptableEndTimeCalculate(dos, from < to ? from : to);
     }
 
@@ -2225,7 +2212,7 @@ namespace SelsaTo
     /// </summary>
     public void AcceptableEndTimeCalculate(DynamicsObjects dos, double time)
     {
-      using (new ScopeLogger((object) this, LogLevel.Info, "AcceptableEndTimeCalculate(time: {0})", (object) time))
+      using (new ScopeLogger(this, LogLevel.Info, "AcceptableEndTimeCalculate(time: {0})", time))
       {
         double num1;
         if (time < 0.0)
@@ -2235,8 +2222,7 @@ namespace SelsaTo
         double endTime = this.EndTime;
         if (num1 < endTime)
         {
-          uint lastValidFrame = Convert.ToUInt32(Math.Ceiling(num1 * dos.SimWrapper.Frequency / (double) dos.SimWrapper.Stride));
-          this.Truncate(lastValidFrame, true);
+          this.Truncate(Convert.ToUInt32(Math.Ceiling(num1 * dos.SimWrapper.Frequency / (double) dos.SimWrapper.Stride)), true);
         }
         dos.SimWrapper.AcceptableEndTime = Math.Min(endTime, num1);
       }
@@ -2255,10 +2241,10 @@ namespace SelsaTo
       Window activeWindow = Window.ActiveWindow;
       if (activeWindow == null)
         return;
-      RigidBodyWrapper rigidBodyWrapper = Merger.DoMerge(this.Document, StructureUtils.LoadDynamicsObjectsSelection(activeWindow), dos, (RigidBodyWrapper) null);
+      RigidBodyWrapper rigidBodyWrapper = Merger.DoMerge(this.Document, StructureUtils.LoadDynamicsObjectsSelection(activeWindow), dos, null);
       if (rigidBodyWrapper == null)
         return;
-      activeWindow.ActiveContext.SingleSelection = (IDocObject) rigidBodyWrapper.Subject;
+      activeWindow.ActiveContext.SingleSelection = rigidBodyWrapper.Subject;
     }
 
     public bool CanSplitSelection()
@@ -2287,7 +2273,7 @@ namespace SelsaTo
         return;
       InteractionContext activeContext = activeWindow.ActiveContext;
       ICollection<IDocObject> selection = activeContext.Selection;
-      activeContext.Selection = (ICollection<IDocObject>) new List<IDocObject>((IEnumerable<IDocObject>) this.Document.MainPart.Components);
+      activeContext.Selection = new List<IDocObject>(this.Document.MainPart.Components);
       this.SplitSelection();
       activeContext.Selection = selection;
     }
@@ -2353,35 +2339,35 @@ namespace SelsaTo
     {
       foreach (ConstraintWrapper constraintWrapper in StructureUtils.WithModifiers(StructureUtils.LoadActiveDynamicsObjectsSelection().Constraints, modifier))
       {
-        if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.ANGULAR))
+        if (modifier.HasFlag(ConstraintWrapper.Modifier.ANGULAR))
         {
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.MOTOR) && constraintWrapper.AngularMotorEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.MOTOR) && constraintWrapper.AngularMotorEnabled)
             return true;
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.RANGE) && constraintWrapper.AngularRangeEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.RANGE) && constraintWrapper.AngularRangeEnabled)
             return true;
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.SPRING) && constraintWrapper.AngularLockEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.SPRING) && constraintWrapper.AngularLockEnabled)
           {
             return true;
           }
         }
-        else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.LINEAR))
+        else if (modifier.HasFlag(ConstraintWrapper.Modifier.LINEAR))
         {
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.MOTOR) && constraintWrapper.LinearMotorEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.MOTOR) && constraintWrapper.LinearMotorEnabled)
             return true;
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.RANGE) && constraintWrapper.LinearRangeEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.RANGE) && constraintWrapper.LinearRangeEnabled)
             return true;
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.SPRING) && constraintWrapper.LinearLockEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.SPRING) && constraintWrapper.LinearLockEnabled)
           {
             return true;
           }
         }
         else
         {
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.MOTOR) && constraintWrapper.MotorEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.MOTOR) && constraintWrapper.MotorEnabled)
             return true;
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.RANGE) && constraintWrapper.RangeEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.RANGE) && constraintWrapper.RangeEnabled)
             return true;
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.SPRING) && constraintWrapper.LockEnabled)
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.SPRING) && constraintWrapper.LockEnabled)
           {
             return true;
           }
@@ -2394,8 +2380,7 @@ namespace SelsaTo
     {
       if (!this.CanSetPlotSelected())
         return false;
-      Window activeWindow = Window.ActiveWindow;
-      DynamicsObjectsSelection objectsSelection = StructureUtils.LoadDynamicsObjectsSelection(activeWindow);
+      DynamicsObjectsSelection objectsSelection = StructureUtils.LoadDynamicsObjectsSelection(Window.ActiveWindow);
       foreach (RigidBodyWrapper rigidBodyWrapper in objectsSelection.RigidBodies)
       {
         if (!rigidBodyWrapper.ShouldPlot)
@@ -2446,29 +2431,29 @@ namespace SelsaTo
       SpaceClaimUtils.CheckAndJumpBackIfLocked(this.Document);
       foreach (ConstraintWrapper constraintWrapper in StructureUtils.WithModifiers(StructureUtils.LoadActiveDynamicsObjectsSelection().Constraints, modifier))
       {
-        if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.ANGULAR))
+        if (modifier.HasFlag(ConstraintWrapper.Modifier.ANGULAR))
         {
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.MOTOR))
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.MOTOR))
             constraintWrapper.AngularMotorEnabled = val;
-          else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.RANGE))
+          else if (modifier.HasFlag(ConstraintWrapper.Modifier.RANGE))
             constraintWrapper.AngularRangeEnabled = val;
-          else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.SPRING))
+          else if (modifier.HasFlag(ConstraintWrapper.Modifier.SPRING))
             constraintWrapper.AngularLockEnabled = val;
         }
-        else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.LINEAR))
+        else if (modifier.HasFlag(ConstraintWrapper.Modifier.LINEAR))
         {
-          if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.MOTOR))
+          if (modifier.HasFlag(ConstraintWrapper.Modifier.MOTOR))
             constraintWrapper.LinearMotorEnabled = val;
-          else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.RANGE))
+          else if (modifier.HasFlag(ConstraintWrapper.Modifier.RANGE))
             constraintWrapper.LinearRangeEnabled = val;
-          else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.SPRING))
+          else if (modifier.HasFlag(ConstraintWrapper.Modifier.SPRING))
             constraintWrapper.LinearLockEnabled = val;
         }
-        else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.MOTOR))
+        else if (modifier.HasFlag(ConstraintWrapper.Modifier.MOTOR))
           constraintWrapper.MotorEnabled = val;
-        else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.RANGE))
+        else if (modifier.HasFlag(ConstraintWrapper.Modifier.RANGE))
           constraintWrapper.RangeEnabled = val;
-        else if (modifier.HasFlag((Enum) ConstraintWrapper.Modifier.SPRING))
+        else if (modifier.HasFlag(ConstraintWrapper.Modifier.SPRING))
           constraintWrapper.LockEnabled = val;
       }
     }
@@ -2512,8 +2497,7 @@ namespace SelsaTo
           {
             curve1.getDataSeriesX().clearData();
             curve1.getDataSeriesY().clearData();
-            agxPlot.Window window = this.SimulationData.PlotSystem.getOrCreateWindow(curve.Figure.Name);
-            window.add(curve1);
+            this.SimulationData.PlotSystem.getOrCreateWindow(curve.Figure.Name).add(curve1);
             flag = true;
           }
         }
@@ -2537,20 +2521,19 @@ namespace SelsaTo
     /// </summary>
     protected override void OnCompleted(AnimationCompletedEventArgs args)
     {
-      Logger.Info((object) this, "SimulationController.OnCompleted");
+      Logger.Info(this, "SimulationController.OnCompleted");
       base.OnCompleted(args);
       // A recording jumps back to the start. Playback stays where it ended.
       if (this.m_isRunning)
         this.Stop(this.m_isRunningRecording);
       DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(this.Document);
-      SpaceClaimUtils.BeginInvoke((Action) (() => SpaceClaimUtils.AppendTask(new Task((Action) (() =>
+      SpaceClaimUtils.BeginInvoke((Action) (() => SpaceClaimUtils.AppendTask(new Task(() =>
       {
-        DynamicsObjects dos1 = StructureUtils.LoadDynamicsObjects(this.Document);
-        this.UpdatePlots(dos1);
-        if (!SpaceClaimUtils.IsValid((IDeletable) this.m_savedWindowTab))
+        this.UpdatePlots(StructureUtils.LoadDynamicsObjects(this.Document));
+        if (!SpaceClaimUtils.IsValid(this.m_savedWindowTab))
           return;
         ((Tab) this.m_savedWindowTab).Activate();
-      })), false)));
+      }), false)));
       this.UpdateViewAndPush(dos, false);
       this.m_isPausing = false;
       Window activeWindow = Window.ActiveWindow;
@@ -2651,7 +2634,7 @@ namespace SelsaTo
         StructureUtils.LoadDynamicsObjects(this.Document);
         if (!isUndoOrRedoStep)
         {
-          dos.SimWrapper.CurrentJournalPath = (string) null;
+          dos.SimWrapper.CurrentJournalPath = null;
           if (!this.m_firstSync)
             dos.SimWrapper.AcceptableEndTime = double.PositiveInfinity;
           this.StoredAcceptableEndTime = double.PositiveInfinity;
@@ -2733,13 +2716,13 @@ namespace SelsaTo
       if (wasAtT0)
         return;
       ICollection<SubRigidBodyWrapper> keys = dos.SubsToRigidBody.Keys;
-      foreach (SubRigidBodyWrapper subRigidBodyWrapper in (IEnumerable<SubRigidBodyWrapper>) keys)
+      foreach (SubRigidBodyWrapper subRigidBodyWrapper in keys)
         this.SimulationData.RemoveMassProperties(subRigidBodyWrapper, dos, true, true);
     }
 
     private void RenderRigidBodyCenters(ICollection<RigidBodyWrapper> rigidBodies, DynamicsObjects dos)
     {
-      foreach (RigidBodyWrapper rigidBodyWrapper in (IEnumerable<RigidBodyWrapper>) rigidBodies)
+      foreach (RigidBodyWrapper rigidBodyWrapper in rigidBodies)
         rigidBodyWrapper.UpdateRendering(dos);
     }
 
@@ -2757,7 +2740,7 @@ namespace SelsaTo
         progressTracker.Message = Resources.UpdateRenderManagerMessage;
         double num1 = 0.0;
         double num2 = 1.0;
-        foreach (GeometryWrapper geometryWrapper in (IEnumerable<GeometryWrapper>) values)
+        foreach (GeometryWrapper geometryWrapper in values)
         {
           if (geometryWrapper.DesignBodyMesh != null)
           {
@@ -2800,15 +2783,15 @@ namespace SelsaTo
     /// </summary>
     private void StartRecording(DynamicsObjects dos, bool continueRecording = false)
     {
-      Logger.Spam((object) this, "StartRecording(continueRecording: {0})", (object) continueRecording);
+      Logger.Spam(this, "StartRecording(continueRecording: {0})", continueRecording);
       if (!continueRecording)
       {
         this.m_journalPath = this.GetUniqueJournalPath();
         if (!this.m_simulationData.SimulationController.startRecording("JournalConfigurations/SpaceClaim.json", this.m_journalPath, "Recording"))
         {
           this.m_validSimulation = false;
-          string str = string.Format(Resources.CriticalExceptionMessage, (object) string.Format(Resources.CouldNotSaveJournalWarningMessage, (object) this.m_journalPath));
-          Logger.Warning((object) this, "Error while opening a journal to journal path: '" + this.m_journalPath + "'");
+          string str = string.Format(Resources.CriticalExceptionMessage, string.Format(Resources.CouldNotSaveJournalWarningMessage, this.m_journalPath));
+          Logger.Warning(this, "Error while opening a journal to journal path: '" + this.m_journalPath + "'");
           if (!SelsaToPlugin.IsTestMode)
             MessageBox.Show(str, "Error starting simulation", MessageBoxButtons.OK);
         }
@@ -2826,11 +2809,11 @@ namespace SelsaTo
       if (revisionGuid != Guid.Empty)
       {
         string str = revisionGuid.ToString();
-        Logger.Info((object) this, "SimulationController.RecordGUIDToJournal: Saving GUID to journal \"{0}\"", (object) str);
+        Logger.Info(this, "SimulationController.RecordGUIDToJournal: Saving GUID to journal \"{0}\"", str);
         this.m_simulationData.SimulationController.recordExtraData("SimulationStructureRevisionGUID", str);
       }
       else
-        Logger.Info((object) this, "SimulationController.RecordGUIDToJournal: Skipped saving empty GUID to journal");
+        Logger.Info(this, "SimulationController.RecordGUIDToJournal: Skipped saving empty GUID to journal");
     }
 
     /// <summary>
@@ -2851,7 +2834,7 @@ namespace SelsaTo
 
     public void Clear()
     {
-      using (new ScopeLogger((object) this, "SimulationController.Clear"))
+      using (new ScopeLogger(this, "SimulationController.Clear"))
       {
         using (new ScopeDocumentUnlocker(this))
         {
@@ -2882,7 +2865,7 @@ namespace SelsaTo
     /// </summary>
     private void Deactivate()
     {
-      Logger.Info((object) this, "SimulationController.Deactivate");
+      Logger.Info(this, "SimulationController.Deactivate");
       Application.SessionChanged -= new EventHandler<SessionChangedEventArgs>(this.SessionChanged);
       Window.ActiveWindowChanged -= new EventHandler<EventArgs>(this.Window_ActiveWindowChanged);
       Document.DocumentClosed -= new EventHandler<SubjectEventArgs<Document>>(this.Document_Closed);
@@ -2894,7 +2877,7 @@ namespace SelsaTo
     {
       if (e.Subject != this.Document)
         return;
-      using (new ScopeLogger((object) this, "Document_Closed"))
+      using (new ScopeLogger(this, "Document_Closed"))
       {
         DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(this.Document);
         this.PlotContainer.Close();
@@ -2902,7 +2885,7 @@ namespace SelsaTo
         this.SimulationData.SimulationController.stopRunLoop();
         this.Deactivate();
       }
-      Logger.BigBreak((object) this, "Document_Closed");
+      Logger.BigBreak(this, "Document_Closed");
     }
 
     private GeometryWrapper GetOrCreateGeometryFromDesignBodyMesh(SimulationController.DesignBodyMeshIdentifier designBodyMesh, DynamicsObjects dos)
@@ -2918,7 +2901,7 @@ namespace SelsaTo
       return new SimulationController.DesignBodyMeshIdentifier()
       {
         bodyMesh = bodyMesh,
-        parent = (ICustomObject) parent.Subject
+        parent = parent.Subject
       };
     }
 
@@ -2946,11 +2929,11 @@ namespace SelsaTo
     /// </summary>
     public static SimulationController ActivatePlugin(Document document = null, bool reactivation = false, bool isRedoStep = false)
     {
-      using (new ScopeLogger((Document) null, "SimulationController.ActivatePlugin"))
+      using (new ScopeLogger(null, "SimulationController.ActivatePlugin"))
       {
         Window activeWindow = Window.ActiveWindow;
         if (activeWindow == null || activeWindow.Document == null)
-          return (SimulationController) null;
+          return null;
         if (document == null)
           document = activeWindow.Document;
         if (document.MainPart == null || !LicenseControl.IsBasicEnabled)
@@ -2963,9 +2946,9 @@ namespace SelsaTo
           {
             // First activation is its own undo step, and reactivation is added to the current one.
             if (!reactivation)
-              SpaceClaimUtils.ExecuteTask(Resources.ActivateForSimulationText, new Task((Action) (() => activatedController.Activate(reactivation, isRedoStep))), false);
+              SpaceClaimUtils.ExecuteTask(Resources.ActivateForSimulationText, new Task(() => activatedController.Activate(reactivation, isRedoStep)), false);
             else
-              SpaceClaimUtils.AppendTask(new Task((Action) (() => activatedController.Activate(reactivation, isRedoStep))), false);
+              SpaceClaimUtils.AppendTask(new Task(() => activatedController.Activate(reactivation, isRedoStep)), false);
             if (isRedoStep)
             {
               activatedController.StateSynchronization();
@@ -2982,7 +2965,7 @@ namespace SelsaTo
             SimulationController.OnActiveSimulationControllerChanged(activatedController);
             Application.SessionChanged += new EventHandler<SessionChangedEventArgs>(activatedController.SessionChanged);
             Window.ActiveWindowChanged += new EventHandler<EventArgs>(activatedController.Window_ActiveWindowChanged);
-            Logger.InfoUser(document, Resources.DynamicsForSpaceClaimActivatedText, (object) StructureUtils.LoadSimulationWrapper(document).Frequency);
+            Logger.InfoUser(document, Resources.DynamicsForSpaceClaimActivatedText, StructureUtils.LoadSimulationWrapper(document).Frequency);
           }
         }
         return activatedController;
@@ -3013,9 +2996,9 @@ namespace SelsaTo
 
     public void DeleteConstraints(ICollection<CustomObject> customObjects)
     {
-      foreach (CustomObject customObject in (IEnumerable<CustomObject>) customObjects)
+      foreach (CustomObject customObject in customObjects)
       {
-        ((CustomWrapper) CustomWrapper<ConstraintWrapper>.GetWrapper(customObject)).Delete();
+        CustomWrapper<ConstraintWrapper>.GetWrapper(customObject).Delete();
       }
     }
 
@@ -3065,19 +3048,17 @@ namespace SelsaTo
                   }));
                 }
               }
-              DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(simulationFromController.Document);
-              if (dynamicsObjects.SimWrapper.UseRigidConditions && simulationFromController.HasRigidConditionsBeenBroken())
+              if (StructureUtils.LoadDynamicsObjects(simulationFromController.Document).SimWrapper.UseRigidConditions && simulationFromController.HasRigidConditionsBeenBroken())
               {
                 controller.pause();
                 SpaceClaimUtils.BeginInvokeIfNeeded((Action) (() =>
                 {
-                  EventHandler handler = (EventHandler) null;
-                  EventHandler eventHandler = (EventHandler) ((param0, param1) =>
+                  EventHandler handler = null;
+                  handler = (param0, param1) =>
                   {
                     simulationFromController.AnimationCompleted -= handler;
                     simulationFromController.ReportRigidConditionError();
-                  });
-                  handler = eventHandler;
+                  };
                   simulationFromController.AnimationCompleted += handler;
                   simulationFromController.Stopping = true;
                 }));
@@ -3111,8 +3092,7 @@ namespace SelsaTo
       {
         if (sim == null)
           return;
-        DynamicsObjects dynamicsObjects = StructureUtils.LoadDynamicsObjects(sim.Document);
-        sim.StepFinished(dynamicsObjects);
+        sim.StepFinished(StructureUtils.LoadDynamicsObjects(sim.Document));
       }
 
       /// <summary>
@@ -3141,8 +3121,8 @@ namespace SelsaTo
         SpaceClaimUtils.BeginInvoke((Action) (() =>
         {
           SimulationController fromController = SimulationController.TryGetSimulationFromController(controller);
-          Logger.Error((object) fromController, "Simulation thread caught an exception: " + message);
-          Logger.ErrorUser((object) fromController, Resources.SimulationThreadCrashedText);
+          Logger.Error(fromController, "Simulation thread caught an exception: " + message);
+          Logger.ErrorUser(fromController, Resources.SimulationThreadCrashedText);
           if (fromController == null)
             return;
           fromController.ValidSimulation = false;
