@@ -26,18 +26,16 @@ namespace SelsaTo
             bool sampleOne = false;
             foreach (var sub in subs)
             {
+                var owner = dos.GetRigidBodyWrapperFromSubRigidBody(sub);
+                var parent = owner == null ? null : StructureViewWrapper.GetStructureView().GetParentOfCustomObject(owner.Subject);
                 if (!sampleOne)
                 {
-                    var firstBody = dos.GetRigidBodyWrapperFromSubRigidBody(sub);
-                    Group = firstBody == null ? null : StructureViewWrapper.GetStructureView().GetParentOfCustomObject(firstBody.Subject);
+                    Group = parent;
                     sampleOne = true;
                 }
                 else
                 {
-                    if ((Group == null) || (dos.GetRigidBodyWrapperFromSubRigidBody(sub) == null) ||
-                        (StructureViewWrapper.GetStructureView().GetParentOfCustomObject(dos.GetRigidBodyWrapperFromSubRigidBody(sub).Subject) == null) ||
-                        (Group.Subject != StructureViewWrapper.GetStructureView().GetParentOfCustomObject(
-                        dos.GetRigidBodyWrapperFromSubRigidBody(sub.Subject).Subject).Subject))
+                    if ((Group == null) || (parent == null) || (Group.Subject != parent.Subject))
                     {
                         Group = null;
                     }
