@@ -143,7 +143,7 @@ namespace SelsaTo
           normal = tangent.ArbitraryPerpendicular;
         }
 
-        attachment = edge.GetAncestor<IComponent>() != null ? edge.GetAncestor<IComponent>().Master : null;
+        attachment = edge.GetAncestor<IComponent>()?.Master;
         isFound = true;
       }
 
@@ -163,7 +163,7 @@ namespace SelsaTo
           // Only the normal is defined on a face; the tangent is an arbitrary perpendicular.
           tangent = normal.ArbitraryPerpendicular;
 
-          attachment = face2.GetAncestor<IComponent>() != null ? face2.GetAncestor<IComponent>().Master : null;
+          attachment = face2.GetAncestor<IComponent>()?.Master;
           isFound = true;
         }
         
