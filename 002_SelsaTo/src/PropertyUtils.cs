@@ -672,12 +672,12 @@ namespace SelsaTo
             }
 
             /// <summary>
-            /// As UnitHelper.Format, in the invariant culture, so a decimal comma does not clash
-            /// with the comma delimiter.
+            /// UnitHelper.Format in the invariant culture, so a decimal comma does not clash with
+            /// the comma delimiter.
             /// </summary>
             private static string Inv(double d)
             {
-                return ((int)d == d) ? UnitHelper.Format(d) : d.ToString("g5", CultureInfo.InvariantCulture).ToLower();
+                return UnitHelper.Format(d, CultureInfo.InvariantCulture);
             }
 
             public double[] GetDynamicsValue(string value, double[] oldValue, out bool hasChanged)

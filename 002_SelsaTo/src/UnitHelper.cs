@@ -21,20 +21,28 @@ namespace SelsaTo
     /// </summary>
     public static string Format(double d)
     {
+      return Format(d, System.Globalization.CultureInfo.CurrentCulture);
+    }
+
+    /// <summary>
+    /// As Format(d), in the given culture.
+    /// </summary>
+    public static string Format(double d, IFormatProvider culture)
+    {
       if (d == 0)
       {
         return "0";
       }
       else if (Double.IsInfinity(d) || double.IsNaN(d))
       {
-        return d.ToString().ToLower();
+        return d.ToString(culture).ToLower();
       }
       else if ((int)d == d)
       {
-        return ((int)d).ToString();
+        return ((int)d).ToString(culture);
       }
       else
-        return d.ToString("g5").ToLower();
+        return d.ToString("g5", culture).ToLower();
     }
 
     public static string Format(double d, string unit)
