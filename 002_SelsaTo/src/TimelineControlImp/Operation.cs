@@ -259,6 +259,14 @@ namespace SelsaTo.TimelineControlImp
             // the timer to null lets the next press create a new one.
             UpdateTime(true);
             m_dragging = false;
+            EndPress();
+        }
+
+        /// <summary>
+        /// Ends the press: its drag timer is stopped and dropped, so it cannot start a drag.
+        /// </summary>
+        private void EndPress()
+        {
             m_clicking = false;
             if (m_dragTimer != null)
                 m_dragTimer.Stop();
@@ -301,10 +309,7 @@ namespace SelsaTo.TimelineControlImp
                     // within the 500 ms window armed by the previous click.
                     m_recentClickTimer.Stop();
                     m_doubleClick = false;
-                    m_clicking = false;
-                    if (m_dragTimer != null)
-                        m_dragTimer.Stop();
-                    m_dragTimer = null;
+                    EndPress();
                     m_owner.SelectedOperation = this;
                     // Send CurrentTime for this operation.
                     var ePosition = e.GetPosition(m_timeline);
@@ -333,12 +338,8 @@ namespace SelsaTo.TimelineControlImp
             }
             else if (m_clicking)
             {
-                // The release of another button ends the press too, so its drag timer cannot
-                // start a drag.
-                m_clicking = false;
-                if (m_dragTimer != null)
-                    m_dragTimer.Stop();
-                m_dragTimer = null;
+                // The release of another button ends the press too.
+                EndPress();
             }
         }
 
