@@ -52,6 +52,9 @@ namespace SpaceClaim.Api.V14.Modeler
     {
         internal Vertex(Point position) { Position = position; }
         public Point Position { get; }
+        /// <summary>The distinct end points of the edges, numbered in order.</summary>
+        internal static ICollection<Vertex> AtEnds(IEnumerable<Edge> edges) =>
+            edges.SelectMany(e => new[] { e.StartPoint, e.EndPoint }).Distinct().Select((p, i) => new Vertex(p) { Index = i }).ToList();
     }
 
     public class Edge : Topology, ITrimmedCurve, IHasTrimmedCurve
@@ -85,7 +88,7 @@ namespace SpaceClaim.Api.V14.Modeler
         public BoxUV BoxUV { get; }
         public ICollection<Edge> Edges => edges;
         public ICollection<Face> AdjacentFaces => edges.SelectMany(e => e.Faces).Where(f => f != this).Distinct().ToList();
-        public ICollection<Vertex> Vertices => edges.SelectMany(e => new[] { e.StartPoint, e.EndPoint }).Distinct().Select(p => new Vertex(p)).ToList();
+        public ICollection<Vertex> Vertices => Vertex.AtEnds(edges);
         public T GetGeometry<T>() where T : Surface => Geometry as T;
         public SurfaceEvaluation ProjectPoint(Point point) => Geometry.ProjectPoint(point);
         public double Area { get; internal set; }
@@ -221,7 +224,7 @@ namespace SpaceClaim.Api.V14.Modeler
 
         public ICollection<Face> Faces => faces;
         public ICollection<Edge> Edges => edges;
-        public ICollection<Vertex> Vertices => edges.SelectMany(e => new[] { e.StartPoint, e.EndPoint }).Distinct().Select((p, i) => new Vertex(p) { Index = i }).ToList();
+        public ICollection<Vertex> Vertices => Vertex.AtEnds(edges);
         public Shell Shell => new Shell(this);
         public bool IsClosed => true;
         public double Volume => isCylinder ? Math.PI * radius * radius * sz : sx * sy * sz;
