@@ -158,12 +158,9 @@ public class JointsCablesTreeJobsTests
     SimulationController controller = OpenAndSplit();
     Hinge(controller);
     CustomObject hook = TestHost.Objects(controller.Document, CustomWrapper<HookWrapper>.Type).First();
-    Func<string, PropertyDisplay> display = name => Application.PropertyDisplays.First(d => d.GetType().Name == name);
 
-    Assert.Equal("100 mm", display("HookPositionXProperty").GetValue(hook));
-    bool set = false;
-    WriteBlock.ExecuteTask("property", () => set = ((SimplePropertyDisplay)display("ConstraintNameProperty")).SetValue(hook, "Pivot"));
-    Assert.True(set);
+    Assert.Equal("100 mm", TestHost.Display("HookPositionXProperty").GetValue(hook));
+    Assert.True(TestHost.SetProperty("ConstraintNameProperty", hook, "Pivot"));
     Assert.Equal("Pivot", StructureUtils.LoadDynamicsObjects(controller.Document).Constraints.Single().Name);
   }
 
@@ -172,13 +169,7 @@ public class JointsCablesTreeJobsTests
   {
     SimulationController controller = OpenAndSplit();
     ConstraintWrapper joint = Hinge(controller);
-    Func<string, SimplePropertyDisplay> display = name => (SimplePropertyDisplay)Application.PropertyDisplays.First(d => d.GetType().Name == name);
-    Func<string, string, bool> set = (name, text) =>
-    {
-      bool done = false;
-      WriteBlock.ExecuteTask("property", () => done = display(name).SetValue(joint.Subject, text));
-      return done;
-    };
+    Func<string, string, bool> set = (name, text) => TestHost.SetProperty(name, joint.Subject, text);
 
     Assert.True(set("ConstraintMotor1DMaxTorqueProperty", "inf"));
     Assert.True(set("ConstraintLock1DMaxTorqueProperty", new TorqueMeasurementUnit(controller.Document.Units).Format(5)));
@@ -232,15 +223,12 @@ public class JointsCablesTreeJobsTests
     Command.GetCommand("SelsaTo.CableTool").Execute();
     Click(Host.FindObject(document, "Rope"));
     CustomObject cable = StructureUtils.LoadDynamicsObjects(document).Cables.Single().Subject;
-    Func<string, SimplePropertyDisplay> display = name => (SimplePropertyDisplay)Application.PropertyDisplays.First(d => d.GetType().Name == name);
-    WriteBlock.ExecuteTask("property", () => display("CableMaterialNameProperty").SetValue(cable, "Steel"));
+    TestHost.SetProperty("CableMaterialNameProperty", cable, "Steel");
     // Behind the basic licence gate of GetValue: the value that the display shows.
     DynamicsObjects dos = StructureUtils.LoadDynamicsObjects(document);
-    Assert.Equal("7.85e-06 kg/mm^3", TestHost.Call(display("CableMaterialDensityProperty"), "GetDynamicsValue", dos.Cables.Single(), dos));
+    Assert.Equal("7.85e-06 kg/mm^3", TestHost.Call(TestHost.Display("CableMaterialDensityProperty"), "GetDynamicsValue", dos.Cables.Single(), dos));
 
-    bool set = false;
-    WriteBlock.ExecuteTask("property", () => set = display("CableMaterialDensityProperty").SetValue(cable, "8e-06 kg/mm^3"));
-    Assert.True(set);
+    Assert.True(TestHost.SetProperty("CableMaterialDensityProperty", cable, "8e-06 kg/mm^3"));
     Assert.Equal(8000, document.Materials["Steel"].Density, 6);
   }
 

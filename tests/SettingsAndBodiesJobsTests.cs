@@ -46,9 +46,6 @@ public class SettingsAndBodiesJobsTests
     return menu.Items.OfType<Tuple<Command, ContextSubMenu>>().Single(i => i.Item1.Name == "SelsaTo.AddToGroupSubMenu").Item2.Commands.ToArray();
   }
 
-  private static PropertyDisplay Display(string typeName) =>
-    Application.PropertyDisplays.First(d => d.GetType().Name == typeName);
-
   // Simulation settings
   [Fact]
   public void SimulationSettingsFromTheRibbonAreStoredOnTheSimulation()
@@ -432,8 +429,8 @@ public class SettingsAndBodiesJobsTests
   public void PropertyPanelSetsBodyAndGeometryValues()
   {
     Document document = TestHost.OpenAndActivate(Model).Document;
-    var motion = (SimplePropertyDisplay)Display("RigidBodyPropertyMotionControl");
-    var enable = (SimplePropertyDisplay)Display("GeometryPropertyEnable");
+    var motion = (SimplePropertyDisplay)TestHost.Display("RigidBodyPropertyMotionControl");
+    var enable = (SimplePropertyDisplay)TestHost.Display("GeometryPropertyEnable");
     IDesignBody pinBody = Component(document, "Pin").Content.Bodies.Single();
 
     bool set = false;
@@ -450,7 +447,7 @@ public class SettingsAndBodiesJobsTests
   public void ThePropertyPanelShowsTheCentreOfMassWhereABodyAndMergedBodiesArePlaced()
   {
     Document document = OpenActivateAndSplit();
-    PropertyDisplay centre = Display("RigidBodyPropertyCenterOfMass");
+    PropertyDisplay centre = TestHost.Display("RigidBodyPropertyCenterOfMass");
     Assert.Equal("100 mm, 0 mm, 200 mm", centre.GetValue(TestHost.Body(document, "Pin").Subject));
 
     Select(Component(document, "Cube"), Component(document, "Pin"));
@@ -464,8 +461,8 @@ public class SettingsAndBodiesJobsTests
   public void PropertyPanelShowsNoValuesWithoutTheBasicLicenceAndRefusesUnknownText()
   {
     Document document = TestHost.OpenAndActivate(Model).Document;
-    var motion = (SimplePropertyDisplay)Display("RigidBodyPropertyMotionControl");
-    var enable = (SimplePropertyDisplay)Display("GeometryPropertyEnable");
+    var motion = (SimplePropertyDisplay)TestHost.Display("RigidBodyPropertyMotionControl");
+    var enable = (SimplePropertyDisplay)TestHost.Display("GeometryPropertyEnable");
     Assert.Null(motion.GetValue(TestHost.Body(document, "Cube").Subject));
 
     bool set = true;

@@ -105,6 +105,18 @@ internal static class TestHost
     }
   }
 
+  /// <summary>The property display of that type that the add-in registered.</summary>
+  public static PropertyDisplay Display(string typeName) =>
+    Application.PropertyDisplays.First(d => d.GetType().Name == typeName);
+
+  /// <summary>Types the text into the display of that type for the object, in a write block as the panel does.</summary>
+  public static bool SetProperty(string typeName, IDocObject obj, string text)
+  {
+    bool set = false;
+    WriteBlock.ExecuteTask("property", () => set = ((SimplePropertyDisplay)Display(typeName)).SetValue(obj, text));
+    return set;
+  }
+
   /// <summary>Opens the model text and activates it behind the licence gate.</summary>
   public static SimulationController OpenAndActivate(string model) => Activate(Open(model));
 
