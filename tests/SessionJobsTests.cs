@@ -151,6 +151,19 @@ public class SessionJobsTests
   }
 
   [Fact]
+  public void ASelectedObserverIsInTheSelectionsObservers()
+  {
+    Document document = TestHost.OpenAndActivate(Model).Document;
+    ObserverWrapper observer = null;
+    WriteBlock.ExecuteTask("observer", () => observer = ObserverWrapper.Create(document.MainPart, Point.Create(0, 0, 0.2),
+      Direction.DirX, Direction.DirZ, (Component)Host.FindObject(document, "Cube")));
+
+    Window.ActiveWindow.ActiveContext.Selection = new IDocObject[] { observer.Subject };
+
+    Assert.Contains(observer.Subject, StructureUtils.LoadDynamicsObjectsSelection(Window.ActiveWindow).Observers.Select(o => o.Subject));
+  }
+
+  [Fact]
   public void ADocumentOfAnOlderSerializationIsUpgradedWhenReactivatedOnOpening()
   {
     Document document = OlderDocument("6", "1.5.0.4000");

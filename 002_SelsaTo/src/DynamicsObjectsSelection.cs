@@ -247,18 +247,17 @@ namespace SelsaTo
                             BodyMeshesFromConstraintAttachments.UnionWith(constraint.Attachment.BodyMeshes());
                         }
                     }
-                    // The observer lookup runs only after the object has matched as a constraint,
-                    // so an observer is recorded only for a custom object that is also a
-                    // constraint.
-                    ObserverWrapper observer = dos.GetBufferedObserverWrapper(customObject);
-                    if (observer != null)
-                    {
-                        Observers.Add(observer);
-                    }
-                    // Body groups, sub rigid bodies and interactions are never added to
+                    // Body groups, sub rigid bodies, observers and interactions are never added to
                     // IDynamicsCustomWrappers. Only the kinds that reach this set are handled
                     // through it.
                     IDynamicsCustomWrappers.Add(constraint);
+                    return;
+                }
+
+                ObserverWrapper observer = dos.GetBufferedObserverWrapper(customObject);
+                if (observer != null)
+                {
+                    Observers.Add(observer);
                     return;
                 }
 
