@@ -62,6 +62,7 @@ namespace SelsaTo.Wrappers.V1
         public GroupPairWrapper(CustomObject cObj)
             : base(cObj)
         {
+            m_parent = cObj.Parent as SpaceClaim.Api.V14.Part;
         }
 
         /// <summary>
@@ -71,8 +72,6 @@ namespace SelsaTo.Wrappers.V1
         private GroupPairWrapper(SpaceClaim.Api.V14.Part part)
             : base(part)
         {
-            // Only this constructor sets m_parent, so a wrapper re-read from a custom object has a
-            // null parent and UpdateWithCO marks it not alive.
             m_parent = part;
         }
 
@@ -152,7 +151,7 @@ namespace SelsaTo.Wrappers.V1
         public GroupWrapper(CustomObject cObj)
             : base(cObj)
         {
-
+            m_parent = cObj.Parent as SpaceClaim.Api.V14.Part;
         }
 
         /// <summary>
@@ -224,9 +223,8 @@ namespace SelsaTo.Wrappers.V1
         public GeometryGroupManagerWrapper(CustomObject cObj)
             : base(cObj)
         {
-
-            // Lists start empty when re-read from a custom object, and m_parent stays null, so new
-            // groups or pairs made by this instance get a null parent.
+            m_parent = cObj.Parent as SpaceClaim.Api.V14.Part;
+            // Lists start empty when re-read from a custom object.
             m_Groups = new List<ICustomObject>();
             m_GroupPairs = new List<ICustomObject>();
         }
