@@ -201,8 +201,8 @@ namespace SelsaTo
         }
 
         /// <summary>
-        /// The working folder takes the FMU's name next to the target path. An existing folder of
-        /// that name is reused, and it is deleted at the end.
+        /// The working folder takes the FMU's name next to the target path, with underscores added
+        /// until no folder of that name exists, so that only the folder made here is deleted at the end.
         /// </summary>
         public override void SaveFile(string path)
         {
@@ -214,6 +214,8 @@ namespace SelsaTo
             var fmiVersion = 1;
             var fmiName = fmuName;
             var fmuDir = baseDir + Path.DirectorySeparatorChar + Path.GetFileNameWithoutExtension(path);
+            while (Directory.Exists(fmuDir))
+                fmuDir += "_";
 
             SaveFMUFile.CreateDirectoryStructure(fmuDir);
             SaveFMUFile.StoreSimulation(fmuDir, agxName);
