@@ -213,6 +213,29 @@ public class ExportsToolsLicenceJobsTests
     }
   }
 
+  [Fact]
+  public void FmuExportLeavesAFolderOfTheFmusNameThatWasThereBefore()
+  {
+    TestHost.OpenAndActivate(Model);
+    string dir = TempDir(), mine = Path.Combine(dir, "cube", "mine.txt");
+    Directory.CreateDirectory(Path.GetDirectoryName(mine));
+    File.WriteAllText(mine, "kept");
+    string path = Environment.GetEnvironmentVariable("PATH");
+    Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(SpaceClaim.Program).Assembly.Location) + Path.PathSeparator + path);
+    try
+    {
+      SaveHandler("SelsaTo.FMUFileSaveHandler").SaveFile(Path.Combine(dir, "cube.fmu"));
+    }
+    finally
+    {
+      Environment.SetEnvironmentVariable("PATH", path);
+    }
+
+    Assert.Equal("kept", File.ReadAllText(mine));
+    Assert.True(File.Exists(Path.Combine(dir, "cube.fmu")));
+    Assert.Equal(new[] { Path.Combine(dir, "cube") }, Directory.GetDirectories(dir));
+  }
+
   // ---- 34: drag bodies while simulating ----------------------------------------------------------
 
   [Fact]
@@ -258,6 +281,21 @@ public class ExportsToolsLicenceJobsTests
     Assert.NotEmpty(parts[2].Children.Single().Children.Single().Primitives);
     TestHost.Call(tool, "OnDragEnd", System.Drawing.Point.Empty, ray);
     Assert.Null(tool.Rendering);
+  }
+
+  [Fact]
+  public void TheObserverToolOnACircularEdgeTakesTheClickedPointAndTheCirclesTangentThere()
+  {
+    SimulationController controller = TestHost.OpenAndActivate("Shaft cylinder 0 0 0 0.02 0.2\n");
+    Window.ActiveWindow.SetTool(new ObserverTool());
+    DesignEdge rim = ((IComponent)Host.FindObject(controller.Document, "Shaft")).GetDescendants<DesignEdge>().Cast<DesignEdge>().Last();
+    Point point = Point.Create(0, 0.01, 0.1);
+    Window.ActiveWindow.ActiveTool.Click(rim, point, Line.Create(point + Vector.Create(0, 0, 1), -Direction.DirZ));
+
+    var observer = ObserverWrapper.GetWrapper(TestHost.Objects(controller.Document, CustomWrapper<ObserverWrapper>.Type).Single());
+    Assert.True(observer.TryGetTransformFrame(out Frame frame, out _));
+    Assert.True((frame.Origin - point).Magnitude < 1e-9);
+    Assert.True((frame.DirX.UnitVector - Vector.Create(-1, 0, 0)).Magnitude < 1e-9);
   }
 
   // ---- 35: help ------------------------------------------------------------------------------

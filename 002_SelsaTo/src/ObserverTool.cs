@@ -124,15 +124,17 @@ namespace SelsaTo
           out closest1,
           out closest2);
 
-        origin = closest2;
-        // The tangent runs along the chord from start to end, not along any curvature of the edge.
-        tangent = (pt4 - pt3).Direction;
+        // The point under the cursor (else the chord's closest point) is projected onto the edge's
+        // curve, which gives the tangent there; a closed edge such as a full circle has no chord.
+        var evaluation = edge.Shape.ProjectPoint(Window.ActiveContext.PreselectionPoint ?? closest2);
+        origin = evaluation.Point;
+        tangent = evaluation.Tangent;
 
         if (edge.Faces.Count > 0)
         {
           Geometry.Vector temp = Geometry.Vector.Create(0, 0, 0);
           foreach (var face in edge.Faces)
-            temp += face.Shape.ProjectPoint(closest2).Normal.UnitVector;
+            temp += face.Shape.ProjectPoint(origin).Normal.UnitVector;
 
           normal = temp.Direction;
         }
