@@ -43,4 +43,12 @@ public class NativeRuntimeTests
     Assert.False(runtime.isModuleEnabled("AgX"));
     Assert.Equal("No valid license", runtime.getStatus());
   }
+
+  [Fact]
+  public void ADisposedParticleSystemRefNoLongerHoldsTheReleasedPointer()
+  {
+    var reference = new agx.ParticleSystemRef();
+    reference.Dispose();
+    Assert.Equal(System.IntPtr.Zero, agx.ParticleSystemRef.getCPtr(reference).Handle);
+  }
 }

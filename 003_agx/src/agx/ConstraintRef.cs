@@ -53,6 +53,7 @@ public class ConstraintRef : CSBase, System.IDisposable {
         swigCMemOwn = false;
         agxSWIGPINVOKE.delete_ConstraintRef(swigCPtr);
       }
+      swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
       // Called on every Dispose, even when nothing was owned, so an explicitly disposed wrapper
       // never reaches the finalizer again.
       System.GC.SuppressFinalize(this);

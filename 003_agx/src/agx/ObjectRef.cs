@@ -47,6 +47,7 @@ public class ObjectRef : CSBase, System.IDisposable {
           agxSWIGPINVOKE.delete_ObjectRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }

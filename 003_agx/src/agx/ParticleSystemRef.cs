@@ -66,6 +66,7 @@ public class ParticleSystemRef : CSBase, IDisposable {
           agxSWIGPINVOKE.delete_ParticleSystemRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Suppresses finalization only after ownership has been given up, so the finalizer cannot
       // repeat the release.
       System.GC.SuppressFinalize(this);

@@ -68,6 +68,7 @@ public class RigidBodyRef : CSBase, IDisposable {
         // outright.
         agxSWIGPINVOKE.delete_RigidBodyRef(swigCPtr);
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       // Base cleanup runs on every call, including those where this wrapper owned nothing.
       base.Dispose();

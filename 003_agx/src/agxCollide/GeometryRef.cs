@@ -60,6 +60,7 @@ public class GeometryRef : agx.CSBase, IDisposable {
         agxCollideSWIGPINVOKE.delete_GeometryRef(swigCPtr);
       }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       // Once ownership has been handled, the finalizer has nothing left to do. Suppressing it also
       // stops a later Dispose from being queued.
       GC.SuppressFinalize(this);

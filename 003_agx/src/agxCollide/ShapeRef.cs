@@ -41,6 +41,7 @@ public class ShapeRef : agx.CSBase, IDisposable {
         swigCMemOwn = false;
         agxCollideSWIGPINVOKE.delete_ShapeRef(swigCPtr);
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }

@@ -46,6 +46,7 @@ public class ValueRef : global::agx.CSBase, IDisposable {
           agxDataSWIGPINVOKE.delete_ValueRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }

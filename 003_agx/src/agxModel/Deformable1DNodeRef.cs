@@ -41,6 +41,7 @@ public class Deformable1DNodeRef : agx.CSBase, IDisposable {
         swigCMemOwn = false;
         agxModelSWIGPINVOKE.delete_Deformable1DNodeRef(swigCPtr);
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }

@@ -48,6 +48,7 @@ public class NodeAttachmentRef : agx.CSBase, IDisposable {
           agxModelSWIGPINVOKE.delete_NodeAttachmentRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }

@@ -43,6 +43,7 @@ public class NodeRef : agx.CSBase, IDisposable {
           agxWireSWIGPINVOKE.delete_NodeRef(swigCPtr);
         }
       }
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
       GC.SuppressFinalize(this);
       base.Dispose();
     }
