@@ -41,6 +41,20 @@ public class ViewsEditorsPlotsJobsTests
   private static string TempPath(string extension) =>
     Path.Combine(Path.GetTempPath(), "jd-tests-" + Guid.NewGuid().ToString("N") + extension);
 
+  /// <summary>The add-in's one structure tree view (the left panel's).</summary>
+  private static SimulationStructureView StructureView()
+  {
+    Type wrapper = typeof(SelsaToPlugin).Assembly.GetType("SelsaTo.StructureViewWrapper");
+    return (SimulationStructureView)wrapper.GetProperty("SimStructure").GetValue(wrapper.GetMethod("GetStructureView").Invoke(null, null));
+  }
+
+  /// <summary>The structure view's tree, its simulation node selected as the user does to sort it.</summary>
+  private static Forms.TreeView StructureTree(SimulationController controller)
+  {
+    Window.ActiveWindow.ActiveContext.SingleSelection = Dos(controller).SimWrapper.Subject;
+    return StructureView().Controls.OfType<Forms.TreeView>().Single();
+  }
+
   [Fact]
   public void SimulationViewOpensItsTabAndTheReportListsTheRecordedSimulation()
   {
@@ -102,6 +116,19 @@ public class ViewsEditorsPlotsJobsTests
     Assert.False(controller.CanSetUseInSequenceEditorSelected());
     Command.GetCommand("SelsaTo.UseControlsSelected").Execute();
     Assert.False(ConstraintWrapper.GetWrapper(lockJoint.Subject).SequenceEditorEnabled);
+  }
+
+  [Fact]
+  public void HoveringTheUnconstrainedBodiesOfTheJointSortedTreeHighlightsThatNode()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    Forms.TreeView tree = StructureTree(controller);
+    TestHost.Run("SelsaTo.SortingConstraint");
+    Forms.TreeNode unconstrained = tree.Nodes[0].Nodes.Cast<Forms.TreeNode>().Single(n => n.Text == Resources.UnconstrainedBodies);
+
+    // What hovering over that node runs.
+    TestHost.Call(StructureView(), "RetreivePreselection", true);
+    Assert.Contains(unconstrained, ((MultipleSelectionTreeView)tree).PreSelected1Nodes.Cast<Forms.TreeNode>());
   }
 
   [Fact]

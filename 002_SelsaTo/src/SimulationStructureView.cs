@@ -977,11 +977,9 @@ namespace SelsaTo
         // which have method Add, Remove and Insert that refresh the tree.
         m_simulationNode = CreateSimulationNode();
         m_structureTreeView.Nodes.Add(m_simulationNode);
-        LoadStructure(m_simulationNode, SimulationController.Document, m_structureMode);
-
-        // Created after LoadStructure, so constraint sorting fills the previous instance; the new
-        // one is empty and unattached until the next rebuild.
+        // Created before LoadStructure, so constraint sorting fills and attaches this rebuild's node.
         m_unconstrainedNode = CreateUnConstrainedNode();
+        LoadStructure(m_simulationNode, SimulationController.Document, m_structureMode);
 
         m_simulationNode.Expand();
 
