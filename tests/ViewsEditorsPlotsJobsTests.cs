@@ -132,6 +132,28 @@ public class ViewsEditorsPlotsJobsTests
   }
 
   [Fact]
+  public void TheJointSortedTreeListsTheJointsAfterADeletedOne()
+  {
+    SimulationController controller = TestHost.OpenAndActivate(Model);
+    ConstraintWrapper hinge = Joint(controller, ConstraintWrapper.ConstraintType.HINGE);
+    IDesignFace face = Host.FindObject(controller.Document, "Bushing").GetDescendants<IDesignBody>().First().Faces.First();
+    ConstraintWrapper other = null;
+    WriteBlock.ExecuteTask("joint", () => other = ConstraintWrapper.Create(face, Host.FindObject(controller.Document, "Base").GetAncestor<IComponent>(),
+      controller, ConstraintWrapper.ConstraintType.HINGE, Dos(controller)));
+    Forms.TreeView tree = StructureTree(controller);
+
+    // One step deletes the first joint and sorts: the objects loaded for the step still hold the deleted joint.
+    string[] joints = null;
+    WriteBlock.ExecuteTask("delete and sort", () =>
+    {
+      hinge.Delete();
+      TestHost.Run("SelsaTo.SortingConstraint");
+      joints = tree.Nodes[0].Nodes.Cast<Forms.TreeNode>().Select(n => n.Text).ToArray();
+    });
+    Assert.Equal(new[] { other.Name }, joints);
+  }
+
+  [Fact]
   public void ScriptEditorStoresTheTypedSceneScriptInTheDocument()
   {
     SimulationController controller = TestHost.OpenAndActivate(Model);

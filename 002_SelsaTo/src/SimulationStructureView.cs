@@ -1729,9 +1729,9 @@ namespace SelsaTo
         TreeNode constraintNode = CreateConstraintNode(parentNode, cns, dos);
         if (constraintNode == null)
         {
-          // A deleted constraint ends the whole loop, so later constraints and unconstrained
-          // bodies are not shown.
-          return;
+          // A deleted constraint is skipped; later constraints and unconstrained bodies are still
+          // shown.
+          continue;
         }
 
         // Load in correct positions
