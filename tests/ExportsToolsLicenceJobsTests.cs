@@ -53,6 +53,22 @@ public class ExportsToolsLicenceJobsTests
     }
   }
 
+  /// <summary>Saves the FMU through the add-in's handler and gives the status lines. The exporter stand-in
+  /// (stubs/fmiexporter) is beside the start, which puts its folder on the search path.</summary>
+  private static string SaveFmu(string fmu)
+  {
+    string path = Environment.GetEnvironmentVariable("PATH");
+    Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(SpaceClaim.Program).Assembly.Location) + Path.PathSeparator + path);
+    try
+    {
+      return Status(() => SaveHandler("SelsaTo.FMUFileSaveHandler").SaveFile(fmu));
+    }
+    finally
+    {
+      Environment.SetEnvironmentVariable("PATH", path);
+    }
+  }
+
   private static string TempDir()
   {
     string dir = Path.Combine(Path.GetTempPath(), "selsato-je-" + Guid.NewGuid().ToString("N"));
@@ -182,19 +198,8 @@ public class ExportsToolsLicenceJobsTests
       fmi.CreateFMIVariable("push", "RigidBody.addForce.x", FMIWrapper.Causality.INPUT, FMIWrapper.Variability.CONTINUOUS, "on the floor", TestHost.Body(document, "Floor").Subject);
     }));
 
-    // The exporter stand-in (stubs/fmiexporter) is beside the start, which puts its folder on the search path.
     string dir = TempDir(), fmu = Path.Combine(dir, "cube.fmu");
-    string path = Environment.GetEnvironmentVariable("PATH");
-    Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(SpaceClaim.Program).Assembly.Location) + Path.PathSeparator + path);
-    string status;
-    try
-    {
-      status = Status(() => SaveHandler("SelsaTo.FMUFileSaveHandler").SaveFile(fmu));
-    }
-    finally
-    {
-      Environment.SetEnvironmentVariable("PATH", path);
-    }
+    string status = SaveFmu(fmu);
 
     Assert.Contains("[Information] Successfully exported .scdoc to FMU", status);
     Assert.False(Directory.Exists(Path.Combine(dir, "cube")));
@@ -220,16 +225,7 @@ public class ExportsToolsLicenceJobsTests
     string dir = TempDir(), mine = Path.Combine(dir, "cube", "mine.txt");
     Directory.CreateDirectory(Path.GetDirectoryName(mine));
     File.WriteAllText(mine, "kept");
-    string path = Environment.GetEnvironmentVariable("PATH");
-    Environment.SetEnvironmentVariable("PATH", Path.GetDirectoryName(typeof(SpaceClaim.Program).Assembly.Location) + Path.PathSeparator + path);
-    try
-    {
-      SaveHandler("SelsaTo.FMUFileSaveHandler").SaveFile(Path.Combine(dir, "cube.fmu"));
-    }
-    finally
-    {
-      Environment.SetEnvironmentVariable("PATH", path);
-    }
+    SaveFmu(Path.Combine(dir, "cube.fmu"));
 
     Assert.Equal("kept", File.ReadAllText(mine));
     Assert.True(File.Exists(Path.Combine(dir, "cube.fmu")));
